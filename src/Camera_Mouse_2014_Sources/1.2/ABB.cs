@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class ABB
+	{
+		internal static F A;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AE
+	{
+		protected internal static readonly AE nh;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AF
+	{
+		protected internal static readonly AF ni;
+	}
+}

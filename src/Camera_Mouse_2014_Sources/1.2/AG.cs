@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AG
+	{
+		protected internal static readonly AG nj;
+	}
+}

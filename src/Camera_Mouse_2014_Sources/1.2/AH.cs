@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AH
+	{
+		protected internal static readonly AH nk;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AJ
+	{
+		protected internal static readonly AJ nn;
+	}
+}

@@ -1,0 +1,9 @@
+namespace A
+{
+	internal sealed class AK
+	{
+		protected internal static readonly AK no;
+
+		internal static readonly AK np;
+	}
+}

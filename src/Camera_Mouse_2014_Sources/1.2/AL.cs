@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AL
+	{
+		internal static readonly AL nq;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AM
+	{
+		internal static readonly AM nr;
+	}
+}

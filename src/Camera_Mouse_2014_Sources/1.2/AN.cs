@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AN
+	{
+		internal static readonly AN ns;
+	}
+}

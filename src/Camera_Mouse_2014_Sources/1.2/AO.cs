@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AO
+	{
+		protected internal static readonly AO nt;
+	}
+}

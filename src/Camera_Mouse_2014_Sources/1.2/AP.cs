@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AP
+	{
+		internal static readonly AP nu;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AQ
+	{
+		internal static readonly AQ nv;
+	}
+}

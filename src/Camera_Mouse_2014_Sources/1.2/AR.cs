@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AR
+	{
+		protected internal static readonly AR nw;
+	}
+}

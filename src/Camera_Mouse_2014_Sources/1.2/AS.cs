@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AS
+	{
+		protected internal static readonly AS nx;
+	}
+}

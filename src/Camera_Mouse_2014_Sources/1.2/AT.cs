@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AT
+	{
+		protected internal static readonly AT ny;
+	}
+}

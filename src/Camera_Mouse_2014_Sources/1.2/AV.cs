@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AV
+	{
+		protected internal static readonly AV nz;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AW
+	{
+		protected internal static readonly AW oa;
+	}
+}

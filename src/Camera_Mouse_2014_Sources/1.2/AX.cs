@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AX
+	{
+		internal static readonly AX ob;
+	}
+}

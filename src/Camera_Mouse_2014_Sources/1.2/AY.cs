@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AY
+	{
+		internal static readonly AY oc;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class AZ
+	{
+		protected internal static readonly AZ od;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class BE
+	{
+		protected internal static readonly BE oe;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class BG
+	{
+		protected internal static readonly BG of;
+	}
+}

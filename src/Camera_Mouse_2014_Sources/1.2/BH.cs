@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class BH
+	{
+		protected internal static readonly BH og;
+	}
+}

@@ -1,0 +1,9 @@
+namespace A
+{
+	internal sealed class BI
+	{
+		internal static readonly BI oh;
+
+		protected internal static readonly BI oi;
+	}
+}

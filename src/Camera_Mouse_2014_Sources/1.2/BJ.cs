@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class BJ
+	{
+		internal static readonly BJ oj;
+	}
+}

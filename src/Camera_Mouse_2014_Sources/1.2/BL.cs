@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class BL
+	{
+		internal static readonly BL om;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class BN
+	{
+		protected internal static readonly BN op;
+	}
+}

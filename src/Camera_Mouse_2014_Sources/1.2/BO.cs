@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class BO
+	{
+		protected internal static readonly BO oq;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class BP
+	{
+		protected internal static readonly BP os;
+	}
+}

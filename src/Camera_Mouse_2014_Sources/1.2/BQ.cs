@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class BQ
+	{
+		internal static readonly BQ ot;
+	}
+}

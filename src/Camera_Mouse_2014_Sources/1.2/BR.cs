@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class BR
+	{
+		internal static readonly BR ou;
+	}
+}

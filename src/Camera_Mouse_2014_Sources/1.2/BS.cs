@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class BS
+	{
+		internal static readonly BS ov;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class BT
+	{
+		internal static readonly BT ow;
+	}
+}

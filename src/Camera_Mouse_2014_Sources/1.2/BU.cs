@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class BU
+	{
+		protected internal static readonly BU ox;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class BV
+	{
+		protected internal static readonly BV oy;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class BW
+	{
+		protected internal static readonly BW oz;
+	}
+}

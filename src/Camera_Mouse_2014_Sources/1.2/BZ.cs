@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class BZ
+	{
+		internal static readonly BZ pc;
+	}
+}

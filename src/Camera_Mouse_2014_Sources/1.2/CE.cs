@@ -1,0 +1,9 @@
+using System.Timers;
+
+namespace A
+{
+	internal sealed class CE
+	{
+		internal static readonly CE pd;
+	}
+}

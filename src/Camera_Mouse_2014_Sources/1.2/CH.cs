@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class CH
+	{
+		protected internal static readonly CH pg;
+	}
+}

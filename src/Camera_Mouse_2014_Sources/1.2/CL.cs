@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class CL
+	{
+		internal static readonly CL pn;
+	}
+}

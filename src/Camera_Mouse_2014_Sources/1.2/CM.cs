@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class CM
+	{
+		protected internal static readonly CM po;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class CN
+	{
+		protected internal static readonly CN pp;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class CP
+	{
+		internal static readonly CP pr;
+	}
+}

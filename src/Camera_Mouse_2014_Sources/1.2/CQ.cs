@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class CQ
+	{
+		protected internal static readonly CQ ps;
+	}
+}

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace A
+{
+	internal sealed class CR
+	{
+		internal static readonly CR pt;
+	}
+}

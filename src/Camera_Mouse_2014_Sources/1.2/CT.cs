@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class CT
+	{
+		internal static readonly CT pv;
+	}
+}

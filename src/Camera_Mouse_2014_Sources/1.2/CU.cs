@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class CU
+	{
+		protected internal static readonly CU pw;
+	}
+}

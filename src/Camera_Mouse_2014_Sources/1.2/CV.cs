@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class CV
+	{
+		protected internal static readonly CV px;
+	}
+}

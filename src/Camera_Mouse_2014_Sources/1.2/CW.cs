@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class CW
+	{
+		protected internal static readonly CW py;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class CY
+	{
+		protected internal static readonly CY qa;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class CZ
+	{
+		protected internal static readonly CZ qb;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DBB
+	{
+		internal static object A;
+	}
+}

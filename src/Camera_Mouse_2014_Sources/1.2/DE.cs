@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DE
+	{
+		protected internal static readonly DE qc;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DF
+	{
+		internal static readonly DF qd;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DG
+	{
+		protected internal static readonly DG qe;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DH
+	{
+		protected internal static readonly DH qf;
+	}
+}

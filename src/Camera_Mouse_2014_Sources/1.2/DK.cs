@@ -1,0 +1,9 @@
+namespace A
+{
+	internal sealed class DK
+	{
+		protected internal static readonly DK qk;
+
+		internal static readonly DK ql;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DL
+	{
+		internal static readonly DL qm;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DM
+	{
+		internal static readonly DM qn;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DN
+	{
+		internal static readonly DN qo;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DO
+	{
+		internal static readonly DO qp;
+	}
+}

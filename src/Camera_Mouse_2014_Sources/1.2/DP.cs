@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DP
+	{
+		internal static readonly DP qq;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DQ
+	{
+		protected internal static readonly DQ qr;
+	}
+}

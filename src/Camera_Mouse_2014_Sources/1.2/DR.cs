@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DR
+	{
+		protected internal static readonly DR qs;
+	}
+}

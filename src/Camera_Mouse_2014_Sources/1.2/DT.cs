@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DT
+	{
+		internal static readonly DT qu;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DU
+	{
+		protected internal static readonly DU qv;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DV
+	{
+		protected internal static readonly DV qw;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DW
+	{
+		protected internal static readonly DW qx;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DX
+	{
+		internal static readonly DX qy;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DY
+	{
+		internal static readonly DY qz;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class DZ
+	{
+		internal static readonly DZ ra;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class EE
+	{
+		internal static readonly EE rb;
+	}
+}

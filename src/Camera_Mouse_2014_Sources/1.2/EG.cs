@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class EG
+	{
+		protected internal static readonly EG rd;
+	}
+}

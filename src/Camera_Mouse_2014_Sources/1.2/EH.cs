@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class EH
+	{
+		protected internal static readonly EH re;
+	}
+}

@@ -1,0 +1,9 @@
+namespace A
+{
+	internal sealed class EI
+	{
+		internal static readonly EI rf;
+
+		protected internal static readonly EI rg;
+	}
+}

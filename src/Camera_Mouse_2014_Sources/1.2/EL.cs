@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class EL
+	{
+		internal static readonly EL rl;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class EM
+	{
+		internal static readonly EM rm;
+	}
+}

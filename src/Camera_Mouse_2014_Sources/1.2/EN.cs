@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class EN
+	{
+		internal static readonly EN rn;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class EP
+	{
+		internal static readonly EP rq;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class EQ
+	{
+		protected internal static readonly EQ rr;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class ER
+	{
+		protected internal static readonly ER rs;
+	}
+}

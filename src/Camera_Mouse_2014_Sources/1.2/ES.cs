@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class ES
+	{
+		internal static readonly ES rt;
+	}
+}

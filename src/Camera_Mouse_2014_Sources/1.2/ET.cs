@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class ET
+	{
+		internal static readonly ET ru;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class EU
+	{
+		protected internal static readonly EU rv;
+	}
+}

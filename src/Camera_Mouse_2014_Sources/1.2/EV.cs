@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class EV
+	{
+		protected internal static readonly EV rw;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class EW
+	{
+		protected internal static readonly EW rx;
+	}
+}

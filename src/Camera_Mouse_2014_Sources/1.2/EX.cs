@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class EX
+	{
+		internal static readonly EX ry;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class EY
+	{
+		protected internal static readonly EY rz;
+	}
+}

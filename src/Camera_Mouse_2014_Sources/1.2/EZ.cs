@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class EZ
+	{
+		protected internal static readonly EZ sa;
+	}
+}

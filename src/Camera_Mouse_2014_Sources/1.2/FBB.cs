@@ -1,0 +1,10 @@
+namespace A
+{
+	internal sealed class FBB
+	{
+		internal static bool A(object e)
+		{
+			return (bool)e;
+		}
+	}
+}

@@ -1,0 +1,9 @@
+using System.Reflection.Emit;
+
+namespace A
+{
+	internal sealed class FCB
+	{
+		internal static DynamicMethod A;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FE
+	{
+		internal static readonly FE sb;
+	}
+}

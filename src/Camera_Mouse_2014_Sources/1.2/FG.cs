@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FG
+	{
+		protected internal static readonly FG sc;
+	}
+}

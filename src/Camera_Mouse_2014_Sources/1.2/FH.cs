@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FH
+	{
+		protected internal static readonly FH sd;
+	}
+}

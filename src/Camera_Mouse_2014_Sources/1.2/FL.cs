@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FL
+	{
+		internal static readonly FL sk;
+	}
+}

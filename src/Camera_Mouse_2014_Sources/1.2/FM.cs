@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FM
+	{
+		internal static readonly FM sl;
+	}
+}

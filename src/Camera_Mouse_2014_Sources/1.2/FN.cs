@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FN
+	{
+		internal static readonly FN sm;
+	}
+}

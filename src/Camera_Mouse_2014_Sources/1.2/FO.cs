@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FO
+	{
+		internal static readonly FO sn;
+	}
+}

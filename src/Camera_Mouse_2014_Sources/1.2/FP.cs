@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FP
+	{
+		internal static readonly FP so;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FQ
+	{
+		internal static readonly FQ sp;
+	}
+}

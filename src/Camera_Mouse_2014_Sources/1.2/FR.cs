@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FR
+	{
+		internal static readonly FR sq;
+	}
+}

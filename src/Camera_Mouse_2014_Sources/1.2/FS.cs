@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FS
+	{
+		internal static readonly FS sr;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FT
+	{
+		protected internal static readonly FT ss;
+	}
+}

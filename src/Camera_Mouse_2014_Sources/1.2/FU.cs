@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FU
+	{
+		protected internal static readonly FU su;
+	}
+}

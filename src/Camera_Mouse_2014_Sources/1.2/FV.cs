@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FV
+	{
+		internal static readonly FV sv;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FX
+	{
+		internal static readonly FX sx;
+	}
+}

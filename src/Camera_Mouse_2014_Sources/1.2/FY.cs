@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FY
+	{
+		protected internal static readonly FY sy;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class FZ
+	{
+		internal static readonly FZ sz;
+	}
+}

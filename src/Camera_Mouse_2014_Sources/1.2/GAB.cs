@@ -1,0 +1,10 @@
+namespace A
+{
+	internal sealed class GAB
+	{
+		internal static string[] A(int e)
+		{
+			return new string[e];
+		}
+	}
+}

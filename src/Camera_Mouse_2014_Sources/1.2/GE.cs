@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GE
+	{
+		internal static readonly GE ta;
+	}
+}

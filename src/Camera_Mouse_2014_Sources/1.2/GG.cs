@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GG
+	{
+		internal static readonly GG td;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GH
+	{
+		protected internal static readonly GH te;
+	}
+}

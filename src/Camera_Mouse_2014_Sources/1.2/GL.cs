@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GL
+	{
+		protected internal static readonly GL tk;
+	}
+}

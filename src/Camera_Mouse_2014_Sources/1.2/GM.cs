@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GM
+	{
+		internal static readonly GM tl;
+	}
+}

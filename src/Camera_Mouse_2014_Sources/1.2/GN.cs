@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GN
+	{
+		protected internal static readonly GN tm;
+	}
+}

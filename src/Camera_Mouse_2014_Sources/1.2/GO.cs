@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GO
+	{
+		protected internal static readonly GO tn;
+	}
+}

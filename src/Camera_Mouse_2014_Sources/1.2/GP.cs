@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GP
+	{
+		protected internal static readonly GP to;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GQ
+	{
+		protected internal static readonly GQ tp;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GR
+	{
+		internal static readonly GR tq;
+	}
+}

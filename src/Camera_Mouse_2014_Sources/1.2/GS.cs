@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GS
+	{
+		internal static readonly GS tr;
+	}
+}

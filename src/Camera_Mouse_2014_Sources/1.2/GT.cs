@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GT
+	{
+		protected internal static readonly GT ts;
+	}
+}

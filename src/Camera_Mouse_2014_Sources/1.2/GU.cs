@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GU
+	{
+		protected internal static readonly GU tt;
+	}
+}

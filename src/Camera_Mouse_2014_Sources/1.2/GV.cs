@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GV
+	{
+		internal static readonly GV tu;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GW
+	{
+		internal static readonly GW tv;
+	}
+}

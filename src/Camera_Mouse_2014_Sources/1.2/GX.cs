@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GX
+	{
+		internal static readonly GX tw;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GY
+	{
+		protected internal static readonly GY tx;
+	}
+}

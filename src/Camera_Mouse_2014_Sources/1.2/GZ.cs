@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class GZ
+	{
+		protected internal static readonly GZ ty;
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace A
+{
+	internal sealed class HAB
+	{
+		internal static RuntimeTypeHandle A()
+		{
+			return typeof(D).TypeHandle;
+		}
+	}
+}

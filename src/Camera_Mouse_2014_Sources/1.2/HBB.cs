@@ -1,0 +1,12 @@
+using System;
+
+namespace A
+{
+	internal sealed class HBB
+	{
+		internal static RuntimeTypeHandle A()
+		{
+			return typeof(SC).TypeHandle;
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class HE
+	{
+		internal static readonly HE tz;
+	}
+}

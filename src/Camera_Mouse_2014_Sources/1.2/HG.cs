@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class HG
+	{
+		protected internal static readonly HG uc;
+	}
+}

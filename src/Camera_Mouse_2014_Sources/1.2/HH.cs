@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class HH
+	{
+		protected internal static readonly HH ud;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class HK
+	{
+		internal static readonly HK ui;
+	}
+}

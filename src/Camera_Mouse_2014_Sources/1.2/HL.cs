@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class HL
+	{
+		internal static readonly HL uj;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class HM
+	{
+		internal static readonly HM uk;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class HN
+	{
+		protected internal static readonly HN ul;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class HO
+	{
+		protected internal static readonly HO um;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class HQ
+	{
+		protected internal static readonly HQ up;
+	}
+}

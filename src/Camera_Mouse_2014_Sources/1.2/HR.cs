@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class HR
+	{
+		protected internal static readonly HR uq;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class HS
+	{
+		protected internal static readonly HS ur;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class HU
+	{
+		protected internal static readonly HU ut;
+	}
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+	internal sealed class HV
+	{
+		internal static readonly HV uu;
+	}
+}

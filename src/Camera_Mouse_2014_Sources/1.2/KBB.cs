@@ -1,0 +1,10 @@
+namespace A
+{
+	internal sealed class KBB
+	{
+		internal static byte[] A(object e)
+		{
+			return (byte[])e;
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace A
+{
+	internal sealed class LAB
+	{
+		internal static object[] A(int e)
+		{
+			return new object[e];
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace A
+{
+	internal sealed class MZ
+	{
+		internal static RuntimeTypeHandle A()
+		{
+			return typeof(A).TypeHandle;
+		}
+	}
+}

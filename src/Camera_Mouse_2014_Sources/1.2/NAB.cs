@@ -1,0 +1,10 @@
+namespace A
+{
+	internal sealed class NAB
+	{
+		internal static byte[] A(int e)
+		{
+			return new byte[e];
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System.Reflection.Emit;
+
+namespace A
+{
+	internal sealed class NCB
+	{
+		internal static OpCode[] A(int e)
+		{
+			return new OpCode[e];
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System.Drawing;
+
+namespace A
+{
+	internal sealed class NZ
+	{
+		internal static Image A(object e)
+		{
+			return (Image)e;
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace A
+{
+	internal sealed class OAB
+	{
+		internal static RuntimeTypeHandle A()
+		{
+			return typeof(G).TypeHandle;
+		}
+	}
+}

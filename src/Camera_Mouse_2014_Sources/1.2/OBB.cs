@@ -1,0 +1,12 @@
+using System;
+
+namespace A
+{
+	internal sealed class OBB
+	{
+		internal static RuntimeTypeHandle A()
+		{
+			return typeof(VC).TypeHandle;
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace A
+{
+	internal sealed class PAB
+	{
+		internal static RuntimeTypeHandle A()
+		{
+			return typeof(RB).TypeHandle;
+		}
+	}
+}

@@ -1,0 +1,81 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Globalization;
+using System.Resources;
+using System.Runtime.CompilerServices;
+
+namespace A
+{
+	[DebuggerNonUserCode]
+	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	internal sealed class WC
+	{
+		private static ResourceManager resourceMan;
+
+		private static CultureInfo resourceCulture;
+
+		internal WC()
+		{
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		internal static ResourceManager ResourceManager
+		{
+			get
+			{
+				if (XT.A(resourceMan, DBB.A))
+				{
+					ResourceManager resourceManager = VT.A(MD.A(35745), WT.A(RE.A(PBB.A())));
+					resourceMan = resourceManager;
+				}
+				return resourceMan;
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		internal static CultureInfo Culture
+		{
+			get
+			{
+				return resourceCulture;
+			}
+			set
+			{
+				resourceCulture = value;
+			}
+		}
+
+		internal static string ManualFileName
+		{
+			get
+			{
+				return OX.A(PX.A(), MD.A(35754), resourceCulture);
+			}
+		}
+
+		internal static string MessageLostTrackpoint
+		{
+			get
+			{
+				return OX.A(PX.A(), MD.A(35783), resourceCulture);
+			}
+		}
+
+		internal static string ProductName
+		{
+			get
+			{
+				return OX.A(PX.A(), MD.A(35826), resourceCulture);
+			}
+		}
+
+		internal static string ProductVersion
+		{
+			get
+			{
+				return OX.A(PX.A(), MD.A(35849), resourceCulture);
+			}
+		}
+	}
+}
