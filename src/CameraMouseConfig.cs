@@ -32,6 +32,7 @@ namespace CameraMouse.UserInterface
             UserSelect,
             CenterPoint,
             EyeDetect,
+            TemplateCenter,
         }
 
         /// <summary>
@@ -188,6 +189,29 @@ namespace CameraMouse.UserInterface
             CameraSettings = "";
             MultiMonitorSupport = false;
             CameraResolutionManip = true;
+            Distance = 2497;
+            HorizSpeed = 2;
+            VertSpeed = 2;
+            HorizResponse = 50;
+            VertResponse = 50;
+            AreaWidth = 100;
+            AreaHeight = 100;
+            ResponseSpeed = 6;
+            DragSpeed = 6;
+            Increments = 5;
+            AutoFeature = false;
+            LeftEye = false;
+            RightEye = false;
+            Nose = false;
+            NoseTip = false;
+            ClosedEyes = false;
+            Mouth = false;
+            MouthDrag = false;
+            FlipHorizontal = false;
+            FlipVertical = false;
+            FlipMotion = false;
+            CenterCursor = false;
+            OffsetMonitor = false;
         }
 
         /// <summary>
@@ -312,6 +336,29 @@ namespace CameraMouse.UserInterface
             EnableDoubleClicking = dataConfig.EnableDoubleClicking;
             Display_54321_ButtonOnVideoDisplay = dataConfig.Display_54321_ButtonOnVideoDisplay;
             Run_54321_OnLossOfTrackPoint = dataConfig.Run_54321_OnLossOfTrackPoint;
+            Distance = dataConfig.Distance;
+            HorizSpeed = dataConfig.HorizSpeed;
+            VertSpeed = dataConfig.VertSpeed;
+            HorizResponse = dataConfig.HorizResponse;
+            VertResponse = dataConfig.VertResponse;
+            AreaWidth = dataConfig.AreaWidth;
+            AreaHeight = dataConfig.AreaHeight;
+            ResponseSpeed = dataConfig.ResponseSpeed;
+            DragSpeed = dataConfig.DragSpeed;
+            Increments = dataConfig.Increments;
+            AutoFeature = dataConfig.AutoFeature;
+            LeftEye = dataConfig.LeftEye;
+            RightEye = dataConfig.RightEye;
+            Nose = dataConfig.Nose;
+            NoseTip = dataConfig.NoseTip;
+            ClosedEyes = dataConfig.ClosedEyes;
+            Mouth = dataConfig.Mouth;
+            MouthDrag = dataConfig.MouthDrag;
+            FlipHorizontal = dataConfig.FlipHorizontal;
+            FlipVertical = dataConfig.FlipVertical;
+            FlipMotion = dataConfig.FlipMotion;
+            CenterCursor = dataConfig.CenterCursor;
+            OffsetMonitor = dataConfig.OffsetMonitor;
             return true;
         }
 
@@ -356,6 +403,29 @@ namespace CameraMouse.UserInterface
             clone.EnableDoubleClicking = EnableDoubleClicking;
             clone.Display_54321_ButtonOnVideoDisplay = Display_54321_ButtonOnVideoDisplay;
             clone.Run_54321_OnLossOfTrackPoint = Run_54321_OnLossOfTrackPoint;
+            clone.Distance = Distance;
+            clone.HorizSpeed = HorizSpeed;
+            clone.VertSpeed = VertSpeed;
+            clone.HorizResponse = HorizResponse;
+            clone.VertResponse = VertResponse;
+            clone.AreaWidth = AreaWidth;
+            clone.AreaHeight = AreaHeight;
+            clone.ResponseSpeed = ResponseSpeed;
+            clone.DragSpeed = DragSpeed;
+            clone.Increments = Increments;
+            clone.AutoFeature = AutoFeature;
+            clone.LeftEye = LeftEye;
+            clone.RightEye = RightEye;
+            clone.Nose = Nose;
+            clone.NoseTip = NoseTip;
+            clone.ClosedEyes = ClosedEyes;
+            clone.Mouth = Mouth;
+            clone.MouthDrag = MouthDrag;
+            clone.FlipHorizontal = FlipHorizontal;
+            clone.FlipVertical = FlipVertical;
+            clone.FlipMotion = FlipMotion;
+            clone.CenterCursor = CenterCursor;
+            clone.OffsetMonitor = OffsetMonitor;
             return clone;
         }
 

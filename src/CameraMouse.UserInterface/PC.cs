@@ -45,7 +45,7 @@ namespace A
 		}
 
 		[STAThread]
-		private static void A()
+		private static void Main()
 		{
 			KD.amd();
 			Mutex mutex = CBB.A;

@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class AI
@@ -5,5 +7,10 @@ namespace A
 		internal static readonly AI nl;
 
 		protected internal static readonly AI nm;
+
+		internal static void B(CameraMouseConfig e, bool @as)
+		{
+			e.Nose = @as;
+		}
 	}
 }

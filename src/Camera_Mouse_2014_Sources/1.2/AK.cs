@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class AK
@@ -5,5 +7,10 @@ namespace A
 		protected internal static readonly AK no;
 
 		internal static readonly AK np;
+
+		internal static float A(CameraMouseConfig e)
+		{
+			return e.DragSpeed;
+		}
 	}
 }

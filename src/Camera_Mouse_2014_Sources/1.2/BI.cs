@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class BI
@@ -5,5 +7,10 @@ namespace A
 		internal static readonly BI oh;
 
 		protected internal static readonly BI oi;
+
+		internal static void B(CameraMouseConfig e, bool @as)
+		{
+			e.NoseTip = @as;
+		}
 	}
 }

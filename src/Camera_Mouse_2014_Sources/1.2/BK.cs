@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class BK
@@ -5,5 +7,10 @@ namespace A
 		protected internal static readonly BK ok;
 
 		internal static readonly BK ol;
+
+		internal static float A(CameraMouseConfig e)
+		{
+			return e.HorizSpeed;
+		}
 	}
 }

@@ -5,5 +5,10 @@ namespace A
 	internal sealed class BX
 	{
 		internal static readonly BX pa;
+
+		internal static CheckBox A()
+		{
+			return new CheckBox();
+		}
 	}
 }

@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class CI
@@ -5,5 +7,10 @@ namespace A
 		internal static readonly CI ph;
 
 		protected internal static readonly CI pi;
+
+		internal static void B(CameraMouseConfig e, bool @as)
+		{
+			e.LeftEye = @as;
+		}
 	}
 }

@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class CJ
@@ -5,5 +7,10 @@ namespace A
 		protected internal static readonly CJ pj;
 
 		internal static readonly CJ pk;
+
+		internal static bool A(CameraMouseConfig e)
+		{
+			return !string.IsNullOrEmpty(e.Moniker);
+		}
 	}
 }

@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class CK
@@ -5,5 +7,10 @@ namespace A
 		protected internal static readonly CK pl;
 
 		internal static readonly CK pm;
+
+		internal static float A(CameraMouseConfig e)
+		{
+			return e.Distance;
+		}
 	}
 }

@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class DI
@@ -5,5 +7,10 @@ namespace A
 		internal static readonly DI qg;
 
 		protected internal static readonly DI qh;
+
+		internal static void B(CameraMouseConfig e, bool @as)
+		{
+			e.RightEye = @as;
+		}
 	}
 }

@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class DJ
@@ -5,5 +7,10 @@ namespace A
 		protected internal static readonly DJ qi;
 
 		internal static readonly DJ qj;
+
+		internal static bool A(CameraMouseConfig e)
+		{
+			return e.OffsetMonitor;
+		}
 	}
 }

@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class DK
@@ -5,5 +7,10 @@ namespace A
 		protected internal static readonly DK qk;
 
 		internal static readonly DK ql;
+
+		internal static bool A(CameraMouseConfig e)
+		{
+			return e.ClosedEyes;
+		}
 	}
 }

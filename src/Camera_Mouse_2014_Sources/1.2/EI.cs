@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class EI
@@ -5,5 +7,10 @@ namespace A
 		internal static readonly EI rf;
 
 		protected internal static readonly EI rg;
+
+		internal static void B(CameraMouseConfig e, bool @as)
+		{
+			e.Mouth = @as;
+		}
 	}
 }

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using CameraMouse.UserInterface;
 
 namespace A
 {
@@ -7,5 +8,10 @@ namespace A
 		protected internal static readonly EK rj;
 
 		internal static readonly EK rk;
+
+		internal static int A(CameraMouseConfig e)
+		{
+			return e.Increments;
+		}
 	}
 }

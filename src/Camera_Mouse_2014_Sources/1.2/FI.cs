@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class FI
@@ -5,5 +7,10 @@ namespace A
 		internal static readonly FI se;
 
 		protected internal static readonly FI sf;
+
+		internal static void B(CameraMouseConfig e, int @as)
+		{
+			e.Increments = @as;
+		}
 	}
 }

@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class FJ
@@ -5,5 +7,10 @@ namespace A
 		protected internal static readonly FJ sg;
 
 		internal static readonly FJ sh;
+
+		internal static bool A(CameraMouseConfig e)
+		{
+			return e.FlipMotion;
+		}
 	}
 }

@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class FK
@@ -5,5 +7,10 @@ namespace A
 		protected internal static readonly FK si;
 
 		internal static readonly FK sj;
+
+		internal static bool A(CameraMouseConfig e)
+		{
+			return e.AutoFeature;
+		}
 	}
 }

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace A
@@ -5,5 +6,10 @@ namespace A
 	internal sealed class FW
 	{
 		protected internal static readonly FW sw;
+
+		internal static void A(TabPage e, Point @as)
+		{
+			e.Location = @as;
+		}
 	}
 }

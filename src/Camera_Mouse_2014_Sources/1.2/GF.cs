@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+
 namespace A
 {
 	internal sealed class GF
@@ -5,5 +7,10 @@ namespace A
 		internal static readonly GF tb;
 
 		protected internal static readonly GF tc;
+
+		internal static void B(TabPage e, Padding @as)
+		{
+			e.Padding = @as;
+		}
 	}
 }

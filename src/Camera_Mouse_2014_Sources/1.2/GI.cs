@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class GI
@@ -5,5 +7,10 @@ namespace A
 		internal static readonly GI tf;
 
 		protected internal static readonly GI tg;
+
+		internal static void B(CameraMouseConfig e, bool @as)
+		{
+			e.AutoFeature = @as;
+		}
 	}
 }

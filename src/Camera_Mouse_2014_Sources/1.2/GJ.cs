@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class GJ
@@ -5,5 +7,10 @@ namespace A
 		protected internal static readonly GJ th;
 
 		internal static readonly GJ ti;
+
+		internal static bool A(CameraMouseConfig e)
+		{
+			return e.FlipHorizontal;
+		}
 	}
 }

@@ -1,7 +1,14 @@
+using System.Collections.Generic;
+
 namespace A
 {
 	internal sealed class GL
 	{
 		protected internal static readonly GL tk;
+
+		internal static int A(List<VCB.TCB> e)
+		{
+			return e.Count;
+		}
 	}
 }

@@ -7,5 +7,15 @@ namespace A
 		internal static readonly HF ua;
 
 		protected internal static readonly HF ub;
+
+		internal static void A(Form e, string @as)
+		{
+			e.Name = @as;
+		}
+
+		internal static void B(Control e, string @as)
+		{
+			e.Name = @as;
+		}
 	}
 }

@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class HI
@@ -5,5 +7,10 @@ namespace A
 		internal static readonly HI ue;
 
 		protected internal static readonly HI uf;
+
+		internal static void B(CameraMouseConfig e, float @as)
+		{
+			e.AreaHeight = @as;
+		}
 	}
 }

@@ -1,3 +1,5 @@
+using CameraMouse.UserInterface;
+
 namespace A
 {
 	internal sealed class HJ
@@ -5,5 +7,10 @@ namespace A
 		protected internal static readonly HJ ug;
 
 		internal static readonly HJ uh;
+
+		internal static bool A(CameraMouseConfig e)
+		{
+			return e.CenterCursor;
+		}
 	}
 }

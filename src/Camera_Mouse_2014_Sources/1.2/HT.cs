@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace A
@@ -5,5 +6,10 @@ namespace A
 	internal sealed class HT
 	{
 		protected internal static readonly HT us;
+
+		internal static PlatformID A(OperatingSystem e)
+		{
+			return e.Platform;
+		}
 	}
 }

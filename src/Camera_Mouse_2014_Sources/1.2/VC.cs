@@ -55,7 +55,7 @@ namespace A
 					YE.A(components);
 				}
 			}
-			XE.A(this, disposing);
+			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()

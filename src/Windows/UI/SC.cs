@@ -398,31 +398,31 @@ namespace A
 
         private void ShowResponseSpeed() {
             float speed = ZJ.A(cameraMouse.get_A());
-            if (speed == 6.0F) {
+            if (speed == 1.5F) {
                 QU.A(responseSpeedCombo, "Very Fast");
             }
-            else if (speed == 12.0F) {
+            else if (speed == 3.0F) {
                 QU.A(responseSpeedCombo, "Fast");
             }
-            else if (speed == 24.0F) {
+            else if (speed == 6.0F) {
                 QU.A(responseSpeedCombo, "Medium");
             }
         }
 
         private void ShowPercentages() {
-            float value = (float)RU.A(0.1F * QJ.A(cameraMouse.get_A()));
+            float value = (float)RU.A(QJ.A(cameraMouse.get_A()));
             int percent = (int)value;
             QU.A(horizontalResponseCombo, string.Concat(Convert.ToString(percent), " %"));
 
-            value = (float)RU.A(0.1F * NJ.A(cameraMouse.get_A()));
+            value = (float)RU.A(NJ.A(cameraMouse.get_A()));
             percent = (int)value;
             QU.A(verticalResponseCombo, string.Concat(Convert.ToString(percent), " %"));
 
-            value = (float)RU.A(0.1F * PJ.A(cameraMouse.get_A()));
+            value = (float)RU.A(PJ.A(cameraMouse.get_A()));
             percent = (int)value;
             QU.A(areaWidthCombo, string.Concat(Convert.ToString(percent), " %"));
 
-            value = (float)RU.A(0.1F * OJ.A(cameraMouse.get_A()));
+            value = (float)RU.A(OJ.A(cameraMouse.get_A()));
             percent = (int)value;
             QU.A(areaHeightCombo, string.Concat(Convert.ToString(percent), " %"));
         }
@@ -707,7 +707,7 @@ namespace A
         private void OnMirrorChanged(object sender, EventArgs e)
         {
             QI.B(cameraMouse.get_A(), mirrorCheck.Checked);
-            if (cameraMouse.get_A().get_A()) {
+            if (cameraMouse.get_A().get_B()) {
                 LC.WB mirror = cameraMouse.get_A().get_A();
                 Size imageSize = cameraMouse.get_B();
                 mirror.A = imageSize.Width - mirror.A;
@@ -899,7 +899,10 @@ namespace A
                 string path = CL.A(CM.A(YD.A()));
                 JV.A(MV.A(handler), KV.A(path, LV.A()));
                 bool result = IV.A(handler);
-            } catch { }
+            } catch {
+                // No program opens it (Mono on Linux): show the text itself.
+                MessageBox.Show(this, System.IO.File.ReadAllText(KV.A(CL.A(CM.A(YD.A())), LV.A())), LV.A());
+            }
         }
 
         private void OnAboutMenuClick(object sender, EventArgs e)
@@ -1438,12 +1441,12 @@ namespace A
             VV.A(saveMenuItem, new System.Drawing.Size(519, 1226));
             XV.A(saveMenuItem, "LoadToolStripMenuItem");
             XW.A(saveMenuItem, System.Drawing.ContentAlignment.MiddleLeft);
-            IU.A(saveMenuItem, new System.EventHandler(OnSaveClick));
+            IU.A(saveMenuItem, new System.EventHandler(OnLoadClick));
             WV.A(loadMenuItem, "&Assign Home Position");
             VW.A(loadMenuItem, ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.H))));
             VV.A(loadMenuItem, new System.Drawing.Size(519, 1226));
             XV.A(loadMenuItem, "AssignHomePositionToolStripMenuItem");
-            IU.A(loadMenuItem, new System.EventHandler(OnLoadClick));
+            IU.A(loadMenuItem, new System.EventHandler(OnSaveClick));
             WV.A(resetSettingsMenuItem, "&Reset Settings");
             VW.A(resetSettingsMenuItem, ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D))));
             VV.A(resetSettingsMenuItem, new System.Drawing.Size(519, 1226));
@@ -1510,7 +1513,7 @@ namespace A
             XV.A(calibrationMenuItem, "ExtraEdgeCalibrationToolStripMenuItem");
             IU.A(calibrationMenuItem, new System.EventHandler(OnCalibrationClick));
             NF.A(OF.B(mainPanel), closeButton);
-            NF.A(OF.B(mainPanel), tabControl);
+            NF.A(OF.A(this), tabControl);
             UW.A(mainPanel, System.Windows.Forms.DockStyle.Top);
             VF.A(mainPanel, new System.Drawing.Point(0, 24));
             HF.B(mainPanel, "5");

@@ -1,0 +1,502 @@
+using System;
+using System.Windows.Forms;
+using A;
+
+namespace CameraMouse.UserInterface
+{
+    public partial class CameraMouseConfig
+    {
+        /// <summary>
+        /// The product name recorded in the configuration file.
+        /// </summary>
+        public const string CameraMousePN = "Camera Mouse";
+
+        /// <summary>
+        /// The version of the configuration file format.
+        /// </summary>
+        public const string DataVersion = "1.2";
+
+        private float _Distance;
+        private float _HorizSpeed;
+        private float _VertSpeed;
+        private float _HorizResponse;
+        private float _VertResponse;
+        private float _AreaWidth;
+        private float _AreaHeight;
+        private float _ResponseSpeed;
+        private float _DragSpeed;
+        private int _Increments;
+        private bool _AutoFeature;
+        private bool _LeftEye;
+        private bool _RightEye;
+        private bool _Nose;
+        private bool _NoseTip;
+        private bool _ClosedEyes;
+        private bool _Mouth;
+        private bool _MouthDrag;
+        private bool _FlipHorizontal;
+        private bool _FlipVertical;
+        private bool _FlipMotion;
+        private bool _CenterCursor;
+        private bool _OffsetMonitor;
+
+        private LC.WB _trackPoint;
+        private bool _trackPointSet;
+
+        /// <summary>
+        /// The messages of an exception and of its inner exceptions on one line.
+        /// </summary>
+        public static string GetMessagesLine(Exception exc)
+        {
+            string line = "";
+            for (Exception e = exc; e != null; e = e.InnerException)
+            {
+                line += (line.Length > 0 ? " " : "") + e.Message;
+            }
+            return line;
+        }
+
+        /// <summary>
+        /// The tracked point.
+        /// </summary>
+        public LC.WB get_A()
+        {
+            Wait();
+            LC.WB ret = _trackPoint;
+            Release();
+            return ret;
+        }
+
+        public void set_A(LC.WB point)
+        {
+            Wait();
+            _trackPoint = point;
+            _trackPointSet = true;
+            Release();
+        }
+
+        /// <summary>
+        /// True once a tracked point has been set.
+        /// </summary>
+        public bool get_B()
+        {
+            Wait();
+            bool ret = _trackPointSet;
+            Release();
+            return ret;
+        }
+
+        /// <summary>
+        /// Shows the settings window of the configured camera, owned by the window owner.
+        /// </summary>
+        public void D(IntPtr owner)
+        {
+            int index;
+            bool shown = false;
+            if (int.TryParse(Moniker, out index))
+            {
+                IntPtr capture = LC.CreateCameraCapture(index);
+                if (capture != IntPtr.Zero)
+                {
+                    shown = LC.SetCaptureProperty(capture, 37, 0) != 0;
+                    LC.ReleaseCapture(ref capture);
+                }
+            }
+            if (!shown)
+            {
+                MessageBox.Show(Control.FromHandle(owner), "The camera has no settings window.", CameraMousePN);
+            }
+        }
+
+        public float Distance
+        {
+            get
+            {
+                Wait();
+                float ret = _Distance;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _Distance = value;
+                Release();
+            }
+        }
+
+        public float HorizSpeed
+        {
+            get
+            {
+                Wait();
+                float ret = _HorizSpeed;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _HorizSpeed = value;
+                Release();
+            }
+        }
+
+        public float VertSpeed
+        {
+            get
+            {
+                Wait();
+                float ret = _VertSpeed;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _VertSpeed = value;
+                Release();
+            }
+        }
+
+        public float HorizResponse
+        {
+            get
+            {
+                Wait();
+                float ret = _HorizResponse;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _HorizResponse = value;
+                Release();
+            }
+        }
+
+        public float VertResponse
+        {
+            get
+            {
+                Wait();
+                float ret = _VertResponse;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _VertResponse = value;
+                Release();
+            }
+        }
+
+        public float AreaWidth
+        {
+            get
+            {
+                Wait();
+                float ret = _AreaWidth;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _AreaWidth = value;
+                Release();
+            }
+        }
+
+        public float AreaHeight
+        {
+            get
+            {
+                Wait();
+                float ret = _AreaHeight;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _AreaHeight = value;
+                Release();
+            }
+        }
+
+        public float ResponseSpeed
+        {
+            get
+            {
+                Wait();
+                float ret = _ResponseSpeed;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _ResponseSpeed = value;
+                Release();
+            }
+        }
+
+        public float DragSpeed
+        {
+            get
+            {
+                Wait();
+                float ret = _DragSpeed;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _DragSpeed = value;
+                Release();
+            }
+        }
+
+        public int Increments
+        {
+            get
+            {
+                Wait();
+                int ret = _Increments;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _Increments = value;
+                Release();
+            }
+        }
+
+        public bool AutoFeature
+        {
+            get
+            {
+                Wait();
+                bool ret = _AutoFeature;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _AutoFeature = value;
+                Release();
+            }
+        }
+
+        public bool LeftEye
+        {
+            get
+            {
+                Wait();
+                bool ret = _LeftEye;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _LeftEye = value;
+                Release();
+            }
+        }
+
+        public bool RightEye
+        {
+            get
+            {
+                Wait();
+                bool ret = _RightEye;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _RightEye = value;
+                Release();
+            }
+        }
+
+        public bool Nose
+        {
+            get
+            {
+                Wait();
+                bool ret = _Nose;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _Nose = value;
+                Release();
+            }
+        }
+
+        public bool NoseTip
+        {
+            get
+            {
+                Wait();
+                bool ret = _NoseTip;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _NoseTip = value;
+                Release();
+            }
+        }
+
+        public bool ClosedEyes
+        {
+            get
+            {
+                Wait();
+                bool ret = _ClosedEyes;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _ClosedEyes = value;
+                Release();
+            }
+        }
+
+        public bool Mouth
+        {
+            get
+            {
+                Wait();
+                bool ret = _Mouth;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _Mouth = value;
+                Release();
+            }
+        }
+
+        public bool MouthDrag
+        {
+            get
+            {
+                Wait();
+                bool ret = _MouthDrag;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _MouthDrag = value;
+                Release();
+            }
+        }
+
+        public bool FlipHorizontal
+        {
+            get
+            {
+                Wait();
+                bool ret = _FlipHorizontal;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _FlipHorizontal = value;
+                Release();
+            }
+        }
+
+        public bool FlipVertical
+        {
+            get
+            {
+                Wait();
+                bool ret = _FlipVertical;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _FlipVertical = value;
+                Release();
+            }
+        }
+
+        public bool FlipMotion
+        {
+            get
+            {
+                Wait();
+                bool ret = _FlipMotion;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _FlipMotion = value;
+                Release();
+            }
+        }
+
+        public bool CenterCursor
+        {
+            get
+            {
+                Wait();
+                bool ret = _CenterCursor;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _CenterCursor = value;
+                Release();
+            }
+        }
+
+        public bool OffsetMonitor
+        {
+            get
+            {
+                Wait();
+                bool ret = _OffsetMonitor;
+                Release();
+                return ret;
+            }
+            set
+            {
+                Wait();
+                _OffsetMonitor = value;
+                Release();
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace A
+{
+	internal sealed class JT
+	{
+		internal static Version A(OperatingSystem e)
+		{
+			return e.Version;
+		}
+	}
+}

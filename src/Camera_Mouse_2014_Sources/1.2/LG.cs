@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace A
+{
+	internal sealed class LG
+	{
+		internal static Label A()
+		{
+			return new Label();
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace A
+{
+	internal sealed class LV
+	{
+		internal static string A()
+		{
+			return WC.ManualFileName;
+		}
+	}
+}

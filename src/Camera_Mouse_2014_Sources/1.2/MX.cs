@@ -1,0 +1,12 @@
+using System.Drawing;
+
+namespace A
+{
+	internal sealed class MX
+	{
+		internal static Color A()
+		{
+			return Color.Red;
+		}
+	}
+}

@@ -1,0 +1,625 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using CameraMouse.UserInterface;
+
+namespace A
+{
+	public sealed class RB : Form
+	{
+		public delegate void i(object sender, DB e);
+
+		public sealed class DB : EventArgs
+		{
+			public readonly string B;
+
+			public DB(string moniker)
+			{
+				B = moniker;
+			}
+		}
+
+		private IContainer components;
+
+		private PictureBox videoBox;
+
+		internal Label statusLabel;
+
+		private Button settingsButton;
+
+		private Button countdownButton;
+
+		private Timer frameTimer;
+
+		private CameraMouseConfig config;
+
+		private UC sounds;
+
+		private CameraMouseConfig.TrackingType trackingType;
+
+		private IntPtr capture;
+
+		private LC.SB grey;
+
+		private LC.SB lastGrey;
+
+		private Size imageSize = new Size(320, 240);
+
+		private Rectangle screenArea;
+
+		private bool tracking;
+
+		private bool control;
+
+		private PointF cursor;
+
+		private PointF target;
+
+		private Point cursorSet;
+
+		private Point dwellAnchor;
+
+		private long dwellStart;
+
+		private bool dwellDone;
+
+		private long refractEnd;
+
+		private long countdownEnd = -1;
+
+		private Point mouseSeen;
+
+		private long mouseStill;
+
+		private bool ctrlDown;
+
+		private bool f9Down;
+
+		private bool f5Down;
+
+		private IntPtr faceCascade;
+
+		private IntPtr eyeCascade;
+
+		private IntPtr storage;
+
+		public RB()
+		{
+			InitializeComponent();
+			config = new CameraMouseConfig();
+			LoadSettings();
+			sounds = new UC();
+			trackingType = SC.ams();
+			OpenCamera();
+			statusLabel.Text = "Click on the face in the video to place the tracking point.";
+		}
+
+		public CameraMouseConfig get_A()
+		{
+			return config;
+		}
+
+		public Size get_B()
+		{
+			return imageSize;
+		}
+
+		public void Q()
+		{
+			config.SaveConfig();
+		}
+
+		public void F(string path)
+		{
+			string moniker = config.Moniker;
+			config.ConfigFilePath = path;
+			LoadSettings();
+			if (config.Moniker != moniker)
+			{
+				OpenCamera();
+			}
+		}
+
+		public void D(bool flip)
+		{
+			config.FlipHorizontal = flip;
+		}
+
+		public void B(bool center)
+		{
+			config.CenterCursor = center;
+			if (center)
+			{
+				S();
+			}
+		}
+
+		public void R()
+		{
+			screenArea = config.OffsetMonitor ? SystemInformation.VirtualScreen : new Rectangle(0, 0, YC.amv(YC.ne), YC.amv(YC.nf));
+		}
+
+		public void S()
+		{
+			cursorSet = new Point(screenArea.Left + screenArea.Width / 2, screenArea.Top + screenArea.Height / 2);
+			cursor = target = cursorSet;
+			YC.A(cursorSet.X, cursorSet.Y);
+		}
+
+		public void A(object sender, DB e)
+		{
+			config.Moniker = e.B;
+			Q();
+			OpenCamera();
+		}
+
+		private void LoadSettings()
+		{
+			config.DefaultConfig();
+			if (File.Exists(config.ConfigFilePath))
+			{
+				config.LoadConfig();
+			}
+			countdownButton.Visible = config.Display_54321_ButtonOnVideoDisplay;
+			R();
+		}
+
+		private void OpenCamera()
+		{
+			if (capture != IntPtr.Zero)
+			{
+				LC.ReleaseCapture(ref capture);
+			}
+			int index;
+			if (int.TryParse(config.Moniker, out index))
+			{
+				capture = LC.CreateCameraCapture(index);
+			}
+			if (capture == IntPtr.Zero)
+			{
+				List<VCB.TCB> cameras = VCB.D();
+				if (cameras.Count > 0 && int.TryParse(cameras[0].B, out index))
+				{
+					capture = LC.CreateCameraCapture(index);
+					config.Moniker = cameras[0].B;
+				}
+			}
+			ReleaseImages();
+			tracking = false;
+		}
+
+		private void ReleaseImages()
+		{
+			if (grey != null)
+			{
+				LC.SB.A(grey);
+				LC.SB.A(lastGrey);
+				grey = lastGrey = null;
+			}
+		}
+
+		private static long Now()
+		{
+			return DateTime.UtcNow.Ticks / TimeSpan.TicksPerMillisecond;
+		}
+
+		// One camera frame (an IplImage, BGR): keys, tracking, placing and the video.
+		internal void ProcessFrame(IntPtr frame, long now)
+		{
+			LC.SB image = new LC.SB(frame);
+			if (grey == null || image.Size.A != imageSize.Width || image.Size.B != imageSize.Height)
+			{
+				ReleaseImages();
+				imageSize = new Size(image.Size.A, image.Size.B);
+				grey = LC.SB.A(image.Size, config.PixelDepth, config.PixelChannels);
+				lastGrey = LC.SB.A(image.Size, config.PixelDepth, config.PixelChannels);
+				tracking = false;
+			}
+			LC.SB.A(image, grey, LC.KC.M);
+			PollKeys(now);
+			if (tracking)
+			{
+				LC.WB[] from = new LC.WB[] { config.get_A() };
+				LC.WB[] to = new LC.WB[1];
+				byte[] status = new byte[1];
+				float[] error = new float[1];
+				LC.A(lastGrey.go, grey.go, IntPtr.Zero, IntPtr.Zero, from, to, 1, new LC.TB(15, 15), 3, status, error, new LC.JC(3, 20, 0.03), 0);
+				TrackStep(to[0], status[0] != 0, now);
+			}
+			else if (countdownEnd < 0)
+			{
+				PlacePoint(false);
+			}
+			if (countdownEnd >= 0 && now >= countdownEnd)
+			{
+				countdownEnd = -1;
+				if (PlacePoint(true))
+				{
+					SetControl(true, now);
+				}
+			}
+			LC.SB swap = lastGrey;
+			lastGrey = grey;
+			grey = swap;
+			ShowFrame(frame, now);
+		}
+
+		// One step of the tracked point: its new place, or lost.
+		internal void TrackStep(LC.WB point, bool found, long now)
+		{
+			if (!found || point.A < 0 || point.B < 0 || point.A >= imageSize.Width || point.B >= imageSize.Height)
+			{
+				tracking = false;
+				SetControl(false, now);
+				statusLabel.Text = WC.MessageLostTrackpoint;
+				if (config.Run_54321_OnLossOfTrackPoint)
+				{
+					countdownEnd = now + 5000;
+				}
+				return;
+			}
+			LC.WB last = config.get_A();
+			config.set_A(point);
+			if (control)
+			{
+				MoveCursor(point.A - last.A, point.B - last.B, now);
+			}
+		}
+
+		internal void Place(LC.WB point)
+		{
+			config.set_A(point);
+			tracking = true;
+			countdownEnd = -1;
+			statusLabel.Text = control ? "Mouse control on." : "Tracking. Press Ctrl to start mouse control.";
+		}
+
+		internal void SetControl(bool on, long now)
+		{
+			if (on == control)
+			{
+				return;
+			}
+			if (on)
+			{
+				if (config.AutoCenterScheme == CameraMouseConfig.AutoCenter.BeginControl && grey != null)
+				{
+					List<Rectangle> faces = Detect(ref faceCascade, "haarcascade_frontalface_default.xml");
+					if (faces.Count > 0)
+					{
+						Place(new LC.WB(faces[0].X + faces[0].Width / 2f, faces[0].Y + faces[0].Height / 2f));
+					}
+				}
+				if (!tracking)
+				{
+					return;
+				}
+				if (config.CenterCursor)
+				{
+					S();
+				}
+				YC.A(out cursorSet);
+				cursor = target = cursorSet;
+				dwellAnchor = cursorSet;
+				dwellStart = now;
+				dwellDone = false;
+			}
+			control = on;
+			mouseStill = now;
+			statusLabel.Text = on ? "Mouse control on." : "Mouse control off.";
+			if (config.ControlChangeSound)
+			{
+				sounds.B();
+			}
+		}
+
+		private void PollKeys(long now)
+		{
+			bool ctrl = AD.A(AD.ZC.C);
+			bool f9 = AD.A(AD.ZC.E);
+			bool f5 = AD.A(AD.ZC.D);
+			if (ctrl && !ctrlDown && (control ? config.CtrlStop : config.CtrlStart))
+			{
+				SetControl(!control, now);
+			}
+			if (f9 && !f9Down && (control ? config.F9Stop : config.F9Start))
+			{
+				SetControl(!control, now);
+			}
+			if (f5 && !f5Down && config.RecenterTrackingPointOnF5)
+			{
+				PlacePoint(true);
+			}
+			ctrlDown = ctrl;
+			f9Down = f9;
+			f5Down = f5;
+			Point mouse;
+			YC.A(out mouse);
+			if (mouse != mouseSeen)
+			{
+				mouseSeen = mouse;
+				mouseStill = now;
+			}
+			else if (!control && config.StartOnMouseInactivity && now - mouseStill >= config.StartOnMouseInactivityDelay * 1000L)
+			{
+				SetControl(true, now);
+			}
+		}
+
+		// Places the point per the tracking type; forced (countdown, F5), the click types take the face, else the centre.
+		private bool PlacePoint(bool force)
+		{
+			if (grey == null)
+			{
+				return false;
+			}
+			LC.WB point = new LC.WB(imageSize.Width / 2f, imageSize.Height / 2f);
+			if (trackingType != CameraMouseConfig.TrackingType.CenterPoint && !(trackingType == CameraMouseConfig.TrackingType.EyeDetect && FindEyes(ref point)))
+			{
+				if (!force)
+				{
+					return false;
+				}
+				List<Rectangle> faces = Detect(ref faceCascade, "haarcascade_frontalface_default.xml");
+				if (faces.Count > 0)
+				{
+					point = new LC.WB(faces[0].X + faces[0].Width / 2f, faces[0].Y + faces[0].Height / 2f);
+				}
+			}
+			Place(point);
+			return true;
+		}
+
+		private bool FindEyes(ref LC.WB point)
+		{
+			List<Rectangle> faces = Detect(ref faceCascade, "haarcascade_frontalface_default.xml");
+			List<Rectangle> eyes = Detect(ref eyeCascade, "haarcascade_eye.xml");
+			if (faces.Count > 0)
+			{
+				Rectangle upper = new Rectangle(faces[0].X, faces[0].Y, faces[0].Width, faces[0].Height / 2);
+				eyes.RemoveAll((Rectangle r) => !upper.Contains(r.X + r.Width / 2, r.Y + r.Height / 2));
+			}
+			if (eyes.Count < 2)
+			{
+				return false;
+			}
+			point = new LC.WB((eyes[0].X + eyes[1].X + (eyes[0].Width + eyes[1].Width) / 2f) / 2f, (eyes[0].Y + eyes[1].Y + (eyes[0].Height + eyes[1].Height) / 2f) / 2f);
+			return true;
+		}
+
+		// Haar detection on the grey image with the cascade file beside the program; largest first.
+		private unsafe List<Rectangle> Detect(ref IntPtr cascade, string file)
+		{
+			List<Rectangle> found = new List<Rectangle>();
+			if (cascade == IntPtr.Zero)
+			{
+				string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file);
+				if (File.Exists(path))
+				{
+					cascade = LC.A(path, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero);
+				}
+				if (storage == IntPtr.Zero)
+				{
+					storage = LC.A(0);
+				}
+			}
+			if (cascade == IntPtr.Zero)
+			{
+				return found;
+			}
+			LC.A(storage);
+			LC.YB* seq = LC.A(grey.go, (LC.HC*)cascade, (LC.BC*)storage, 1.1, 3, 0, new LC.TB(20, 20));
+			for (int n = 0; seq != null && n < seq->gv; n++)
+			{
+				LC.UB r = Marshal.PtrToStructure<LC.UB>(LC.A(seq, n));
+				found.Add(new Rectangle(r.A, r.B, r.C, r.D));
+			}
+			found.Sort((Rectangle a, Rectangle b) => b.Width * b.Height - a.Width * a.Height);
+			return found;
+		}
+
+		private void MoveCursor(float dx, float dy, long now)
+		{
+			Point actual;
+			YC.A(out actual);
+			if (actual != cursorSet)
+			{
+				if (config.MoveStop)
+				{
+					SetControl(false, now);
+					return;
+				}
+				cursor = target = actual;
+			}
+			// The cursor follows the point as the video shows it.
+			if (config.FlipHorizontal ^ config.RevHoriz ^ config.FlipMotion)
+			{
+				dx = -dx;
+			}
+			if (config.FlipVertical ^ config.FlipMotion)
+			{
+				dy = -dy;
+			}
+			target.X = Math.Max(screenArea.Left + config.WLim, Math.Min(screenArea.Right - 1 - config.ELim, target.X + dx * config.HorizG * 10f * screenArea.Width / imageSize.Width));
+			target.Y = Math.Max(screenArea.Top + config.NLim, Math.Min(screenArea.Bottom - 1 - config.SLim, target.Y + dy * config.VertG * 10f * screenArea.Height / imageSize.Height));
+			float keep = config.Damping / (10f + config.Damping);
+			cursor.X = target.X + (cursor.X - target.X) * keep;
+			cursor.Y = target.Y + (cursor.Y - target.Y) * keep;
+			cursorSet = Point.Round(cursor);
+			YC.A(cursorSet.X, cursorSet.Y);
+			if (config.MouseClicks)
+			{
+				Dwell(now);
+			}
+		}
+
+		private void Dwell(long now)
+		{
+			float x = cursorSet.X - dwellAnchor.X;
+			float y = cursorSet.Y - dwellAnchor.Y;
+			if (x * x + y * y > config.MouseClickRadius * config.MouseClickRadius)
+			{
+				dwellAnchor = cursorSet;
+				dwellStart = now;
+				dwellDone = false;
+			}
+			else if (!dwellDone && now - dwellStart >= config.MouseClickDwell * 100f && now >= refractEnd)
+			{
+				dwellDone = true;
+				refractEnd = now + (long)(config.MouseClickRefract * 100f);
+				int down = (int)(config.SwapMouseButtons ? YC.XC.C : YC.XC.A);
+				int up = (int)(config.SwapMouseButtons ? YC.XC.D : YC.XC.B);
+				for (int n = config.EnableDoubleClicking ? 2 : 1; n > 0; n--)
+				{
+					YC.A(down, 0, 0, 0, 0);
+					YC.A(up, 0, 0, 0, 0);
+				}
+				if (config.MouseClickSound)
+				{
+					sounds.A();
+				}
+			}
+		}
+
+		private unsafe void ShowFrame(IntPtr frame, long now)
+		{
+			LC.ZB header = Marshal.PtrToStructure<LC.ZB>(frame);
+			Bitmap bitmap = new Bitmap(header.K, header.L, PixelFormat.Format24bppRgb);
+			BitmapData data = bitmap.LockBits(new Rectangle(0, 0, header.K, header.L), ImageLockMode.WriteOnly, PixelFormat.Format24bppRgb);
+			for (int y = 0; y < header.L; y++)
+			{
+				Buffer.MemoryCopy((byte*)header.hg + y * header.N, (byte*)data.Scan0 + y * data.Stride, data.Stride, header.K * 3);
+			}
+			bitmap.UnlockBits(data);
+			Graphics graphics = Graphics.FromImage(bitmap);
+			if (tracking)
+			{
+				LC.WB point = config.get_A();
+				graphics.FillEllipse(control ? Brushes.Lime : Brushes.Red, point.A - 5, point.B - 5, 10, 10);
+			}
+			graphics.Dispose();
+			bitmap.RotateFlip(config.FlipHorizontal ? (config.FlipVertical ? RotateFlipType.RotateNoneFlipXY : RotateFlipType.RotateNoneFlipX) : (config.FlipVertical ? RotateFlipType.RotateNoneFlipY : RotateFlipType.RotateNoneFlipNone));
+			if (countdownEnd >= 0)
+			{
+				graphics = Graphics.FromImage(bitmap);
+				graphics.DrawString(((countdownEnd - now + 999) / 1000).ToString(), new Font(FontFamily.GenericSansSerif, 48f), Brushes.Yellow, 10f, 10f);
+				graphics.Dispose();
+			}
+			Image old = videoBox.Image;
+			videoBox.Image = bitmap;
+			if (old != null)
+			{
+				old.Dispose();
+			}
+		}
+
+		private void OnFrameTick(object sender, EventArgs e)
+		{
+			IntPtr frame = capture == IntPtr.Zero ? IntPtr.Zero : LC.QueryFrame(capture);
+			if (frame != IntPtr.Zero)
+			{
+				ProcessFrame(frame, Now());
+			}
+		}
+
+		private void OnVideoMouseDown(object sender, MouseEventArgs e)
+		{
+			float x = e.X * imageSize.Width / (float)videoBox.Width;
+			float y = e.Y * imageSize.Height / (float)videoBox.Height;
+			Place(new LC.WB(config.FlipHorizontal ? imageSize.Width - 1 - x : x, config.FlipVertical ? imageSize.Height - 1 - y : y));
+		}
+
+		private void OnCountdownClick(object sender, EventArgs e)
+		{
+			countdownEnd = Now() + 5000;
+		}
+
+		private void OnSettingsClick(object sender, EventArgs e)
+		{
+			SC settings = new SC(this);
+			settings.A += new i(A);
+			settings.ShowDialog(this);
+			settings.Dispose();
+			trackingType = SC.ams();
+			countdownButton.Visible = config.Display_54321_ButtonOnVideoDisplay;
+		}
+
+		protected override void OnLoad(EventArgs e)
+		{
+			base.OnLoad(e);
+			frameTimer.Start();
+		}
+
+		protected override void OnFormClosing(FormClosingEventArgs e)
+		{
+			frameTimer.Stop();
+			Q();
+			base.OnFormClosing(e);
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			if (capture != IntPtr.Zero)
+			{
+				LC.ReleaseCapture(ref capture);
+			}
+			ReleaseImages();
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			components = new Container();
+			videoBox = new PictureBox();
+			statusLabel = new Label();
+			settingsButton = new Button();
+			countdownButton = new Button();
+			frameTimer = new Timer(components);
+			((ISupportInitialize)videoBox).BeginInit();
+			SuspendLayout();
+			videoBox.BackColor = Color.Black;
+			videoBox.Location = new Point(10, 10);
+			videoBox.Name = "videoBox";
+			videoBox.Size = new Size(320, 240);
+			videoBox.SizeMode = PictureBoxSizeMode.StretchImage;
+			videoBox.MouseDown += new MouseEventHandler(OnVideoMouseDown);
+			countdownButton.Location = new Point(245, 215);
+			countdownButton.Name = "countdownButton";
+			countdownButton.Size = new Size(75, 25);
+			countdownButton.Text = "5-4-3-2-1";
+			countdownButton.Click += new EventHandler(OnCountdownClick);
+			statusLabel.Location = new Point(10, 256);
+			statusLabel.Name = "statusLabel";
+			statusLabel.Size = new Size(320, 20);
+			settingsButton.Location = new Point(10, 280);
+			settingsButton.Name = "settingsButton";
+			settingsButton.Size = new Size(100, 25);
+			settingsButton.Text = "Settings...";
+			settingsButton.Click += new EventHandler(OnSettingsClick);
+			frameTimer.Interval = 33;
+			frameTimer.Tick += new EventHandler(OnFrameTick);
+			AutoScaleDimensions = new SizeF(6f, 13f);
+			AutoScaleMode = AutoScaleMode.Font;
+			ClientSize = new Size(340, 315);
+			Controls.Add(countdownButton);
+			Controls.Add(videoBox);
+			Controls.Add(statusLabel);
+			Controls.Add(settingsButton);
+			FormBorderStyle = FormBorderStyle.FixedSingle;
+			MaximizeBox = false;
+			Name = "RB";
+			Text = "Camera Mouse";
+			((ISupportInitialize)videoBox).EndInit();
+			ResumeLayout(false);
+		}
+	}
+}

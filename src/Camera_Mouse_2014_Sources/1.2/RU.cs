@@ -1,0 +1,12 @@
+using System;
+
+namespace A
+{
+	internal sealed class RU
+	{
+		internal static double A(double e)
+		{
+			return Math.Round(e);
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System.Drawing;
+
+namespace A
+{
+	internal sealed class ST
+	{
+		internal static float A(Graphics e)
+		{
+			return e.DpiY;
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace A
+{
+	internal sealed class TO
+	{
+		internal static string A(ref int e)
+		{
+			return e.ToString();
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System.Drawing;
+
+namespace A
+{
+	internal sealed class TT
+	{
+		internal static float A(Graphics e)
+		{
+			return e.DpiX;
+		}
+	}
+}

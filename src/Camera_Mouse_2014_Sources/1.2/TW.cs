@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace A
+{
+	internal sealed class TW
+	{
+		internal static void A(TabControl e, int @as)
+		{
+			e.SelectedIndex = @as;
+		}
+	}
+}

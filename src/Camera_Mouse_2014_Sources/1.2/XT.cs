@@ -1,0 +1,10 @@
+namespace A
+{
+	internal sealed class XT
+	{
+		internal static bool A(object e, object @as)
+		{
+			return ReferenceEquals(e, @as);
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System.Reflection;
+
+namespace A
+{
+	internal sealed class YD
+	{
+		internal static Assembly A()
+		{
+			return Assembly.GetExecutingAssembly();
+		}
+	}
+}

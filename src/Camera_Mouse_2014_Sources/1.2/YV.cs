@@ -1,0 +1,12 @@
+using System.Drawing;
+
+namespace A
+{
+	internal sealed class YV
+	{
+		internal static Color A()
+		{
+			return SystemColors.ControlText;
+		}
+	}
+}

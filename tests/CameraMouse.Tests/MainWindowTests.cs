@@ -1,0 +1,148 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using A;
+using CameraMouse.UserInterface;
+using Xunit;
+
+namespace CameraMouse.Tests
+{
+	public class MainWindowTests : IDisposable
+	{
+		readonly string path = new CameraMouseConfig().DefaultConfigFilePath;
+		readonly byte[] saved;
+		readonly RB rb;
+		readonly CameraMouseConfig config;
+
+		public MainWindowTests()
+		{
+			saved = File.Exists(path) ? File.ReadAllBytes(path) : null;
+			rb = new RB();
+			config = rb.get_A();
+			config.Damping = 0;
+			config.HorizG = 0.25f;
+			config.VertG = 0.25f;
+			config.MouseClicks = false;
+			config.ControlChangeSound = false;
+			rb.S();
+			rb.Place(new LC.WB(160, 120));
+			rb.SetControl(true, 0);
+		}
+
+		public void Dispose()
+		{
+			rb.Dispose();
+			if (saved != null)
+			{
+				File.WriteAllBytes(path, saved);
+			}
+			else
+			{
+				File.Delete(path);
+			}
+		}
+
+		static Point Cursor()
+		{
+			Point p;
+			YC.A(out p);
+			return p;
+		}
+
+		Size Moved(float x, float y, long now)
+		{
+			Point before = Cursor();
+			rb.TrackStep(new LC.WB(x, y), true, now);
+			Point after = Cursor();
+			return new Size(after.X - before.X, after.Y - before.Y);
+		}
+
+		[Fact]
+		public void CursorFollowsThePointByItsGain()
+		{
+			Size right = Moved(170, 120, 33);
+			Assert.True(right.Width > 0 && right.Height == 0, right.ToString());
+			Size down = Moved(170, 130, 66);
+			Assert.True(down.Width == 0 && down.Height > 0, down.ToString());
+			config.HorizG = 0.5f;
+			Size faster = Moved(180, 130, 99);
+			Assert.InRange(faster.Width, 2 * right.Width - 1, 2 * right.Width + 1);
+			config.RevHoriz = true;
+			Assert.Equal(-faster.Width, Moved(190, 130, 132).Width);
+		}
+
+		[Fact]
+		public void DwellClicksOnceAndRefractoryTimeHoldsTheNext()
+		{
+			config.MouseClicks = true;
+			config.MouseClickSound = false;
+			config.MouseClickRadius = 10;
+			config.MouseClickDwell = 10;
+			config.MouseClickRefract = 30;
+			int clicks = 0;
+			using (Form target = new Form())
+			{
+				target.FormBorderStyle = FormBorderStyle.None;
+				target.StartPosition = FormStartPosition.Manual;
+				target.Bounds = Screen.PrimaryScreen.Bounds;
+				target.TopMost = true;
+				target.MouseDown += (sender, e) => clicks++;
+				target.Show();
+				Func<int> Clicks = () =>
+				{
+					for (int n = 0; n < 20; n++)
+					{
+						Application.DoEvents();
+						Thread.Sleep(20);
+					}
+					return clicks;
+				};
+				Clicks();
+				rb.TrackStep(new LC.WB(160, 120), true, 500);
+				Assert.Equal(0, Clicks());
+				rb.TrackStep(new LC.WB(160, 120), true, 1000);
+				Assert.Equal(1, Clicks());
+				rb.TrackStep(new LC.WB(180, 120), true, 1100);
+				rb.TrackStep(new LC.WB(180, 120), true, 2200);
+				Assert.Equal(1, Clicks());
+				rb.TrackStep(new LC.WB(180, 120), true, 4000);
+				rb.TrackStep(new LC.WB(180, 120), true, 9000);
+				Assert.Equal(2, Clicks());
+			}
+		}
+
+		[Fact]
+		public void LostPointStopsTheCursorAndSaysSo()
+		{
+			Moved(170, 120, 33);
+			rb.TrackStep(new LC.WB(-1, 120), true, 66);
+			Assert.Equal(WC.MessageLostTrackpoint, rb.statusLabel.Text);
+			Assert.Equal(Size.Empty, Moved(200, 140, 99));
+			rb.Place(new LC.WB(160, 120));
+			rb.SetControl(true, 132);
+			rb.statusLabel.Text = "";
+			rb.TrackStep(new LC.WB(170, 120), false, 165);
+			Assert.Equal(WC.MessageLostTrackpoint, rb.statusLabel.Text);
+		}
+
+		[Fact]
+		public void ConfigSurvivesSaveAndLoad()
+		{
+			config.HorizG = 0.6f;
+			config.FlipMotion = true;
+			rb.Q();
+			using (RB started = new RB())
+			{
+				Assert.Equal(0.6f, started.get_A().HorizG);
+				Assert.True(started.get_A().FlipMotion);
+			}
+			config.HorizG = 0.1f;
+			config.FlipMotion = false;
+			rb.F(config.ConfigFilePath);
+			Assert.Equal(0.6f, config.HorizG);
+			Assert.True(config.FlipMotion);
+		}
+	}
+}

@@ -1,0 +1,153 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using A;
+using CameraMouse.UserInterface;
+using Microsoft.Win32;
+using Xunit;
+
+namespace CameraMouse.Tests
+{
+	public class SettingsTests : IDisposable
+	{
+		readonly string path = new CameraMouseConfig().DefaultConfigFilePath;
+		readonly byte[] saved;
+
+		public SettingsTests()
+		{
+			// SC reads the auto-hide flag when it opens and says so in a message box when it is missing.
+			using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"SYSTEM\CurrentControlSet\Control\Terminal Server"))
+			{
+				if (key.GetValue("SoftwareSASEnabled") == null)
+				{
+					key.SetValue("SoftwareSASEnabled", new byte[] { 1 }, RegistryValueKind.Binary);
+				}
+			}
+			// RB says so in a message box when there is no configuration file to load.
+			if (!File.Exists(path))
+			{
+				CameraMouseConfig config = new CameraMouseConfig();
+				config.DefaultConfig();
+				config.SaveConfig();
+			}
+			saved = File.ReadAllBytes(path);
+		}
+
+		public void Dispose()
+		{
+			// Other tests start from the settings that were there before.
+			File.WriteAllBytes(path, saved);
+		}
+
+		static T Field<T>(SC sc, string name)
+		{
+			return (T)typeof(SC).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sc);
+		}
+
+		static void Click(SC sc, string handler)
+		{
+			typeof(SC).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sc, new object[] { sc, EventArgs.Empty });
+		}
+
+		static void Choose(SC sc, string settings)
+		{
+			// "combo=item" or "check=true"
+			foreach (string setting in settings.Split(';'))
+			{
+				string[] pair = setting.Split('=');
+				object control = typeof(SC).GetField(pair[0], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sc);
+				if (control is ComboBox)
+				{
+					((ComboBox)control).SelectedItem = pair[1];
+				}
+				else
+				{
+					// as a click does it (Mono raises CheckStateChanged only then)
+					((CheckBox)control).CheckState = bool.Parse(pair[1]) ? CheckState.Checked : CheckState.Unchecked;
+				}
+			}
+		}
+
+		static void AssertShown(SC sc, string settings)
+		{
+			foreach (string setting in settings.Split(';'))
+			{
+				string[] pair = setting.Split('=');
+				object control = typeof(SC).GetField(pair[0], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sc);
+				string shown = control is ComboBox ? Convert.ToString(((ComboBox)control).SelectedItem) : ((CheckBox)control).Checked.ToString();
+				Assert.Equal(setting, pair[0] + "=" + shown, true);
+			}
+		}
+
+		const string Chosen = "areaWidthCombo=35 %;verticalResponseCombo=65 %;distanceCombo=4 Meters (50-100 Watts);horizontalSpeedCombo=10 Meters (Best Accuracy);responseSpeedCombo=Fast;incrementsCombo=7;flipMotionCheck=true;noseCheck=true";
+		const string Other = "areaWidthCombo=80 %;verticalResponseCombo=20 %;distanceCombo=1 Meter (1/2 Watt);horizontalSpeedCombo=2 Meters (5 Watts);responseSpeedCombo=Medium;incrementsCombo=3;flipMotionCheck=false;noseCheck=false";
+
+		[Fact]
+		public void SavedSettingsComeBackInTheNextStart()
+		{
+			using (RB rb = new RB())
+			using (SC sc = new SC(rb))
+			{
+				Choose(sc, Other);
+				Choose(sc, Chosen);
+				Click(sc, "OnSaveClick");
+			}
+			using (RB rb = new RB())
+			using (SC sc = new SC(rb))
+			{
+				AssertShown(sc, Chosen);
+			}
+		}
+
+		[Fact]
+		public void ResetRestoresTheSavedSettings()
+		{
+			using (RB rb = new RB())
+			using (SC sc = new SC(rb))
+			{
+				Choose(sc, Chosen);
+				Click(sc, "OnSaveClick");
+				Choose(sc, Other);
+				Click(sc, "OnResetSettingsClick");
+				AssertShown(sc, Chosen);
+			}
+		}
+
+		[Fact]
+		public void TrackingTypeComesBackFromTheRegistry()
+		{
+			RegistryKey key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\CameraMouse");
+			object saved = key.GetValue("TrackingType");
+			try
+			{
+				key.SetValue("TrackingType", "CenterPoint");
+				using (RB rb = new RB())
+				{
+					using (SC sc = new SC(rb))
+					{
+						Assert.True(Field<RadioButton>(sc, "centerPointRadio").Checked);
+						Field<RadioButton>(sc, "eyeDetectRadio").Checked = true;
+					}
+					Assert.Equal(CameraMouseConfig.TrackingType.EyeDetect, SC.ams());
+					using (SC sc = new SC(rb))
+					{
+						Assert.True(Field<RadioButton>(sc, "eyeDetectRadio").Checked);
+					}
+				}
+			}
+			finally
+			{
+				if (saved == null)
+				{
+					key.DeleteValue("TrackingType", false);
+				}
+				else
+				{
+					key.SetValue("TrackingType", saved);
+				}
+				key.Close();
+			}
+		}
+	}
+}
