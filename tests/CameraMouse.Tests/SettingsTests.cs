@@ -24,7 +24,7 @@ namespace CameraMouse.Tests
 					key.SetValue("SoftwareSASEnabled", new byte[] { 1 }, RegistryValueKind.Binary);
 				}
 			}
-			// RB says so in a message box when there is no configuration file to load.
+			// Reset loads the saved file: there must be one.
 			if (!File.Exists(path))
 			{
 				CameraMouseConfig config = new CameraMouseConfig();
