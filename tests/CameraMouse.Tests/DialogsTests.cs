@@ -59,7 +59,7 @@ namespace CameraMouse.Tests
 		public void SerialNumberChoiceBecomesTheMainWindowsCamera()
 		{
 			string path = new CameraMouseConfig().DefaultConfigFilePath;
-			// RB says so in a message box when there is no configuration file to load.
+			// RB.A saves the configuration: keep a copy to put back.
 			if (!File.Exists(path))
 			{
 				CameraMouseConfig config = new CameraMouseConfig();
