@@ -108,6 +108,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Distance between the face and the camera in meters; 2497 means no option chosen.
+        /// </summary>
         public float Distance
         {
             get
@@ -125,6 +128,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Horizontal movement speed, as a distance in meters.
+        /// </summary>
         public float HorizSpeed
         {
             get
@@ -142,6 +148,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Vertical movement speed, as a distance in meters.
+        /// </summary>
         public float VertSpeed
         {
             get
@@ -159,6 +168,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Horizontal response in percent.
+        /// </summary>
         public float HorizResponse
         {
             get
@@ -176,6 +188,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Vertical response in percent.
+        /// </summary>
         public float VertResponse
         {
             get
@@ -193,6 +208,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Width of the tracking rectangle in percent.
+        /// </summary>
         public float AreaWidth
         {
             get
@@ -210,6 +228,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Height of the tracking rectangle in percent.
+        /// </summary>
         public float AreaHeight
         {
             get
@@ -227,6 +248,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Speed at which the cursor follows face movement.
+        /// </summary>
         public float ResponseSpeed
         {
             get
@@ -244,6 +268,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Speed at which the cursor is dragged.
+        /// </summary>
         public float DragSpeed
         {
             get
@@ -261,6 +288,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Number of movement increments before the mouse cursor halts.
+        /// </summary>
         public int Increments
         {
             get
@@ -278,6 +308,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Follow the face width and height.
+        /// </summary>
         public bool AutoFeature
         {
             get
@@ -295,6 +328,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Track the left eye.
+        /// </summary>
         public bool LeftEye
         {
             get
@@ -312,6 +348,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Track the right eye.
+        /// </summary>
         public bool RightEye
         {
             get
@@ -329,6 +368,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Track the nose.
+        /// </summary>
         public bool Nose
         {
             get
@@ -346,6 +388,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Track the tip of the nose.
+        /// </summary>
         public bool NoseTip
         {
             get
@@ -363,6 +408,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Detect closed eyes.
+        /// </summary>
         public bool ClosedEyes
         {
             get
@@ -380,6 +428,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Track the mouth.
+        /// </summary>
         public bool Mouth
         {
             get
@@ -397,6 +448,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Drag the cursor with the mouth corners.
+        /// </summary>
         public bool MouthDrag
         {
             get
@@ -414,6 +468,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Flip the camera image horizontally.
+        /// </summary>
         public bool FlipHorizontal
         {
             get
@@ -431,6 +488,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Flip the camera image vertically.
+        /// </summary>
         public bool FlipVertical
         {
             get
@@ -448,6 +508,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Flip the cursor's vertical and horizontal motions.
+        /// </summary>
         public bool FlipMotion
         {
             get
@@ -465,6 +528,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Reset the cursor to the center of the screen when tracking starts.
+        /// </summary>
         public bool CenterCursor
         {
             get
@@ -482,6 +548,9 @@ namespace CameraMouse.UserInterface
             }
         }
 
+        /// <summary>
+        /// Use all monitors rather than the center monitor.
+        /// </summary>
         public bool OffsetMonitor
         {
             get

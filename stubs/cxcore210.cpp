@@ -1,5 +1,5 @@
 // Stands in for OpenCV 2.1's cxcore210.dll, handed on to Debian's OpenCV 4.
-// cvCreateImage, cvReleaseImage, cvCreateMemStorage, cvClearMemStorage and cvGetSeqElem are
+// cvCreateImage, cvReleaseImage, cvFlip, cvCreateMemStorage, cvClearMemStorage and cvGetSeqElem are
 // OpenCV 4's own C functions: this library links libopencv_core, so they are found through it.
 // cvLoad (gone from OpenCV 4) is written here for the one thing the program loads: a Haar cascade.
 #include "cascade.h"

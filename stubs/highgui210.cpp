@@ -1,6 +1,7 @@
-// Stands in for OpenCV 2.1's highgui210.dll camera capture: a camera that is not there.
-// Index 0 opens one camera; other indexes do not open (NULL). Its frames are 320x240 8-bit BGR
-// IplImages showing camera-face.png (120x120, built into this library) on a grey ground (128).
+// Stands in for OpenCV 2.1's highgui210.dll camera capture: cameras that are not there.
+// Indexes 0 and 1 open two cameras; other indexes do not open (NULL). Their frames are 320x240 8-bit
+// BGR IplImages showing camera-face.png (120x120, built into this library) on a grey ground (128)
+// for camera 0, on a dark ground (32) for camera 1.
 // The face moves like a head along a fixed path counted in frames (one per cvQueryFrame, the same
 // on every run), 1 pixel a frame: frame n shows it n pixels right of the centre up to 40, then it
 // holds still 90 frames, goes down 30, holds, left 80, holds, up 60, holds, back to the centre,
@@ -20,6 +21,7 @@ namespace {
 
 struct Capture {
 	IplImage *frame;
+	int ground;
 	cv::Mat face;
 	std::vector<cv::Point> path; // the face's offset from the centre, one per frame
 	size_t n;
@@ -49,8 +51,9 @@ extern "C" {
 
 Capture *cvCreateCameraCapture(int index)
 {
-	if (index != 0) return nullptr;
+	if (index != 0 && index != 1) return nullptr;
 	Capture *c = new Capture();
+	c->ground = index == 0 ? 128 : 32;
 	c->face = cv::imdecode(cv::Mat(1, (int)(face_png_end - face_png), CV_8U, (void *)face_png),
 		cv::IMREAD_COLOR);
 	c->frame = cvCreateImage(cvSize(320, 240), IPL_DEPTH_8U, 3);
@@ -63,7 +66,7 @@ IplImage *cvQueryFrame(Capture *c)
 	if (!c) return nullptr;
 	cv::Point p = c->path[c->n++ % c->path.size()];
 	cv::Mat m = cv::cvarrToMat(c->frame);
-	m.setTo(cv::Scalar::all(128));
+	m.setTo(cv::Scalar::all(c->ground));
 	c->face.copyTo(m(cv::Rect(160 - 60 + p.x, 120 - 60 + p.y, 120, 120)));
 	return c->frame;
 }

@@ -26,5 +26,8 @@ namespace A
 
 		[DllImport("highgui210.dll", EntryPoint = "cvSetCaptureProperty")]
 		public static extern int SetCaptureProperty(IntPtr p0, int p1, double p2);
+
+		[DllImport("cxcore210.dll", EntryPoint = "cvFlip")]
+		public static extern void Flip(IntPtr p0, IntPtr p1, int p2);
 	}
 }

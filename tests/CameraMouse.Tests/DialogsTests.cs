@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -75,9 +76,12 @@ namespace CameraMouse.Tests
 					B dialog = new B(cameraMouse);
 					dialog.A += new RB.i(cameraMouse.A);
 					ListView list = Find<ListView>(dialog);
-					Assert.Equal(new[] { "Camera 0", "0" }, new[] { list.Items[0].Text, list.Items[0].SubItems[1].Text });
-					ShowAndDo(dialog, () => { list.Items[0].Selected = true; Click(dialog, "OK"); });
-					Assert.Equal("0", cameraMouse.get_A().Moniker);
+					Assert.Equal(new[] { "Camera 0", "0", "Camera 1", "1" }, new[] { list.Items[0].Text, list.Items[0].SubItems[1].Text, list.Items[1].Text, list.Items[1].SubItems[1].Text });
+					ShowAndDo(dialog, () => { list.Items[1].Selected = true; Click(dialog, "OK"); });
+					Assert.Equal("1", cameraMouse.get_A().Moniker);
+					// the video shows camera 1's frames: its dark ground
+					typeof(RB).GetMethod("OnFrameTick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cameraMouse, new object[] { null, EventArgs.Empty });
+					Assert.Equal(32, ((Bitmap)Find<PictureBox>(cameraMouse).Image).GetPixel(0, 0).R);
 				}
 			}
 			finally

@@ -69,8 +69,6 @@ namespace CameraMouse.Tests
 			config.HorizG = 0.5f;
 			Size faster = Moved(180, 130, 99);
 			Assert.InRange(faster.Width, 2 * right.Width - 1, 2 * right.Width + 1);
-			config.RevHoriz = true;
-			Assert.Equal(-faster.Width, Moved(190, 130, 132).Width);
 		}
 
 		[Fact]

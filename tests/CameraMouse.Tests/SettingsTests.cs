@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -112,6 +113,41 @@ namespace CameraMouse.Tests
 				Click(sc, "OnResetSettingsClick");
 				AssertShown(sc, Chosen);
 			}
+		}
+
+		[Fact]
+		public void MirrorKeepsTheTrackedPointOnItsFeature()
+		{
+			IntPtr capture = LC.CreateCameraCapture(0);
+			using (RB rb = new RB())
+			using (SC sc = new SC(rb))
+			{
+				// frame n shows the face n pixels right of frame 0 (n up to 40); gives how far the cursor moved
+				Func<int, int> Track = frames =>
+				{
+					Point before, after;
+					YC.A(out before);
+					for (int n = 0; n < frames; n++)
+					{
+						rb.ProcessFrame(LC.QueryFrame(capture), 0);
+					}
+					YC.A(out after);
+					return after.X - before.X;
+				};
+				rb.ProcessFrame(LC.QueryFrame(capture), 0);
+				rb.Place(new LC.WB(135, 120));
+				rb.S();
+				rb.SetControl(true, 0);
+				Assert.True(Track(5) > 0);
+				Assert.InRange(rb.get_A().get_A().A, 139f, 141f);
+				Field<CheckBox>(sc, "mirrorCheck").Checked = true;
+				Assert.True(Track(10) < 0);
+				Assert.InRange(rb.get_A().get_A().A, 168f, 171f); // 319 - (135 + 15) in the mirrored picture
+				Field<CheckBox>(sc, "mirrorCheck").Checked = false;
+				Assert.True(Track(10) > 0);
+				Assert.InRange(rb.get_A().get_A().A, 159f, 161f);
+			}
+			LC.ReleaseCapture(ref capture);
 		}
 
 		[Fact]

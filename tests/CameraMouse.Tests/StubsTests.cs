@@ -13,7 +13,7 @@ namespace CameraMouse.Tests
 		public unsafe void CameraFaceIsFoundAndTracked()
 		{
 			var cameras = VCB.D();
-			Assert.Single(cameras);
+			Assert.Equal(new[] { "0", "1" }, cameras.ConvertAll(c => c.B));
 			IntPtr capture = LC.CreateCameraCapture(int.Parse(cameras[0].B));
 			LC.SB frame = new LC.SB(LC.QueryFrame(capture));
 			Assert.Equal(new LC.TB(320, 240), frame.Size);

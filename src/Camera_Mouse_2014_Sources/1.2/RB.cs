@@ -54,6 +54,8 @@ namespace A
 
 		private bool tracking;
 
+		private bool mirrored;
+
 		private bool control;
 
 		private PointF cursor;
@@ -212,6 +214,10 @@ namespace A
 		internal void ProcessFrame(IntPtr frame, long now)
 		{
 			LC.SB image = new LC.SB(frame);
+			if (config.RevHoriz)
+			{
+				LC.Flip(frame, IntPtr.Zero, 1);
+			}
 			if (grey == null || image.Size.A != imageSize.Width || image.Size.B != imageSize.Height)
 			{
 				ReleaseImages();
@@ -219,6 +225,11 @@ namespace A
 				grey = LC.SB.A(image.Size, config.PixelDepth, config.PixelChannels);
 				lastGrey = LC.SB.A(image.Size, config.PixelDepth, config.PixelChannels);
 				tracking = false;
+			}
+			if (mirrored != config.RevHoriz)
+			{
+				mirrored = config.RevHoriz;
+				LC.Flip(lastGrey.go, IntPtr.Zero, 1);
 			}
 			LC.SB.A(image, grey, LC.KC.M);
 			PollKeys(now);
@@ -437,7 +448,7 @@ namespace A
 				cursor = target = actual;
 			}
 			// The cursor follows the point as the video shows it.
-			if (config.FlipHorizontal ^ config.RevHoriz ^ config.FlipMotion)
+			if (config.FlipHorizontal ^ config.FlipMotion)
 			{
 				dx = -dx;
 			}
