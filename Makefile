@@ -14,7 +14,7 @@ build: stubs
 	dotnet build tests/CameraMouse.Tests -c Release
 
 test: build
-	HOME=$$(mktemp -d) APPDATA=$$(mktemp -d)/ XDG_DATA_HOME=$$(mktemp -d) LD_LIBRARY_PATH=$(STUBS) $(XVFB) mono $(XUNIT) tests/CameraMouse.Tests/bin/Release/net48/CameraMouse.Tests.dll -parallel none
+	HOME=$$(mktemp -d) MONO_REGISTRY_PATH=$$(mktemp -d) APPDATA=$$(mktemp -d)/ XDG_DATA_HOME=$$(mktemp -d) LD_LIBRARY_PATH=$(STUBS) $(XVFB) mono $(XUNIT) tests/CameraMouse.Tests/bin/Release/net48/CameraMouse.Tests.dll -parallel none
 
 run: stubs
 	dotnet build src -c Release

@@ -267,15 +267,17 @@ namespace CameraMouse.UserInterface
             {
                 //Read the file using the xml deserializer.
                 XmlSerializer deserer = new System.Xml.Serialization.XmlSerializer(GetType());
-                System.IO.Stream S = new FileStream(pathtofile, FileMode.Open, FileAccess.Read, FileShare.Read);
-                XmlReaderSettings readerSettings = new XmlReaderSettings();
-                readerSettings.DtdProcessing = DtdProcessing.Prohibit;
-                readerSettings.XmlResolver = null;
-                dataConfig = (CameraMouseConfig)deserer.Deserialize(XmlReader.Create(S, readerSettings));
-                S.Close();
+                using (System.IO.Stream S = new FileStream(pathtofile, FileMode.Open, FileAccess.Read, FileShare.Read))
+                {
+                    XmlReaderSettings readerSettings = new XmlReaderSettings();
+                    readerSettings.DtdProcessing = DtdProcessing.Prohibit;
+                    readerSettings.XmlResolver = null;
+                    dataConfig = (CameraMouseConfig)deserer.Deserialize(XmlReader.Create(S, readerSettings));
+                }
                 if ((dataConfig.ProductName != CameraMousePN) || (dataConfig.Version != DataVersion))
                 {
                     DialogResult versdlgret = MessageBox.Show("The " + CameraMousePN + " configuration file is stored in a format that does not match the program version, " + DataVersion + ". Note that you cannot save the configuration and that the settings will be lost when you want to save changes when you exit this program.");
+                    dataConfig.Dispose();
                     return false;
                 }
             }
@@ -283,7 +285,7 @@ namespace CameraMouse.UserInterface
             {
                 if (exc != null)
                 {
-                    string ex_mssg = "Unable to open the " + ProductName + " configuration file at path, "
+                    string ex_mssg = "Unable to open the " + CameraMousePN + " configuration file at path, "
                     + Environment.NewLine + pathtofile + "."
                     + Environment.NewLine + "The system provided the message, "
                     + Environment.NewLine + Environment.NewLine
@@ -359,6 +361,7 @@ namespace CameraMouse.UserInterface
             FlipMotion = dataConfig.FlipMotion;
             CenterCursor = dataConfig.CenterCursor;
             OffsetMonitor = dataConfig.OffsetMonitor;
+            dataConfig.Dispose();
             return true;
         }
 
@@ -454,9 +457,10 @@ namespace CameraMouse.UserInterface
 
                     //Write the file using the xml serializer.
                     XmlSerializer saverer = new System.Xml.Serialization.XmlSerializer(GetType());
-                    System.IO.Stream S = new FileStream(pathtofile, FileMode.Create, FileAccess.Write, FileShare.None);
-                    saverer.Serialize(S, this);
-                    S.Close();
+                    using (System.IO.Stream S = new FileStream(pathtofile, FileMode.Create, FileAccess.Write, FileShare.None))
+                    {
+                        saverer.Serialize(S, this);
+                    }
                 }
                 catch (Exception exc)
                 {
@@ -727,8 +731,9 @@ namespace CameraMouse.UserInterface
             get
             {
                 Wait();
+                float ret = _WLim;
                 Release();
-                return _WLim;
+                return ret;
             }
             set
             {
@@ -746,8 +751,9 @@ namespace CameraMouse.UserInterface
             get
             {
                 Wait();
+                float ret = _ELim;
                 Release();
-                return _ELim;
+                return ret;
             }
             set
             {
@@ -765,8 +771,9 @@ namespace CameraMouse.UserInterface
             get
             {
                 Wait();
+                float ret = _NLim;
                 Release();
-                return _NLim;
+                return ret;
             }
             set
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using A;
@@ -42,6 +43,26 @@ namespace CameraMouse.Tests
 			{
 				File.Delete(path);
 			}
+		}
+
+		// Runs what the user does, closing each message box that the program shows meanwhile; gives how many there were.
+		internal static int MessageBoxes(Action user)
+		{
+			int shown = 0;
+			using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+			{
+				timer.Tick += (sender, e) =>
+				{
+					foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToArray())
+					{
+						box.Close();
+						shown++;
+					}
+				};
+				timer.Start();
+				user();
+			}
+			return shown;
 		}
 
 		static Point Cursor()
@@ -141,6 +162,10 @@ namespace CameraMouse.Tests
 			rb.F(config.ConfigFilePath);
 			Assert.Equal(0.6f, config.HorizG);
 			Assert.True(config.FlipMotion);
+			// A damaged file: loading it says so, and the save at exit writes a good one.
+			File.WriteAllText(config.ConfigFilePath, "damaged");
+			Assert.Equal(1, MessageBoxes(() => { config.LoadConfig(); rb.Q(); }));
+			Assert.True(config.LoadConfig());
 		}
 	}
 }

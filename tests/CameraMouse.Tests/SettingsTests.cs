@@ -18,7 +18,7 @@ namespace CameraMouse.Tests
 		public SettingsTests()
 		{
 			// SC reads the auto-hide flag when it opens and says so in a message box when it is missing.
-			using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"SYSTEM\CurrentControlSet\Control\Terminal Server"))
+			using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Control\Terminal Server"))
 			{
 				if (key.GetValue("SoftwareSASEnabled") == null)
 				{
@@ -148,6 +148,26 @@ namespace CameraMouse.Tests
 				Assert.InRange(rb.get_A().get_A().A, 159f, 161f);
 			}
 			LC.ReleaseCapture(ref capture);
+		}
+
+		[Fact]
+		public void AutoHideChoiceComesBackFromTheSystemKey()
+		{
+			Assert.Equal(0, MainWindowTests.MessageBoxes(() =>
+			{
+				using (RB rb = new RB())
+				{
+					using (SC sc = new SC(rb))
+					{
+						Choose(sc, "autoHideCheck=false");
+						Choose(sc, "autoHideCheck=true");
+					}
+					using (SC sc = new SC(rb))
+					{
+						AssertShown(sc, "autoHideCheck=true");
+					}
+				}
+			}));
 		}
 
 		[Fact]

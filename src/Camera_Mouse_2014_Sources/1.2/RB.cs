@@ -487,8 +487,8 @@ namespace A
 				int up = (int)(config.SwapMouseButtons ? YC.XC.D : YC.XC.B);
 				for (int n = config.EnableDoubleClicking ? 2 : 1; n > 0; n--)
 				{
-					YC.A(down, 0, 0, 0, 0);
-					YC.A(up, 0, 0, 0, 0);
+					YC.A(down, 0, 0, 0, IntPtr.Zero);
+					YC.A(up, 0, 0, 0, IntPtr.Zero);
 				}
 				if (config.MouseClickSound)
 				{
@@ -518,7 +518,9 @@ namespace A
 			if (countdownEnd >= 0)
 			{
 				graphics = Graphics.FromImage(bitmap);
-				graphics.DrawString(((countdownEnd - now + 999) / 1000).ToString(), new Font(FontFamily.GenericSansSerif, 48f), Brushes.Yellow, 10f, 10f);
+				Font font = new Font(FontFamily.GenericSansSerif, 48f);
+				graphics.DrawString(((countdownEnd - now + 999) / 1000).ToString(), font, Brushes.Yellow, 10f, 10f);
+				font.Dispose();
 				graphics.Dispose();
 			}
 			Image old = videoBox.Image;

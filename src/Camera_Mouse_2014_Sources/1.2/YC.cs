@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -24,7 +25,7 @@ namespace A
 		public static extern short A(int p0);
 
 		[DllImport("user32.dll", EntryPoint = "mouse_event")]
-		public static extern void A(int p0, int p1, int p2, int p3, long p4);
+		public static extern void A(int p0, int p1, int p2, int p3, IntPtr p4);
 
 		[DllImport("user32.dll", EntryPoint = "GetSystemMetrics")]
 		public static extern int amv(int p0);
@@ -38,7 +39,7 @@ namespace A
 		[DllImport("user32.dll", EntryPoint = "GetWindowText")]
 		public static extern int A(int p0, StringBuilder p1, int p2);
 
-		[DllImport("user32.dll", EntryPoint = "GetLastError")]
+		[DllImport("kernel32.dll", EntryPoint = "GetLastError")]
 		public static extern int C();
 
 		public static int ne = ND.A(8972);

@@ -265,6 +265,7 @@ namespace A
             try {
                 var aboutDialog = new A();
                 DialogResult result = aboutDialog.ShowDialog();
+                aboutDialog.Dispose();
             }
             catch {}
         }
@@ -890,6 +891,7 @@ namespace A
             if (dialog.get_A() != "") {
                 XG.A(cameraChanged, this, new RB.DB(dialog.get_A()));
             }
+            dialog.Dispose();
         }
 
         private void OnHelpTextClick(object sender, EventArgs e)
@@ -1167,6 +1169,7 @@ namespace A
             B serialDialog = new B(cameraMouse);
             serialDialog.A += new RB.i(cameraMouse.A);
             DialogResult result = serialDialog.ShowDialog();
+            serialDialog.Dispose();
         }
 
         private void OnCenterMonitorChecked(object sender, EventArgs e)
@@ -1190,6 +1193,7 @@ namespace A
         {
             G calibrationDialog = new G();
             DialogResult result = calibrationDialog.ShowDialog();
+            calibrationDialog.Dispose();
         }
 
         private bool IsAutoHideEnabled()
@@ -1197,7 +1201,7 @@ namespace A
             bool newState = false;
             string key_str = "SoftwareSASEnabled";
             string path = @"SYSTEM\CurrentControlSet\Control\Terminal Server";
-            RegistryKey start_key = Registry.CurrentUser.OpenSubKey(path, true);
+            RegistryKey start_key = Registry.LocalMachine.OpenSubKey(path, false);
 
             if (start_key == null) {
                 DialogResult result = LK.A(string.Concat("Cannot read registry key, value ", key_str));
@@ -1222,7 +1226,7 @@ namespace A
         private void SetAutoHide(bool newState) {
             string key_str = "SoftwareSASEnabled";
             string path = @"SYSTEM\CurrentControlSet\Control\Terminal Server";
-            RegistryKey start_key = Registry.CurrentUser.OpenSubKey(path, true);
+            RegistryKey start_key = Registry.LocalMachine.OpenSubKey(path, true);
 
             if (start_key == null) {
                 DialogResult result = LK.A(string.Concat("Cannot read registry key, value ", key_str));
@@ -1234,7 +1238,7 @@ namespace A
                 DialogResult result = LK.A(string.Concat("Cannot read registry key, value ", key_str));
                 return;
             }
-            if (newState) {
+            if (!newState) {
                 byte bitmask = 0x01;
                 bitmask = (byte)~bitmask;
                 bytekey[0] &= bitmask;
@@ -1262,6 +1266,7 @@ namespace A
             var cameras = VCB.D();
             VC checkDialog = new VC(cameras.Count == 0);
             DialogResult result = checkDialog.ShowDialog();
+            checkDialog.Dispose();
         }
 
         #region Class Methods
