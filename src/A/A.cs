@@ -1,479 +1,242 @@
-using System;
-using System.Runtime.InteropServices;
+using System.ComponentModel;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
 
 namespace A
 {
-	[Serializable]
-	public sealed partial class LC
+	public sealed class A : Form
 	{
-		[StructLayout(LayoutKind.Sequential)]
-		public sealed partial class SB
+		private IContainer components;
+
+		private TableLayoutPanel tableLayoutPanel;
+
+		private PictureBox logoPictureBox;
+
+		private Label labelProductName;
+
+		private Label labelVersion;
+
+		private Label labelCopyright;
+
+		private Label labelCompanyName;
+
+		private TextBox textBoxDescription;
+
+		private Button okButton;
+
+		public A()
 		{
-			public IntPtr go;
-
-			protected TB gp;
-
-			public TB Size => gp;
-
-			public static SB A(TB size, int depth, int channels)
-			{
-				IntPtr intPtr = LC.CreateImage(size, depth, channels);
-				return new SB(intPtr);
-			}
-
-			public static void A(SB image)
-			{
-				LC.ReleaseImage(ref image.go);
-			}
-
-			public static void A(SB source, SB destination, KC code)
-			{
-				LC.CvtColor(source.go, destination.go, code);
-			}
-
-			public static void A(SB source, SB destination, int interpolation)
-			{
-				LC.Resize(source.go, destination.go, interpolation);
-			}
-
-			public static void A(SB source, SB destination)
-			{
-				LC.EqualizeHist(source.go, destination.go);
-			}
+			InitializeComponent();
+			Text = string.Format("About {0}", AssemblyTitle);
+			labelProductName.Text = AssemblyProduct;
+			labelVersion.Text = string.Format("Version {0}", AssemblyVersion);
+			labelCopyright.Text = AssemblyCopyright;
+			labelCompanyName.Text = AssemblyCompany;
+			textBoxDescription.Text = AssemblyDescription;
 		}
 
-		[StructLayout(LayoutKind.Sequential)]
-		public struct TB
+		private string AssemblyTitle
 		{
-			public int A;
-
-			public int B;
-
-			public TB(int width, int height)
+			get
 			{
-				A = width;
-				B = height;
-			}
-
-			public override string ToString()
-			{
-				object[] parts = new object[5]
+				object[] attributes = YD.A().GetCustomAttributes(RE.A(YZ.A()), false);
+				if (attributes.Length > 0)
 				{
-					MD.A(22841),
-					A,
-					MD.A(22844),
-					B,
-					MD.A(22847)
-				};
-				return string.Concat(parts);
+					AssemblyTitleAttribute titleAttribute = ZZ.A(attributes[0]);
+					if (titleAttribute.Title != "")
+					{
+						return titleAttribute.Title;
+					}
+				}
+				return QV.A(YD.A().CodeBase);
 			}
 		}
 
-		[StructLayout(LayoutKind.Sequential)]
-		public struct VB
+		private string AssemblyVersion => YD.A().GetName().Version.ToString();
+
+		private string AssemblyDescription
 		{
-			public int A;
-
-			public int B;
-
-			public VB(int x, int y)
+			get
 			{
-				A = x;
-				B = y;
+				object[] attributes = YD.A().GetCustomAttributes(RE.A(WZ.A()), false);
+				if (attributes.Length == 0)
+				{
+					return "";
+				}
+				return XZ.A(attributes[0]).Description;
 			}
+		}
 
-			public VB(WB point)
+		private string AssemblyProduct
+		{
+			get
 			{
-				A = (int)point.A;
-				B = (int)point.B;
+				object[] attributes = YD.A().GetCustomAttributes(RE.A(UZ.A()), false);
+				if (attributes.Length == 0)
+				{
+					return "";
+				}
+				return VZ.A(attributes[0]).Product;
 			}
 		}
 
-		[StructLayout(LayoutKind.Sequential)]
-		public struct WB
+		private string AssemblyCopyright
 		{
-			public float A;
-
-			public float B;
-
-			public WB(float x, float y)
+			get
 			{
-				A = x;
-				B = y;
+				object[] attributes = YD.A().GetCustomAttributes(RE.A(SZ.A()), false);
+				if (attributes.Length == 0)
+				{
+					return "";
+				}
+				return TZ.A(attributes[0]).Copyright;
 			}
+		}
 
-			public WB(VB point)
+		private string AssemblyCompany
+		{
+			get
 			{
-				A = point.A;
-				B = point.B;
+				object[] attributes = YD.A().GetCustomAttributes(RE.A(PZ.A()), false);
+				if (attributes.Length == 0)
+				{
+					return "";
+				}
+				return RZ.A(attributes[0]).Company;
 			}
 		}
 
-		[StructLayout(LayoutKind.Sequential)]
-		public struct JC
+		protected override void Dispose(bool disposing)
 		{
-			public int A;
-
-			public int B;
-
-			public double hy;
-
-			public JC(int iterations)
+			if (disposing)
 			{
-				A = ND.A(4292);
-				B = iterations;
-				hy = ND.aly(4296);
+				if (components != null)
+				{
+					components.Dispose();
+				}
 			}
-
-			public JC(double epsilon)
-			{
-				A = ND.A(4304);
-				B = ND.A(4308);
-				hy = epsilon;
-			}
-
-			public JC(int iterations, double epsilon)
-			{
-				A = ND.A(4312);
-				B = iterations;
-				hy = epsilon;
-			}
-
-			public JC(int type, int iterations, double epsilon)
-			{
-				A = type;
-				B = iterations;
-				hy = epsilon;
-			}
+			base.Dispose(disposing);
 		}
 
-		[StructLayout(LayoutKind.Sequential)]
-		public struct AC
+		private void InitializeComponent()
 		{
-			public IntPtr A;
-
-			public IntPtr B;
-
-			public IntPtr C;
+			ComponentResourceManager resources = PG.A(RE.A(MZ.A()));
+			tableLayoutPanel = new TableLayoutPanel();
+			logoPictureBox = new PictureBox();
+			labelProductName = new Label();
+			labelVersion = new Label();
+			labelCopyright = new Label();
+			labelCompanyName = new Label();
+			textBoxDescription = new TextBox();
+			okButton = new Button();
+			tableLayoutPanel.SuspendLayout();
+			((ISupportInitialize)logoPictureBox).BeginInit();
+			SuspendLayout();
+			tableLayoutPanel.ColumnCount = 2;
+			tableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33F));
+			tableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 67F));
+			tableLayoutPanel.Controls.Add(logoPictureBox, 0, 0);
+			tableLayoutPanel.Controls.Add(labelProductName, 1, 0);
+			tableLayoutPanel.Controls.Add(labelVersion, 1, 1);
+			tableLayoutPanel.Controls.Add(labelCopyright, 1, 2);
+			tableLayoutPanel.Controls.Add(labelCompanyName, 1, 3);
+			tableLayoutPanel.Controls.Add(textBoxDescription, 1, 4);
+			tableLayoutPanel.Controls.Add(okButton, 1, 5);
+			tableLayoutPanel.Dock = DockStyle.Fill;
+			tableLayoutPanel.Location = new Point(9, 9);
+			tableLayoutPanel.Name = "tableLayoutPanel";
+			tableLayoutPanel.RowCount = 6;
+			tableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Percent, 10F));
+			tableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Percent, 10F));
+			tableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Percent, 10F));
+			tableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Percent, 10F));
+			tableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Percent, 50F));
+			tableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Percent, 10F));
+			tableLayoutPanel.Size = new Size(417, 265);
+			tableLayoutPanel.TabIndex = 0;
+			logoPictureBox.Dock = DockStyle.Fill;
+			logoPictureBox.Image = (Image)resources.GetObject("logoPictureBox.Image");
+			logoPictureBox.Location = new Point(3, 3);
+			logoPictureBox.Name = "logoPictureBox";
+			tableLayoutPanel.SetRowSpan(logoPictureBox, 6);
+			logoPictureBox.Size = new Size(131, 259);
+			logoPictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
+			logoPictureBox.TabIndex = 12;
+			logoPictureBox.TabStop = false;
+			labelProductName.Dock = DockStyle.Fill;
+			labelProductName.Location = new Point(143, 0);
+			labelProductName.Margin = new Padding(6, 0, 3, 0);
+			labelProductName.MaximumSize = new Size(0, 17);
+			labelProductName.Name = "labelProductName";
+			labelProductName.Size = new Size(271, 17);
+			labelProductName.TabIndex = 19;
+			labelProductName.Text = "Product Name";
+			labelProductName.TextAlign = ContentAlignment.MiddleLeft;
+			labelVersion.Dock = DockStyle.Fill;
+			labelVersion.Location = new Point(143, 26);
+			labelVersion.Margin = new Padding(6, 0, 3, 0);
+			labelVersion.MaximumSize = new Size(0, 17);
+			labelVersion.Name = "labelVersion";
+			labelVersion.Size = new Size(271, 17);
+			labelVersion.TabIndex = 0;
+			labelVersion.Text = "Version";
+			labelVersion.TextAlign = ContentAlignment.MiddleLeft;
+			labelCopyright.Dock = DockStyle.Fill;
+			labelCopyright.Location = new Point(143, 52);
+			labelCopyright.Margin = new Padding(6, 0, 3, 0);
+			labelCopyright.MaximumSize = new Size(0, 17);
+			labelCopyright.Name = "labelCopyright";
+			labelCopyright.Size = new Size(271, 17);
+			labelCopyright.TabIndex = 21;
+			labelCopyright.Text = "Copyright";
+			labelCopyright.TextAlign = ContentAlignment.MiddleLeft;
+			labelCompanyName.Dock = DockStyle.Fill;
+			labelCompanyName.Location = new Point(143, 78);
+			labelCompanyName.Margin = new Padding(6, 0, 3, 0);
+			labelCompanyName.MaximumSize = new Size(0, 17);
+			labelCompanyName.Name = "labelCompanyName";
+			labelCompanyName.Size = new Size(271, 17);
+			labelCompanyName.TabIndex = 22;
+			labelCompanyName.Text = "Company Name";
+			labelCompanyName.TextAlign = ContentAlignment.MiddleLeft;
+			textBoxDescription.Dock = DockStyle.Fill;
+			textBoxDescription.Location = new Point(143, 107);
+			textBoxDescription.Margin = new Padding(6, 3, 3, 3);
+			textBoxDescription.Multiline = true;
+			textBoxDescription.Name = "textBoxDescription";
+			textBoxDescription.ReadOnly = true;
+			textBoxDescription.ScrollBars = ScrollBars.Both;
+			textBoxDescription.Size = new Size(271, 126);
+			textBoxDescription.TabIndex = 23;
+			textBoxDescription.TabStop = false;
+			textBoxDescription.Text = "Description";
+			okButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+			okButton.DialogResult = DialogResult.Cancel;
+			okButton.Location = new Point(339, 239);
+			okButton.Name = "okButton";
+			okButton.Size = new Size(75, 23);
+			okButton.TabIndex = 24;
+			okButton.Text = "&OK";
+			AcceptButton = okButton;
+			AutoScaleDimensions = new SizeF(6F, 13F);
+			AutoScaleMode = AutoScaleMode.Font;
+			CancelButton = okButton;
+			ClientSize = new Size(435, 283);
+			Controls.Add(tableLayoutPanel);
+			FormBorderStyle = FormBorderStyle.FixedDialog;
+			MaximizeBox = false;
+			MinimizeBox = false;
+			Name = "A";
+			Padding = new Padding(9);
+			ShowIcon = false;
+			ShowInTaskbar = false;
+			StartPosition = FormStartPosition.CenterScreen;
+			Text = "About Camera Mouse";
+			tableLayoutPanel.ResumeLayout(false);
+			tableLayoutPanel.PerformLayout();
+			((ISupportInitialize)logoPictureBox).EndInit();
+			ResumeLayout(false);
 		}
-
-		[StructLayout(LayoutKind.Sequential)]
-		public struct BC
-		{
-			public int A;
-
-			public IntPtr hi;
-
-			public IntPtr B;
-
-			public IntPtr C;
-
-			public int hj;
-
-			public int hk;
-
-			public IntPtr D;
-		}
-
-		[StructLayout(LayoutKind.Sequential)]
-		public struct EC
-		{
-			[StructLayout(LayoutKind.Sequential, Size = 12)]
-			public struct DC
-			{
-				private UB A;
-
-				private float hm;
-			}
-
-			public int A;
-
-			public IntPtr hl;
-		}
-
-		[StructLayout(LayoutKind.Sequential)]
-		public struct FC
-		{
-			public int A;
-
-			public IntPtr hn;
-
-			public IntPtr B;
-
-			public IntPtr C;
-
-			public IntPtr D;
-
-			public IntPtr E;
-		}
-
-		[StructLayout(LayoutKind.Sequential)]
-		public struct GC
-		{
-			public int A;
-
-			public float ho;
-
-			public IntPtr hp;
-
-			public int B;
-
-			public int C;
-
-			public int D;
-		}
-
-		[StructLayout(LayoutKind.Sequential)]
-		public struct HC
-		{
-			public int A;
-
-			public int B;
-
-			public TB hq;
-
-			public TB hr;
-
-			public double hs;
-
-			public IntPtr ht;
-
-			public IntPtr hu;
-		}
-
-		[StructLayout(LayoutKind.Sequential)]
-		public struct IC
-		{
-			public IntPtr A;
-
-			public IntPtr B;
-
-			public int hv;
-
-			public IntPtr C;
-
-			public int hw;
-
-			public int hx;
-
-			public int D;
-
-			public int E;
-		}
-
-		public enum KC
-		{
-			A = 0,
-			B = 0,
-			C = 1,
-			D = 1,
-			E = 2,
-			F = 2,
-			G = 3,
-			H = 3,
-			I = 4,
-			J = 4,
-			K = 5,
-			L = 5,
-			M = 6,
-			N = 7,
-			O = 8,
-			P = 8,
-			Q = 9,
-			R = 9,
-			S = 10,
-			V = 11,
-			W = 12,
-			Z = 13,
-			AB = 14,
-			BB = 15,
-			CB = 16,
-			DB = 17,
-			EB = 18,
-			FB = 19,
-			GB = 20,
-			HB = 21,
-			IB = 22,
-			JB = 23,
-			KB = 24,
-			LB = 25,
-			MB = 26,
-			NB = 27,
-			OB = 28,
-			PB = 29,
-			QB = 30,
-			RB = 31,
-			SB = 34,
-			TB = 35,
-			UB = 40,
-			VB = 41,
-			WB = 42,
-			XB = 43,
-			YB = 42,
-			ZB = 43,
-			AC = 40,
-			BC = 41
-		}
-
-		[StructLayout(LayoutKind.Sequential)]
-		public struct UB
-		{
-			public int A;
-
-			public int B;
-
-			public int C;
-
-			public int D;
-		}
-
-		[StructLayout(LayoutKind.Sequential)]
-		public struct XB
-		{
-			public unsafe XB* A;
-
-			public unsafe XB* B;
-
-			public int gq;
-
-			public int gr;
-
-			public unsafe char* gs;
-		}
-
-		[StructLayout(LayoutKind.Sequential)]
-		public struct YB
-		{
-			public int A;
-
-			public int B;
-
-			public unsafe YB* gt;
-
-			public unsafe YB* gu;
-
-			public unsafe YB* C;
-
-			public unsafe YB* D;
-
-			public int gv;
-
-			public int gw;
-
-			public unsafe char* gx;
-
-			public unsafe char* gy;
-
-			public int E;
-
-			public unsafe BC* gz;
-
-			public unsafe XB* ha;
-
-			public unsafe XB* hb;
-		}
-
-		[StructLayout(LayoutKind.Sequential)]
-		public struct ZB
-		{
-			public int A;
-
-			public int B;
-
-			public int C;
-
-			private int D;
-
-			public int E;
-
-			private int F;
-
-			private int G;
-
-			public int H;
-
-			public int I;
-
-			public int J;
-
-			public int K;
-
-			public int L;
-
-			public IntPtr hc;
-
-			private IntPtr hd;
-
-			private IntPtr he;
-
-			private IntPtr hf;
-
-			public int M;
-
-			public IntPtr hg;
-
-			public int N;
-
-			private int O;
-
-			private int P;
-
-			private int Q;
-
-			private int R;
-
-			private int S;
-
-			private int V;
-
-			private int W;
-
-			private int Z;
-
-			public IntPtr hh;
-		}
-
-		public LC()
-		{
-		}
-
-		[DllImport("cv210.dll", EntryPoint = "cvCalcOpticalFlowPyrLK")]
-		public static extern void A(IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, [In] [Out] WB[] p4, [In] [Out] WB[] p5, int p6, TB p7, int p8, [In] [Out] byte[] p9, [In] [Out] float[] p10, JC p11, int p12);
-
-		[DllImport("cxcore210.dll", EntryPoint = "cvCreateImage")]
-		private static extern IntPtr CreateImage(TB p0, int p1, int p2);
-
-		[DllImport("cxcore210.dll", EntryPoint = "cvReleaseImage")]
-		private static extern int ReleaseImage(ref IntPtr p0);
-
-		[DllImport("cv210.dll", EntryPoint = "cvCvtColor")]
-		private static extern void CvtColor(IntPtr p0, IntPtr p1, KC p2);
-
-		[DllImport("cv210.dll", EntryPoint = "cvResize")]
-		private static extern void Resize(IntPtr p0, IntPtr p1, int p2);
-
-		[DllImport("cv210.dll", EntryPoint = "cvEqualizeHist")]
-		private static extern void EqualizeHist(IntPtr p0, IntPtr p1);
-
-		[DllImport("cv210.dll", EntryPoint = "cvHaarDetectObjects")]
-		public unsafe static extern YB* A(IntPtr p0, HC* p1, BC* p2, double p3, int p4, int p5, TB p6);
-
-		[DllImport("cxcore210.dll", EntryPoint = "cvCreateMemStorage")]
-		public static extern IntPtr A(int p0);
-
-		[DllImport("cxcore210.dll", EntryPoint = "cvClearMemStorage")]
-		public static extern void A(IntPtr p0);
-
-		[DllImport("cxcore210.dll", EntryPoint = "cvLoad", CallingConvention = CallingConvention.Cdecl)]
-		public static extern IntPtr A([In] [MarshalAs(UnmanagedType.LPStr)] string p0, IntPtr p1, IntPtr p2, IntPtr p3);
-
-		[DllImport("cxcore210.dll", EntryPoint = "cvGetSeqElem")]
-		public unsafe static extern IntPtr A(YB* p0, int p1);
-
-		[DllImport("kernel32.dll", EntryPoint = "RtlMoveMemory")]
-		public static extern void A(IntPtr p0, IntPtr p1, uint p2);
-
-		[DllImport("msvcrt.dll", EntryPoint = "memset")]
-		public static extern IntPtr A(IntPtr p0, int p1, int p2);
 	}
 }
