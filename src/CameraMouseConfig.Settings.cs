@@ -59,7 +59,7 @@ namespace CameraMouse.UserInterface
         /// <summary>
         /// The tracked point.
         /// </summary>
-        public LC.WB get_A()
+        public LC.WB GetTrackPoint()
         {
             Wait();
             LC.WB ret = _trackPoint;
@@ -67,7 +67,7 @@ namespace CameraMouse.UserInterface
             return ret;
         }
 
-        public void set_A(LC.WB point)
+        public void SetTrackPoint(LC.WB point)
         {
             Wait();
             _trackPoint = point;
@@ -78,7 +78,7 @@ namespace CameraMouse.UserInterface
         /// <summary>
         /// True once a tracked point has been set.
         /// </summary>
-        public bool get_B()
+        public bool HasTrackPoint()
         {
             Wait();
             bool ret = _trackPointSet;
@@ -89,7 +89,7 @@ namespace CameraMouse.UserInterface
         /// <summary>
         /// Shows the settings window of the configured camera, owned by the window owner.
         /// </summary>
-        public void D(IntPtr owner)
+        public void ShowCameraSettings(IntPtr owner)
         {
             int index;
             bool shown = false;

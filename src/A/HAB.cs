@@ -6,7 +6,7 @@ namespace A
 	{
 		internal static RuntimeTypeHandle A()
 		{
-			return typeof(D).TypeHandle;
+			return typeof(WebcamDialog).TypeHandle;
 		}
 	}
 }

@@ -6,7 +6,7 @@ namespace A
 	{
 		internal static RuntimeTypeHandle A()
 		{
-			return typeof(SC).TypeHandle;
+			return typeof(SettingsDialog).TypeHandle;
 		}
 	}
 }

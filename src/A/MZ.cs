@@ -6,7 +6,7 @@ namespace A
 	{
 		internal static RuntimeTypeHandle A()
 		{
-			return typeof(A).TypeHandle;
+			return typeof(AboutBox).TypeHandle;
 		}
 	}
 }

@@ -6,7 +6,7 @@ namespace A
 	{
 		internal static RuntimeTypeHandle A()
 		{
-			return typeof(G).TypeHandle;
+			return typeof(CalibrationDialog).TypeHandle;
 		}
 	}
 }

@@ -6,7 +6,7 @@ namespace A
 	{
 		internal static RuntimeTypeHandle A()
 		{
-			return typeof(VC).TypeHandle;
+			return typeof(CameraForm).TypeHandle;
 		}
 	}
 }

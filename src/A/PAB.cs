@@ -6,7 +6,7 @@ namespace A
 	{
 		internal static RuntimeTypeHandle A()
 		{
-			return typeof(RB).TypeHandle;
+			return typeof(MainWindow).TypeHandle;
 		}
 	}
 }

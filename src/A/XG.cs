@@ -2,7 +2,7 @@ namespace A
 {
 	internal sealed class XG
 	{
-		internal static void A(RB.i e, object @as, RB.DB by)
+		internal static void A(MainWindow.CameraChangedEventHandler e, object @as, MainWindow.CameraChangedEventArgs by)
 		{
 			e(@as, by);
 		}

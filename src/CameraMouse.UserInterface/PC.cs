@@ -75,10 +75,10 @@ namespace A
 				if (!AT.A(BT.A()))
 				{
 					List<VCB.TCB> entries = VCB.D();
-					VC vc = new VC(GL.A(entries) == ND.A(4332));
+					CameraForm vc = new CameraForm(GL.A(entries) == ND.A(4332));
 					DialogResult dialogResult = DR.A(vc);
 				}
-				ZS.A(new RB());
+				ZS.A(new MainWindow());
 			}
 			catch (Exception ex)
 			{

@@ -13,7 +13,7 @@ namespace CameraMouse.Tests
 {
 	public class DialogsTests
 	{
-		// Shows the dialog as SC does (modal); the user acts once it is on screen.
+		// Shows the dialog as the settings dialog does (modal); the user acts once it is on screen.
 		static void ShowAndDo(Form dialog, Action user)
 		{
 			dialog.Shown += (sender, e) => user();
@@ -46,21 +46,21 @@ namespace CameraMouse.Tests
 		public void WebcamDialogGivesTheChosenCameraAndNothingOnCancel()
 		{
 			List<VCB.TCB> cameras = new List<VCB.TCB> { new VCB.TCB("Camera 0", "0"), new VCB.TCB("Camera 1", "1") };
-			D dialog = new D(cameras, "0");
+			WebcamDialog dialog = new WebcamDialog(cameras, "0");
 			Assert.Equal("Camera 0", Find<ListBox>(dialog).Text);
 			ShowAndDo(dialog, () => { Find<ListBox>(dialog).SelectedIndex = 1; Click(dialog, "OK"); });
-			Assert.Equal("1", dialog.get_A());
+			Assert.Equal("1", dialog.GetChosenMoniker());
 
-			dialog = new D(cameras, "0");
+			dialog = new WebcamDialog(cameras, "0");
 			ShowAndDo(dialog, () => { Find<ListBox>(dialog).SelectedIndex = 1; Click(dialog, "Cancel"); });
-			Assert.Equal("", dialog.get_A());
+			Assert.Equal("", dialog.GetChosenMoniker());
 		}
 
 		[Fact]
 		public void SerialNumberChoiceBecomesTheMainWindowsCamera()
 		{
 			string path = new CameraMouseConfig().DefaultConfigFilePath;
-			// RB.A saves the configuration: keep a copy to put back.
+			// MainWindow.OnCameraChanged saves the configuration: keep a copy to put back.
 			if (!File.Exists(path))
 			{
 				CameraMouseConfig config = new CameraMouseConfig();
@@ -70,17 +70,17 @@ namespace CameraMouse.Tests
 			byte[] saved = File.ReadAllBytes(path);
 			try
 			{
-				using (RB cameraMouse = new RB())
+				using (MainWindow cameraMouse = new MainWindow())
 				{
-					cameraMouse.get_A().Moniker = "7";
-					B dialog = new B(cameraMouse);
-					dialog.A += new RB.i(cameraMouse.A);
+					cameraMouse.GetConfig().Moniker = "7";
+					SerialNumberDialog dialog = new SerialNumberDialog(cameraMouse);
+					dialog.CameraChanged += new MainWindow.CameraChangedEventHandler(cameraMouse.OnCameraChanged);
 					ListView list = Find<ListView>(dialog);
 					Assert.Equal(new[] { "Camera 0", "0", "Camera 1", "1" }, new[] { list.Items[0].Text, list.Items[0].SubItems[1].Text, list.Items[1].Text, list.Items[1].SubItems[1].Text });
 					ShowAndDo(dialog, () => { list.Items[1].Selected = true; Click(dialog, "OK"); });
-					Assert.Equal("1", cameraMouse.get_A().Moniker);
+					Assert.Equal("1", cameraMouse.GetConfig().Moniker);
 					// the video shows camera 1's frames: its dark ground
-					typeof(RB).GetMethod("OnFrameTick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cameraMouse, new object[] { null, EventArgs.Empty });
+					typeof(MainWindow).GetMethod("OnFrameTick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cameraMouse, new object[] { null, EventArgs.Empty });
 					Assert.Equal(32, ((Bitmap)Find<PictureBox>(cameraMouse).Image).GetPixel(0, 0).R);
 				}
 			}
@@ -93,9 +93,9 @@ namespace CameraMouse.Tests
 		[Fact]
 		public void AboutShowsTheAssemblysProductAndVersion()
 		{
-			Assembly assembly = typeof(RB).Assembly;
+			Assembly assembly = typeof(MainWindow).Assembly;
 			string product = assembly.GetCustomAttribute<AssemblyProductAttribute>().Product;
-			using (A.A about = new A.A())
+			using (A.AboutBox about = new A.AboutBox())
 			{
 				Assert.Equal("Camera Mouse", product);
 				Assert.NotNull(Find<Label>(about, l => l.Text == product));
@@ -107,7 +107,7 @@ namespace CameraMouse.Tests
 		[Fact]
 		public void CalibrationShowsItsPicture()
 		{
-			using (G calibration = new G())
+			using (CalibrationDialog calibration = new CalibrationDialog())
 			{
 				Assert.NotNull(Find<PictureBox>(calibration).Image);
 			}
@@ -120,7 +120,7 @@ namespace CameraMouse.Tests
 			try
 			{
 				Settings.Default.IntroShown = false;
-				VC intro = new VC(false);
+				CameraForm intro = new CameraForm(false);
 				ShowAndDo(intro, () => { Find<CheckBox>(intro).Checked = true; Click(intro, "OK"); });
 				Settings.Default.Reload();
 				Assert.True(Settings.Default.IntroShown);

@@ -14,20 +14,20 @@ namespace CameraMouse.Tests
 	{
 		readonly string path = new CameraMouseConfig().DefaultConfigFilePath;
 		readonly byte[] saved;
-		readonly RB rb;
+		readonly MainWindow rb;
 		readonly CameraMouseConfig config;
 
 		public MainWindowTests()
 		{
 			saved = File.Exists(path) ? File.ReadAllBytes(path) : null;
-			rb = new RB();
-			config = rb.get_A();
+			rb = new MainWindow();
+			config = rb.GetConfig();
 			config.Damping = 0;
 			config.HorizG = 0.25f;
 			config.VertG = 0.25f;
 			config.MouseClicks = false;
 			config.ControlChangeSound = false;
-			rb.S();
+			rb.CenterCursor();
 			rb.Place(new LC.WB(160, 120));
 			rb.SetControl(true, 0);
 		}
@@ -151,20 +151,20 @@ namespace CameraMouse.Tests
 		{
 			config.HorizG = 0.6f;
 			config.FlipMotion = true;
-			rb.Q();
-			using (RB started = new RB())
+			rb.SaveConfig();
+			using (MainWindow started = new MainWindow())
 			{
-				Assert.Equal(0.6f, started.get_A().HorizG);
-				Assert.True(started.get_A().FlipMotion);
+				Assert.Equal(0.6f, started.GetConfig().HorizG);
+				Assert.True(started.GetConfig().FlipMotion);
 			}
 			config.HorizG = 0.1f;
 			config.FlipMotion = false;
-			rb.F(config.ConfigFilePath);
+			rb.LoadConfig(config.ConfigFilePath);
 			Assert.Equal(0.6f, config.HorizG);
 			Assert.True(config.FlipMotion);
 			// A damaged file: loading it says so, and the save at exit writes a good one.
 			File.WriteAllText(config.ConfigFilePath, "damaged");
-			Assert.Equal(1, MessageBoxes(() => { config.LoadConfig(); rb.Q(); }));
+			Assert.Equal(1, MessageBoxes(() => { config.LoadConfig(); rb.SaveConfig(); }));
 			Assert.True(config.LoadConfig());
 		}
 	}

@@ -17,7 +17,7 @@ namespace CameraMouse.Tests
 
 		public SettingsTests()
 		{
-			// SC reads the auto-hide flag when it opens and says so in a message box when it is missing.
+			// The settings dialog reads the auto-hide flag when it opens and says so in a message box when it is missing.
 			using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Control\Terminal Server"))
 			{
 				if (key.GetValue("SoftwareSASEnabled") == null)
@@ -41,23 +41,23 @@ namespace CameraMouse.Tests
 			File.WriteAllBytes(path, saved);
 		}
 
-		static T Field<T>(SC sc, string name)
+		static T Field<T>(SettingsDialog sc, string name)
 		{
-			return (T)typeof(SC).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sc);
+			return (T)typeof(SettingsDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sc);
 		}
 
-		static void Click(SC sc, string handler)
+		static void Click(SettingsDialog sc, string handler)
 		{
-			typeof(SC).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sc, new object[] { sc, EventArgs.Empty });
+			typeof(SettingsDialog).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sc, new object[] { sc, EventArgs.Empty });
 		}
 
-		static void Choose(SC sc, string settings)
+		static void Choose(SettingsDialog sc, string settings)
 		{
 			// "combo=item" or "check=true"
 			foreach (string setting in settings.Split(';'))
 			{
 				string[] pair = setting.Split('=');
-				object control = typeof(SC).GetField(pair[0], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sc);
+				object control = typeof(SettingsDialog).GetField(pair[0], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sc);
 				if (control is ComboBox)
 				{
 					((ComboBox)control).SelectedItem = pair[1];
@@ -70,12 +70,12 @@ namespace CameraMouse.Tests
 			}
 		}
 
-		static void AssertShown(SC sc, string settings)
+		static void AssertShown(SettingsDialog sc, string settings)
 		{
 			foreach (string setting in settings.Split(';'))
 			{
 				string[] pair = setting.Split('=');
-				object control = typeof(SC).GetField(pair[0], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sc);
+				object control = typeof(SettingsDialog).GetField(pair[0], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sc);
 				string shown = control is ComboBox ? Convert.ToString(((ComboBox)control).SelectedItem) : ((CheckBox)control).Checked.ToString();
 				Assert.Equal(setting, pair[0] + "=" + shown, true);
 			}
@@ -87,15 +87,15 @@ namespace CameraMouse.Tests
 		[Fact]
 		public void SavedSettingsComeBackInTheNextStart()
 		{
-			using (RB rb = new RB())
-			using (SC sc = new SC(rb))
+			using (MainWindow rb = new MainWindow())
+			using (SettingsDialog sc = new SettingsDialog(rb))
 			{
 				Choose(sc, Other);
 				Choose(sc, Chosen);
 				Click(sc, "OnSaveClick");
 			}
-			using (RB rb = new RB())
-			using (SC sc = new SC(rb))
+			using (MainWindow rb = new MainWindow())
+			using (SettingsDialog sc = new SettingsDialog(rb))
 			{
 				AssertShown(sc, Chosen);
 			}
@@ -104,8 +104,8 @@ namespace CameraMouse.Tests
 		[Fact]
 		public void ResetRestoresTheSavedSettings()
 		{
-			using (RB rb = new RB())
-			using (SC sc = new SC(rb))
+			using (MainWindow rb = new MainWindow())
+			using (SettingsDialog sc = new SettingsDialog(rb))
 			{
 				Choose(sc, Chosen);
 				Click(sc, "OnSaveClick");
@@ -119,8 +119,8 @@ namespace CameraMouse.Tests
 		public void MirrorKeepsTheTrackedPointOnItsFeature()
 		{
 			IntPtr capture = LC.CreateCameraCapture(0);
-			using (RB rb = new RB())
-			using (SC sc = new SC(rb))
+			using (MainWindow rb = new MainWindow())
+			using (SettingsDialog sc = new SettingsDialog(rb))
 			{
 				// frame n shows the face n pixels right of frame 0 (n up to 40); gives how far the cursor moved
 				Func<int, int> Track = frames =>
@@ -136,16 +136,16 @@ namespace CameraMouse.Tests
 				};
 				rb.ProcessFrame(LC.QueryFrame(capture), 0);
 				rb.Place(new LC.WB(135, 120));
-				rb.S();
+				rb.CenterCursor();
 				rb.SetControl(true, 0);
 				Assert.True(Track(5) > 0);
-				Assert.InRange(rb.get_A().get_A().A, 139f, 141f);
+				Assert.InRange(rb.GetConfig().GetTrackPoint().A, 139f, 141f);
 				Field<CheckBox>(sc, "mirrorCheck").Checked = true;
 				Assert.True(Track(10) < 0);
-				Assert.InRange(rb.get_A().get_A().A, 168f, 171f); // 319 - (135 + 15) in the mirrored picture
+				Assert.InRange(rb.GetConfig().GetTrackPoint().A, 168f, 171f); // 319 - (135 + 15) in the mirrored picture
 				Field<CheckBox>(sc, "mirrorCheck").Checked = false;
 				Assert.True(Track(10) > 0);
-				Assert.InRange(rb.get_A().get_A().A, 159f, 161f);
+				Assert.InRange(rb.GetConfig().GetTrackPoint().A, 159f, 161f);
 			}
 			LC.ReleaseCapture(ref capture);
 		}
@@ -155,14 +155,14 @@ namespace CameraMouse.Tests
 		{
 			Assert.Equal(0, MainWindowTests.MessageBoxes(() =>
 			{
-				using (RB rb = new RB())
+				using (MainWindow rb = new MainWindow())
 				{
-					using (SC sc = new SC(rb))
+					using (SettingsDialog sc = new SettingsDialog(rb))
 					{
 						Choose(sc, "autoHideCheck=false");
 						Choose(sc, "autoHideCheck=true");
 					}
-					using (SC sc = new SC(rb))
+					using (SettingsDialog sc = new SettingsDialog(rb))
 					{
 						AssertShown(sc, "autoHideCheck=true");
 					}
@@ -178,15 +178,15 @@ namespace CameraMouse.Tests
 			try
 			{
 				key.SetValue("TrackingType", "CenterPoint");
-				using (RB rb = new RB())
+				using (MainWindow rb = new MainWindow())
 				{
-					using (SC sc = new SC(rb))
+					using (SettingsDialog sc = new SettingsDialog(rb))
 					{
 						Assert.True(Field<RadioButton>(sc, "centerPointRadio").Checked);
 						Field<RadioButton>(sc, "eyeDetectRadio").Checked = true;
 					}
-					Assert.Equal(CameraMouseConfig.TrackingType.EyeDetect, SC.ams());
-					using (SC sc = new SC(rb))
+					Assert.Equal(CameraMouseConfig.TrackingType.EyeDetect, SettingsDialog.GetTrackingType());
+					using (SettingsDialog sc = new SettingsDialog(rb))
 					{
 						Assert.True(Field<RadioButton>(sc, "eyeDetectRadio").Checked);
 					}

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace A
 {
-	public sealed class G : Form
+	public sealed class CalibrationDialog : Form
 	{
 		private IContainer components;
 
@@ -13,7 +13,7 @@ namespace A
 
 		private Button closeButton;
 
-		public G()
+		public CalibrationDialog()
 		{
 			InitializeComponent();
 		}
@@ -68,7 +68,7 @@ namespace A
 			FormBorderStyle = FormBorderStyle.FixedDialog;
 			MaximizeBox = false;
 			MinimizeBox = false;
-			Name = "G";
+			Name = "CalibrationDialog";
 			ShowInTaskbar = false;
 			StartPosition = FormStartPosition.CenterScreen;
 			Text = "Color VS IR Edge Calibration";

@@ -16,11 +16,11 @@ namespace A
     #endregion
 
     /// <summary>Configuration dialog for the tracking settings.</summary>
-    public sealed class SC : Form {
-        private UC infoDialog;
-        private RB cameraMouse;
+    public sealed class SettingsDialog : Form {
+        private UC sounds;
+        private MainWindow cameraMouse;
         private CameraMouse.UserInterface.CameraMouseConfig.TrackingType trackingType;
-        private RB.i cameraChanged;
+        private MainWindow.CameraChangedEventHandler cameraChanged;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem fileMenuItem;
@@ -143,18 +143,18 @@ namespace A
 
         #region Constructors and Destructors
 
-        public SC() {
+        public SettingsDialog() {
             this.InitializeComponent();
         }
 
-        public SC(RB camMouse) {
+        public SettingsDialog(MainWindow camMouse) {
             helpPath = "~/docs/2-reference/0-help-Reference-Manual.html";
             this.InitializeComponent();
             Text = string.Concat(FE.A(), "Camera Mouse Configuration");
             cameraMouse = camMouse;
 
             SetToolTips();
-            infoDialog = new UC();
+            sounds = new UC();
 
             LoadSettings();
 
@@ -181,13 +181,13 @@ namespace A
             offsetMonitorRadio.CheckedChanged += new System.EventHandler(OnOffsetMonitorChecked);
             centerMonitorRadio.CheckedChanged += new System.EventHandler(OnCenterMonitorChecked);
 
-            if (amt()) {
+            if (IsRunAtStartup()) {
                 trayItemRadio.CheckedChanged -= new System.EventHandler(OnTrayItemChecked);
                 trayItemRadio.Checked = true;
                 trayItemRadio.CheckedChanged += new System.EventHandler(OnTrayItemChecked);
             }
 
-            this.SetTrackingType(ams());
+            this.SetTrackingType(GetTrackingType());
 
             GN.A(monitorPanel, VAB.A(BR.A()) > 1024);
 
@@ -203,7 +203,7 @@ namespace A
             }
 
             // Add Menu item for determining serial number
-            if (CJ.A(cameraMouse.get_A())) {
+            if (CJ.A(cameraMouse.GetConfig())) {
                 var serialItem = new System.Windows.Forms.ToolStripMenuItem("Display &Serial Number");
                 serialItem.Click += new System.EventHandler(OnSerialNumberClick);
                 deviceMenuItem.DropDownItems.Add(serialItem);
@@ -218,18 +218,18 @@ namespace A
 
         #region Public Events
 
-        public event RB.i A
+        public event MainWindow.CameraChangedEventHandler CameraChanged
         {
             add
             {
                 var current = cameraChanged;
-                RB.i previous;
+                MainWindow.CameraChangedEventHandler previous;
                 // Get the delegate
                 do {
                     previous = current;
 
                     // Add the delegate
-                    var combined = (RB.i)Delegate.Combine(previous, value);
+                    var combined = (MainWindow.CameraChangedEventHandler)Delegate.Combine(previous, value);
 
                     // If the delegate are the same
                     current = System.Threading.Interlocked.CompareExchange(
@@ -240,13 +240,13 @@ namespace A
             remove
             {
                 var current = cameraChanged;
-                RB.i previous;
+                MainWindow.CameraChangedEventHandler previous;
                 // Get the delegate
                 do {
                     previous = current;
 
                     // Remove the delegate
-                    var combined = (RB.i)Delegate.Remove(previous, value);
+                    var combined = (MainWindow.CameraChangedEventHandler)Delegate.Remove(previous, value);
 
                     // If the delegate are the same
                     current = System.Threading.Interlocked.CompareExchange(
@@ -263,7 +263,7 @@ namespace A
         void OnAboutClick(object sender, EventArgs e)
         {
             try {
-                var aboutDialog = new A();
+                var aboutDialog = new AboutBox();
                 DialogResult result = aboutDialog.ShowDialog();
                 aboutDialog.Dispose();
             }
@@ -370,7 +370,7 @@ namespace A
         }
 
         private void ShowDragSpeed() {
-            float speed = AK.A(cameraMouse.get_A());
+            float speed = AK.A(cameraMouse.GetConfig());
             if (speed == 1.5F) {
                 QU.A(dragSpeedCombo, "Very Fast");
             }
@@ -398,7 +398,7 @@ namespace A
         }
 
         private void ShowResponseSpeed() {
-            float speed = ZJ.A(cameraMouse.get_A());
+            float speed = ZJ.A(cameraMouse.GetConfig());
             if (speed == 1.5F) {
                 QU.A(responseSpeedCombo, "Very Fast");
             }
@@ -411,31 +411,31 @@ namespace A
         }
 
         private void ShowPercentages() {
-            float value = (float)RU.A(QJ.A(cameraMouse.get_A()));
+            float value = (float)RU.A(QJ.A(cameraMouse.GetConfig()));
             int percent = (int)value;
             QU.A(horizontalResponseCombo, string.Concat(Convert.ToString(percent), " %"));
 
-            value = (float)RU.A(NJ.A(cameraMouse.get_A()));
+            value = (float)RU.A(NJ.A(cameraMouse.GetConfig()));
             percent = (int)value;
             QU.A(verticalResponseCombo, string.Concat(Convert.ToString(percent), " %"));
 
-            value = (float)RU.A(PJ.A(cameraMouse.get_A()));
+            value = (float)RU.A(PJ.A(cameraMouse.GetConfig()));
             percent = (int)value;
             QU.A(areaWidthCombo, string.Concat(Convert.ToString(percent), " %"));
 
-            value = (float)RU.A(OJ.A(cameraMouse.get_A()));
+            value = (float)RU.A(OJ.A(cameraMouse.GetConfig()));
             percent = (int)value;
             QU.A(areaHeightCombo, string.Concat(Convert.ToString(percent), " %"));
         }
 
         private void ShowSpeeds() {
-            QU.A(horizontalSpeedCombo, this.FormatDistance(BK.A(cameraMouse.get_A())));
-            QU.A(verticalSpeedCombo, this.FormatDistance(KJ.A(cameraMouse.get_A())));
+            QU.A(horizontalSpeedCombo, this.FormatDistance(BK.A(cameraMouse.GetConfig())));
+            QU.A(verticalSpeedCombo, this.FormatDistance(KJ.A(cameraMouse.GetConfig())));
         }
 
-        public void F() {
+        public void RefreshSpeeds() {
             if (horizontalSpeedCombo.InvokeRequired) {
-                this.Invoke(new UpdateCallback(this.F));
+                this.Invoke(new UpdateCallback(this.RefreshSpeeds));
                 return;
             }
 
@@ -443,7 +443,7 @@ namespace A
         }
 
         private void ShowDistance() {
-            float distance = CK.A(cameraMouse.get_A());
+            float distance = CK.A(cameraMouse.GetConfig());
             if (distance == 2497) {
                 QU.A(distanceCombo, "<Choose Option>");
             }
@@ -477,7 +477,7 @@ namespace A
             this.ShowResponseSpeed();
             this.ShowDragSpeed();
 
-            if (amt()) {
+            if (IsRunAtStartup()) {
                 trayItemRadio.CheckedChanged -= new System.EventHandler(OnTrayItemChecked);
                 trayItemRadio.Checked = true;
                 trayItemRadio.CheckedChanged += new System.EventHandler(OnTrayItemChecked);
@@ -487,43 +487,43 @@ namespace A
                 normalWindowRadio.Checked = true;
                 normalWindowRadio.CheckedChanged += new System.EventHandler(OnNormalWindowChecked);
             }
-            this.ShowAutoCenter(JJ.A(cameraMouse.get_A()));
+            this.ShowAutoCenter(JJ.A(cameraMouse.GetConfig()));
 
-            mirrorCheck.Checked = RJ.A(cameraMouse.get_A());
-            swapButtonsCheck.Checked = YJ.A(cameraMouse.get_A());
-            mouthDragCheck.Checked = XJ.A(cameraMouse.get_A());
-            int increments = EK.A(cameraMouse.get_A());
+            mirrorCheck.Checked = RJ.A(cameraMouse.GetConfig());
+            swapButtonsCheck.Checked = YJ.A(cameraMouse.GetConfig());
+            mouthDragCheck.Checked = XJ.A(cameraMouse.GetConfig());
+            int increments = EK.A(cameraMouse.GetConfig());
             QU.A(incrementsCombo, increments.ToString());
-            autoFeatureCheck.Checked = FK.A(cameraMouse.get_A());
+            autoFeatureCheck.Checked = FK.A(cameraMouse.GetConfig());
 
-            rightEyeCheck.Checked = VJ.A(cameraMouse.get_A());
-            noseTipCheck.Checked = MJ.A(cameraMouse.get_A());
-            leftEyeCheck.Checked = UJ.A(cameraMouse.get_A());
-            noseCheck.Checked = LJ.A(cameraMouse.get_A());
-            closedEyesCheck.Checked = DK.A(cameraMouse.get_A());
+            rightEyeCheck.Checked = VJ.A(cameraMouse.GetConfig());
+            noseTipCheck.Checked = MJ.A(cameraMouse.GetConfig());
+            leftEyeCheck.Checked = UJ.A(cameraMouse.GetConfig());
+            noseCheck.Checked = LJ.A(cameraMouse.GetConfig());
+            closedEyesCheck.Checked = DK.A(cameraMouse.GetConfig());
 
-            mouthCheck.Checked = WJ.A(cameraMouse.get_A());
+            mouthCheck.Checked = WJ.A(cameraMouse.GetConfig());
             /*** FLIP VERTICAL ***/
-            flipVerticalCheck.Checked = IJ.A(cameraMouse.get_A());
+            flipVerticalCheck.Checked = IJ.A(cameraMouse.GetConfig());
             /*** FLIP HORIZONTAL ***/
-            flipHorizontalCheck.Checked = GJ.A(cameraMouse.get_A());
-            flipMotionCheck.Checked = FJ.A(cameraMouse.get_A());
-            if (DJ.A(cameraMouse.get_A())) {
+            flipHorizontalCheck.Checked = GJ.A(cameraMouse.GetConfig());
+            flipMotionCheck.Checked = FJ.A(cameraMouse.GetConfig());
+            if (DJ.A(cameraMouse.GetConfig())) {
                 PU.A(offsetMonitorRadio);
             }
             else {
                 PU.A(centerMonitorRadio);
             }
 
-            this.SetTrackingType(ams());
+            this.SetTrackingType(GetTrackingType());
 
-            if (!YJ.A(cameraMouse.get_A())) {
+            if (!YJ.A(cameraMouse.GetConfig())) {
                 centerCursorCheck.Checked = false;
                 GN.A(centerCursorCheck, false);
                 GN.A(centerImageLabel, true);
             }
             else {
-                centerCursorCheck.Checked = HJ.A(cameraMouse.get_A());
+                centerCursorCheck.Checked = HJ.A(cameraMouse.GetConfig());
                 GN.A(centerImageLabel, false);
             }
             this.UpdateDragControls();
@@ -611,7 +611,7 @@ namespace A
                 text = string.Concat("", text);
             }
 
-            JI.B(cameraMouse.get_A(), UU.A(text, VU.A()));
+            JI.B(cameraMouse.GetConfig(), UU.A(text, VU.A()));
         }
 
         private void OnVerticalResponseChanged(object sender, EventArgs e)
@@ -624,7 +624,7 @@ namespace A
                 text = string.Concat("", text);
             }
 
-            KI.B(cameraMouse.get_A(), UU.A(text, VU.A()));
+            KI.B(cameraMouse.GetConfig(), UU.A(text, VU.A()));
         }
 
         private void OnAreaWidthChanged(object sender, EventArgs e)
@@ -637,7 +637,7 @@ namespace A
                 text = string.Concat("", text);
             }
 
-            II.B(cameraMouse.get_A(), UU.A(text, VU.A()));
+            II.B(cameraMouse.GetConfig(), UU.A(text, VU.A()));
         }
 
         private void OnAreaHeightChanged(object sender, EventArgs e)
@@ -650,7 +650,7 @@ namespace A
                 text = string.Concat("", text);
             }
 
-            HI.B(cameraMouse.get_A(), UU.A(text, VU.A()));
+            HI.B(cameraMouse.GetConfig(), UU.A(text, VU.A()));
         }
 
         private void OnDistanceChanged(object sender, EventArgs e)
@@ -658,61 +658,61 @@ namespace A
             string text = Convert.ToString(distanceCombo.SelectedItem);
             if (text == "<Choose Option>")
             {
-                TI.B(cameraMouse.get_A(), 2497);
+                TI.B(cameraMouse.GetConfig(), 2497);
             }
             else if (text == "0.75 Meters (Half Watt)")
             {
-                TI.B(cameraMouse.get_A(), .75F);
+                TI.B(cameraMouse.GetConfig(), .75F);
             }
             else if (text == "1 Meter (1/2 Watt)")
             {
-                TI.B(cameraMouse.get_A(), 1F);
+                TI.B(cameraMouse.GetConfig(), 1F);
             }
             else if (text == "2 Meters (5 Watts)")
             {
-                TI.B(cameraMouse.get_A(), 2F);
+                TI.B(cameraMouse.GetConfig(), 2F);
             }
             else if (text == "4 Meters (50-100 Watts)")
             {
-                TI.B(cameraMouse.get_A(), 4F);
+                TI.B(cameraMouse.GetConfig(), 4F);
             }
             else if (text == "10 Meters (Best Accuracy)")
             {
-                TI.B(cameraMouse.get_A(), 10F);
+                TI.B(cameraMouse.GetConfig(), 10F);
             }
             else if (text == "(Short Face) 8 Meters")
             {
-                TI.B(cameraMouse.get_A(), 8F);
+                TI.B(cameraMouse.GetConfig(), 8F);
             }
             else if (text == "(Long Face) 16 Meters")
             {
-                TI.B(cameraMouse.get_A(), 16F);
+                TI.B(cameraMouse.GetConfig(), 16F);
             }
         }
 
         private void OnIncrementsChanged(object sender, EventArgs e)
         {
-            FI.B(cameraMouse.get_A(), Convert.ToInt32(Convert.ToString(incrementsCombo.SelectedItem)));
+            FI.B(cameraMouse.GetConfig(), Convert.ToInt32(Convert.ToString(incrementsCombo.SelectedItem)));
         }
 
         private void OnHorizontalSpeedChanged(object sender, EventArgs e)
         {
-            SI.B(cameraMouse.get_A(), this.ParseDistance(Convert.ToString(horizontalSpeedCombo.SelectedItem)));
+            SI.B(cameraMouse.GetConfig(), this.ParseDistance(Convert.ToString(horizontalSpeedCombo.SelectedItem)));
         }
 
         private void OnVerticalSpeedChanged(object sender, EventArgs e)
         {
-            RI.B(cameraMouse.get_A(), this.ParseDistance(Convert.ToString(verticalSpeedCombo.SelectedItem)));
+            RI.B(cameraMouse.GetConfig(), this.ParseDistance(Convert.ToString(verticalSpeedCombo.SelectedItem)));
         }
 
         private void OnMirrorChanged(object sender, EventArgs e)
         {
-            QI.B(cameraMouse.get_A(), mirrorCheck.Checked);
-            if (cameraMouse.get_A().get_B()) {
-                LC.WB mirror = cameraMouse.get_A().get_A();
-                Size imageSize = cameraMouse.get_B();
+            QI.B(cameraMouse.GetConfig(), mirrorCheck.Checked);
+            if (cameraMouse.GetConfig().HasTrackPoint()) {
+                LC.WB mirror = cameraMouse.GetConfig().GetTrackPoint();
+                Size imageSize = cameraMouse.GetImageSize();
                 mirror.A = imageSize.Width - mirror.A;
-                cameraMouse.get_A().set_A(mirror);
+                cameraMouse.GetConfig().SetTrackPoint(mirror);
             }
         }
 
@@ -730,7 +730,7 @@ namespace A
                 accel = 6F;
             }
 
-            NI.B(cameraMouse.get_A(), accel);
+            NI.B(cameraMouse.GetConfig(), accel);
         }
 
         private void OnDragSpeedChanged(object sender, EventArgs e)
@@ -762,37 +762,37 @@ namespace A
                 accel = 100F;
             }
 
-            MI.B(cameraMouse.get_A(), accel);
+            MI.B(cameraMouse.GetConfig(), accel);
         }
 
         private void OnLeftEyeChanged(object sender, EventArgs e)
         {
-            CI.B(cameraMouse.get_A(), leftEyeCheck.Checked);
+            CI.B(cameraMouse.GetConfig(), leftEyeCheck.Checked);
         }
 
         private void OnRightEyeChanged(object sender, EventArgs e)
         {
-            DI.B(cameraMouse.get_A(), rightEyeCheck.Checked);
+            DI.B(cameraMouse.GetConfig(), rightEyeCheck.Checked);
         }
 
         private void OnNoseChanged(object sender, EventArgs e)
         {
-            AI.B(cameraMouse.get_A(), noseCheck.Checked);
+            AI.B(cameraMouse.GetConfig(), noseCheck.Checked);
         }
 
         private void OnNoseTipChanged(object sender, EventArgs e)
         {
-            BI.B(cameraMouse.get_A(), noseTipCheck.Checked);
+            BI.B(cameraMouse.GetConfig(), noseTipCheck.Checked);
         }
 
         private void OnClosedEyesChanged(object sender, EventArgs e)
         {
-            ZH.B(cameraMouse.get_A(), closedEyesCheck.Checked);
+            ZH.B(cameraMouse.GetConfig(), closedEyesCheck.Checked);
         }
 
         private void OnMouthDragChanged(object sender, EventArgs e)
         {
-            OI.B(cameraMouse.get_A(), mouthDragCheck.Checked);
+            OI.B(cameraMouse.GetConfig(), mouthDragCheck.Checked);
         }
 
         private void OnCloseClick(object sender, EventArgs e)
@@ -807,7 +807,7 @@ namespace A
                 dialog = FV.A();
                 EV.A(dialog, "XML Files (*.xml)|*.xml");
                 DV.A(dialog, ".xml");
-                CV.A(dialog, CL.A(VK.B(cameraMouse.get_A())));
+                CV.A(dialog, CL.A(VK.B(cameraMouse.GetConfig())));
                 DialogResult result = BV.A(dialog);
                 if (result == DialogResult.OK) {
                     string path = AV.A(dialog);
@@ -815,8 +815,8 @@ namespace A
                         path = string.Concat(path, ".xml");
                     }
 
-                    UQ.A(cameraMouse.get_A(), path);
-                    cameraMouse.Q();
+                    UQ.A(cameraMouse.GetConfig(), path);
+                    cameraMouse.SaveConfig();
                 }
             } catch (Exception exception) {
                 DialogResult result = LK.A(XI.A("Save failed: ", JK.A(exception), IK.A(), YS.A(exception)));
@@ -829,9 +829,9 @@ namespace A
 
         private void OnSaveClick(object sender, EventArgs e)
         {
-            UQ.A(cameraMouse.get_A(), WI.B(cameraMouse.get_A()));
+            UQ.A(cameraMouse.GetConfig(), WI.B(cameraMouse.GetConfig()));
 
-            cameraMouse.Q();
+            cameraMouse.SaveConfig();
         }
 
         private void OnLoadClick(object sender, EventArgs e)
@@ -840,10 +840,10 @@ namespace A
             try {
                 dialog = GV.A();
                 EV.A(dialog, "XML Files (*.xml)|*.xml");
-                CV.A(dialog, CL.A(VK.B(cameraMouse.get_A())));
+                CV.A(dialog, CL.A(VK.B(cameraMouse.GetConfig())));
                 if (BV.A(dialog) == DialogResult.OK) {
                     string path = AV.A(dialog);
-                    cameraMouse.F(path);
+                    cameraMouse.LoadConfig(path);
 
                     LoadSettings();
                 }
@@ -858,14 +858,14 @@ namespace A
 
         private void OnResetSettingsClick(object sender, EventArgs e)
         {
-            cameraMouse.F(WI.B(cameraMouse.get_A()));
+            cameraMouse.LoadConfig(WI.B(cameraMouse.GetConfig()));
 
             LoadSettings();
         }
 
         private void OnReinitializeClick(object sender, EventArgs e)
         {
-            RQ.A(cameraMouse.get_A());
+            RQ.A(cameraMouse.GetConfig());
             SetRunAtStartup(true);
             SetTrackingType(CameraMouseConfig.TrackingType.UserSelect);
             LoadSettings();
@@ -878,18 +878,18 @@ namespace A
 
         private void OnCameraClick(object sender, EventArgs e)
         {
-            cameraMouse.get_A().D(HV.A(this));
+            cameraMouse.GetConfig().ShowCameraSettings(HV.A(this));
         }
 
         private void OnWebcamClick(object sender, EventArgs e)
         {
             List<VCB.TCB> cameras = VCB.D();
-            D dialog = new D(cameras, YG.A(cameraMouse.get_A()));
+            WebcamDialog dialog = new WebcamDialog(cameras, YG.A(cameraMouse.GetConfig()));
 
             // Handle result.
             DialogResult result = dialog.ShowDialog();
-            if (dialog.get_A() != "") {
-                XG.A(cameraChanged, this, new RB.DB(dialog.get_A()));
+            if (dialog.GetChosenMoniker() != "") {
+                XG.A(cameraChanged, this, new MainWindow.CameraChangedEventArgs(dialog.GetChosenMoniker()));
             }
             dialog.Dispose();
         }
@@ -913,40 +913,40 @@ namespace A
 
         private void OnFlipVerticalChanged(object sender, EventArgs e)
         {
-            WH.B(cameraMouse.get_A(), flipVerticalCheck.Checked);
+            WH.B(cameraMouse.GetConfig(), flipVerticalCheck.Checked);
         }
 
         private void OnFlipHorizontalChanged(object sender, EventArgs e)
         {
-            UH.B(cameraMouse.get_A(), flipHorizontalCheck.Checked);
-            cameraMouse.D(flipHorizontalCheck.Checked);
+            UH.B(cameraMouse.GetConfig(), flipHorizontalCheck.Checked);
+            cameraMouse.SetFlipHorizontal(flipHorizontalCheck.Checked);
         }
 
         private void OnFlipMotionChanged(object sender, EventArgs e)
         {
-            TH.B(cameraMouse.get_A(), flipMotionCheck.Checked);
+            TH.B(cameraMouse.GetConfig(), flipMotionCheck.Checked);
         }
 
         private void OnCenterCursorChanged(object sender, EventArgs e)
         {
-            VH.B(cameraMouse.get_A(), centerCursorCheck.Checked);
-            cameraMouse.B(centerCursorCheck.Checked);
+            VH.B(cameraMouse.GetConfig(), centerCursorCheck.Checked);
+            cameraMouse.SetCenterCursor(centerCursorCheck.Checked);
         }
 
         private void OnSwapButtonsChanged(object sender, EventArgs e)
         {
-            PI.B(cameraMouse.get_A(), swapButtonsCheck.Checked);
+            PI.B(cameraMouse.GetConfig(), swapButtonsCheck.Checked);
             this.UpdateDragControls();
             if (centerCursorCheck.Checked) {
                 centerCursorCheck.Checked = false;
             }
-            GN.A(centerCursorCheck, YJ.A(cameraMouse.get_A()));
-            GN.A(centerImageLabel, YJ.A(cameraMouse.get_A()));
+            GN.A(centerCursorCheck, YJ.A(cameraMouse.GetConfig()));
+            GN.A(centerImageLabel, YJ.A(cameraMouse.GetConfig()));
         }
 
         private void OnResponseHelpClick(object sender, EventArgs e)
         {
-            infoDialog.A();
+            sounds.A();
         }
 
         private void OnTemplateChecked(object sender, EventArgs e)
@@ -971,7 +971,7 @@ namespace A
         }
 
         /// <summary>Retrieve the type of tracking from the registry.</summary>
-        public static CameraMouseConfig.TrackingType ams() {
+        public static CameraMouseConfig.TrackingType GetTrackingType() {
             CameraMouseConfig.TrackingType result = CameraMouseConfig.TrackingType.TemplateCenter;
             // Load the HKCU key.
             try {
@@ -1053,15 +1053,15 @@ namespace A
 
         private void OnFeaturesHelpClick(object sender, EventArgs e)
         {
-            infoDialog.B();
+            sounds.B();
         }
 
         private void OnAutoFeatureChanged(object sender, EventArgs e) {
-            GI.B(cameraMouse.get_A(), autoFeatureCheck.Checked);
+            GI.B(cameraMouse.GetConfig(), autoFeatureCheck.Checked);
         }
 
         private void OnMouthChanged(object sender, EventArgs e) {
-            EI.B(cameraMouse.get_A(), mouthCheck.Checked);
+            EI.B(cameraMouse.GetConfig(), mouthCheck.Checked);
         }
 
         private void OnAreaHelpClick(object sender, EventArgs e) {
@@ -1099,17 +1099,17 @@ namespace A
 
         private void OnBeginControlChecked(object sender, EventArgs e)
         {
-            XH.B(cameraMouse.get_A(), CameraMouseConfig.AutoCenter.BeginControl);
+            XH.B(cameraMouse.GetConfig(), CameraMouseConfig.AutoCenter.BeginControl);
         }
 
         private void OnClickFeatureChecked(object sender, EventArgs e)
         {
-            XH.B(cameraMouse.get_A(), CameraMouseConfig.AutoCenter.ClickOnFeature);
+            XH.B(cameraMouse.GetConfig(), CameraMouseConfig.AutoCenter.ClickOnFeature);
         }
 
         private void OnNoAutoCenterChecked(object sender, EventArgs e)
         {
-            XH.B(cameraMouse.get_A(), CameraMouseConfig.AutoCenter.None);
+            XH.B(cameraMouse.GetConfig(), CameraMouseConfig.AutoCenter.None);
         }
 
         private void OnUserGuideClick(object sender, EventArgs e)
@@ -1131,7 +1131,7 @@ namespace A
             }
         }
 
-        public bool amt()
+        public bool IsRunAtStartup()
         {
             bool newPinState = false;
             try {
@@ -1166,8 +1166,8 @@ namespace A
         }
 
         private void OnSerialNumberClick(object sender, EventArgs e) {
-            B serialDialog = new B(cameraMouse);
-            serialDialog.A += new RB.i(cameraMouse.A);
+            SerialNumberDialog serialDialog = new SerialNumberDialog(cameraMouse);
+            serialDialog.CameraChanged += new MainWindow.CameraChangedEventHandler(cameraMouse.OnCameraChanged);
             DialogResult result = serialDialog.ShowDialog();
             serialDialog.Dispose();
         }
@@ -1175,23 +1175,23 @@ namespace A
         private void OnCenterMonitorChecked(object sender, EventArgs e)
         {
             if (centerMonitorRadio.Checked) {
-                SH.B(cameraMouse.get_A(), false);
-                cameraMouse.R();
+                SH.B(cameraMouse.GetConfig(), false);
+                cameraMouse.UpdateScreenArea();
             }
         }
 
         private void OnOffsetMonitorChecked(object sender, EventArgs e)
         {
             if (offsetMonitorRadio.Checked) {
-                SH.B(cameraMouse.get_A(), true);
-                cameraMouse.R();
-                cameraMouse.S();
+                SH.B(cameraMouse.GetConfig(), true);
+                cameraMouse.UpdateScreenArea();
+                cameraMouse.CenterCursor();
             }
         }
 
         private void OnCalibrationClick(object sender, EventArgs e)
         {
-            G calibrationDialog = new G();
+            CalibrationDialog calibrationDialog = new CalibrationDialog();
             DialogResult result = calibrationDialog.ShowDialog();
             calibrationDialog.Dispose();
         }
@@ -1264,7 +1264,7 @@ namespace A
         private void OnCheckCamerasClick(object sender, EventArgs e)
         {
             var cameras = VCB.D();
-            VC checkDialog = new VC(cameras.Count == 0);
+            CameraForm checkDialog = new CameraForm(cameras.Count == 0);
             DialogResult result = checkDialog.ShowDialog();
             checkDialog.Dispose();
         }

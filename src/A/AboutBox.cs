@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace A
 {
-	public sealed class A : Form
+	public sealed class AboutBox : Form
 	{
 		private IContainer components;
 
@@ -25,7 +25,7 @@ namespace A
 
 		private Button okButton;
 
-		public A()
+		public AboutBox()
 		{
 			InitializeComponent();
 			Text = string.Format("About {0}", AssemblyTitle);
@@ -227,7 +227,7 @@ namespace A
 			FormBorderStyle = FormBorderStyle.FixedDialog;
 			MaximizeBox = false;
 			MinimizeBox = false;
-			Name = "A";
+			Name = "AboutBox";
 			Padding = new Padding(9);
 			ShowIcon = false;
 			ShowInTaskbar = false;

@@ -10,17 +10,17 @@ using CameraMouse.UserInterface;
 
 namespace A
 {
-	public sealed class RB : Form
+	public sealed class MainWindow : Form
 	{
-		public delegate void i(object sender, DB e);
+		public delegate void CameraChangedEventHandler(object sender, CameraChangedEventArgs e);
 
-		public sealed class DB : EventArgs
+		public sealed class CameraChangedEventArgs : EventArgs
 		{
-			public readonly string B;
+			public readonly string Moniker;
 
-			public DB(string moniker)
+			public CameraChangedEventArgs(string moniker)
 			{
-				B = moniker;
+				Moniker = moniker;
 			}
 		}
 
@@ -90,33 +90,33 @@ namespace A
 
 		private IntPtr storage;
 
-		public RB()
+		public MainWindow()
 		{
 			InitializeComponent();
 			config = new CameraMouseConfig();
 			LoadSettings();
 			sounds = new UC();
-			trackingType = SC.ams();
+			trackingType = SettingsDialog.GetTrackingType();
 			OpenCamera();
 			statusLabel.Text = "Click on the face in the video to place the tracking point.";
 		}
 
-		public CameraMouseConfig get_A()
+		public CameraMouseConfig GetConfig()
 		{
 			return config;
 		}
 
-		public Size get_B()
+		public Size GetImageSize()
 		{
 			return imageSize;
 		}
 
-		public void Q()
+		public void SaveConfig()
 		{
 			config.SaveConfig();
 		}
 
-		public void F(string path)
+		public void LoadConfig(string path)
 		{
 			string moniker = config.Moniker;
 			config.ConfigFilePath = path;
@@ -127,36 +127,36 @@ namespace A
 			}
 		}
 
-		public void D(bool flip)
+		public void SetFlipHorizontal(bool flip)
 		{
 			config.FlipHorizontal = flip;
 		}
 
-		public void B(bool center)
+		public void SetCenterCursor(bool center)
 		{
 			config.CenterCursor = center;
 			if (center)
 			{
-				S();
+				CenterCursor();
 			}
 		}
 
-		public void R()
+		public void UpdateScreenArea()
 		{
 			screenArea = config.OffsetMonitor ? SystemInformation.VirtualScreen : new Rectangle(0, 0, YC.amv(YC.ne), YC.amv(YC.nf));
 		}
 
-		public void S()
+		public void CenterCursor()
 		{
 			cursorSet = new Point(screenArea.Left + screenArea.Width / 2, screenArea.Top + screenArea.Height / 2);
 			cursor = target = cursorSet;
 			YC.A(cursorSet.X, cursorSet.Y);
 		}
 
-		public void A(object sender, DB e)
+		public void OnCameraChanged(object sender, CameraChangedEventArgs e)
 		{
-			config.Moniker = e.B;
-			Q();
+			config.Moniker = e.Moniker;
+			SaveConfig();
 			OpenCamera();
 		}
 
@@ -168,7 +168,7 @@ namespace A
 				config.LoadConfig();
 			}
 			countdownButton.Visible = config.Display_54321_ButtonOnVideoDisplay;
-			R();
+			UpdateScreenArea();
 		}
 
 		private void OpenCamera()
@@ -235,7 +235,7 @@ namespace A
 			PollKeys(now);
 			if (tracking)
 			{
-				LC.WB[] from = new LC.WB[] { config.get_A() };
+				LC.WB[] from = new LC.WB[] { config.GetTrackPoint() };
 				LC.WB[] to = new LC.WB[1];
 				byte[] status = new byte[1];
 				float[] error = new float[1];
@@ -274,8 +274,8 @@ namespace A
 				}
 				return;
 			}
-			LC.WB last = config.get_A();
-			config.set_A(point);
+			LC.WB last = config.GetTrackPoint();
+			config.SetTrackPoint(point);
 			if (control)
 			{
 				MoveCursor(point.A - last.A, point.B - last.B, now);
@@ -284,7 +284,7 @@ namespace A
 
 		internal void Place(LC.WB point)
 		{
-			config.set_A(point);
+			config.SetTrackPoint(point);
 			tracking = true;
 			countdownEnd = -1;
 			statusLabel.Text = control ? "Mouse control on." : "Tracking. Press Ctrl to start mouse control.";
@@ -312,7 +312,7 @@ namespace A
 				}
 				if (config.CenterCursor)
 				{
-					S();
+					CenterCursor();
 				}
 				YC.A(out cursorSet);
 				cursor = target = cursorSet;
@@ -510,7 +510,7 @@ namespace A
 			Graphics graphics = Graphics.FromImage(bitmap);
 			if (tracking)
 			{
-				LC.WB point = config.get_A();
+				LC.WB point = config.GetTrackPoint();
 				graphics.FillEllipse(control ? Brushes.Lime : Brushes.Red, point.A - 5, point.B - 5, 10, 10);
 			}
 			graphics.Dispose();
@@ -554,11 +554,11 @@ namespace A
 
 		private void OnSettingsClick(object sender, EventArgs e)
 		{
-			SC settings = new SC(this);
-			settings.A += new i(A);
+			SettingsDialog settings = new SettingsDialog(this);
+			settings.CameraChanged += new CameraChangedEventHandler(OnCameraChanged);
 			settings.ShowDialog(this);
 			settings.Dispose();
-			trackingType = SC.ams();
+			trackingType = SettingsDialog.GetTrackingType();
 			countdownButton.Visible = config.Display_54321_ButtonOnVideoDisplay;
 		}
 
@@ -571,7 +571,7 @@ namespace A
 		protected override void OnFormClosing(FormClosingEventArgs e)
 		{
 			frameTimer.Stop();
-			Q();
+			SaveConfig();
 			base.OnFormClosing(e);
 		}
 
@@ -629,7 +629,7 @@ namespace A
 			Controls.Add(settingsButton);
 			FormBorderStyle = FormBorderStyle.FixedSingle;
 			MaximizeBox = false;
-			Name = "RB";
+			Name = "MainWindow";
 			Text = "Camera Mouse";
 			((ISupportInitialize)videoBox).EndInit();
 			ResumeLayout(false);

@@ -5,11 +5,11 @@ using System.Windows.Forms;
 
 namespace A
 {
-	public sealed class B : Form
+	public sealed class SerialNumberDialog : Form
 	{
 		private IContainer components;
 
-		private RB cameraMouse;
+		private MainWindow cameraMouse;
 
 		private Label serialLabel;
 
@@ -23,13 +23,13 @@ namespace A
 
 		private Button cancelButton;
 
-		public event RB.i A;
+		public event MainWindow.CameraChangedEventHandler CameraChanged;
 
-		public B(RB cameraMouse)
+		public SerialNumberDialog(MainWindow cameraMouse)
 		{
 			InitializeComponent();
 			this.cameraMouse = cameraMouse;
-			string current = YG.A(cameraMouse.get_A());
+			string current = YG.A(cameraMouse.GetConfig());
 			foreach (VCB.TCB camera in VCB.D())
 			{
 				ListViewItem item = new ListViewItem(new string[] { camera.A, camera.B });
@@ -47,9 +47,9 @@ namespace A
 			if (cameraList.SelectedItems.Count > 0)
 			{
 				string moniker = (string)cameraList.SelectedItems[0].Tag;
-				if (moniker != YG.A(cameraMouse.get_A()) && A != null)
+				if (moniker != YG.A(cameraMouse.GetConfig()) && CameraChanged != null)
 				{
-					A(this, new RB.DB(moniker));
+					CameraChanged(this, new MainWindow.CameraChangedEventArgs(moniker));
 				}
 			}
 			Close();
@@ -128,7 +128,7 @@ namespace A
 			FormBorderStyle = FormBorderStyle.FixedDialog;
 			MaximizeBox = false;
 			MinimizeBox = false;
-			Name = "B";
+			Name = "SerialNumberDialog";
 			ShowInTaskbar = false;
 			StartPosition = FormStartPosition.CenterScreen;
 			Text = "Camera Serial Number";

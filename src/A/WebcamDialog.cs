@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace A
 {
-	public sealed class D : Form
+	public sealed class WebcamDialog : Form
 	{
 		private IContainer components;
 
@@ -20,7 +20,7 @@ namespace A
 
 		private Button cancelButton;
 
-		public D(List<VCB.TCB> cameras, string moniker)
+		public WebcamDialog(List<VCB.TCB> cameras, string moniker)
 		{
 			InitializeComponent();
 			foreach (VCB.TCB camera in cameras)
@@ -33,7 +33,7 @@ namespace A
 			}
 		}
 
-		public string get_A()
+		public string GetChosenMoniker()
 		{
 			return chosenMoniker;
 		}
@@ -111,7 +111,7 @@ namespace A
 			FormBorderStyle = FormBorderStyle.FixedDialog;
 			MaximizeBox = false;
 			MinimizeBox = false;
-			Name = "D";
+			Name = "WebcamDialog";
 			ShowInTaskbar = false;
 			StartPosition = FormStartPosition.CenterScreen;
 			Text = "Webcam";

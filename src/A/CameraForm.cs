@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace A
 {
-	public sealed class VC : Form
+	public sealed class CameraForm : Form
 	{
 		private IContainer components;
 
@@ -20,7 +20,7 @@ namespace A
 
 		private Label noteLabel;
 
-		public VC(bool e)
+		public CameraForm(bool e)
 		{
 			InitializeComponent();
 			string text;
