@@ -40,7 +40,7 @@ namespace CameraMouse.UserInterface
         private bool _CenterCursor;
         private bool _OffsetMonitor;
 
-        private LC.WB _trackPoint;
+        private OpenCV.CvPoint2D32f _trackPoint;
         private bool _trackPointSet;
 
         /// <summary>
@@ -59,15 +59,15 @@ namespace CameraMouse.UserInterface
         /// <summary>
         /// The tracked point.
         /// </summary>
-        public LC.WB GetTrackPoint()
+        public OpenCV.CvPoint2D32f GetTrackPoint()
         {
             Wait();
-            LC.WB ret = _trackPoint;
+            OpenCV.CvPoint2D32f ret = _trackPoint;
             Release();
             return ret;
         }
 
-        public void SetTrackPoint(LC.WB point)
+        public void SetTrackPoint(OpenCV.CvPoint2D32f point)
         {
             Wait();
             _trackPoint = point;
@@ -95,11 +95,11 @@ namespace CameraMouse.UserInterface
             bool shown = false;
             if (int.TryParse(Moniker, out index))
             {
-                IntPtr capture = LC.CreateCameraCapture(index);
+                IntPtr capture = OpenCV.CreateCameraCapture(index);
                 if (capture != IntPtr.Zero)
                 {
-                    shown = LC.SetCaptureProperty(capture, 37, 0) != 0;
-                    LC.ReleaseCapture(ref capture);
+                    shown = OpenCV.SetCaptureProperty(capture, 37, 0) != 0;
+                    OpenCV.ReleaseCapture(ref capture);
                 }
             }
             if (!shown)

@@ -44,9 +44,9 @@ namespace A
 
 		private IntPtr capture;
 
-		private LC.SB grey;
+		private OpenCV.Image grey;
 
-		private LC.SB lastGrey;
+		private OpenCV.Image lastGrey;
 
 		private Size imageSize = new Size(320, 240);
 
@@ -175,19 +175,19 @@ namespace A
 		{
 			if (capture != IntPtr.Zero)
 			{
-				LC.ReleaseCapture(ref capture);
+				OpenCV.ReleaseCapture(ref capture);
 			}
 			int index;
 			if (int.TryParse(config.Moniker, out index))
 			{
-				capture = LC.CreateCameraCapture(index);
+				capture = OpenCV.CreateCameraCapture(index);
 			}
 			if (capture == IntPtr.Zero)
 			{
 				List<VCB.TCB> cameras = VCB.D();
 				if (cameras.Count > 0 && int.TryParse(cameras[0].B, out index))
 				{
-					capture = LC.CreateCameraCapture(index);
+					capture = OpenCV.CreateCameraCapture(index);
 					config.Moniker = cameras[0].B;
 				}
 			}
@@ -199,8 +199,8 @@ namespace A
 		{
 			if (grey != null)
 			{
-				LC.SB.A(grey);
-				LC.SB.A(lastGrey);
+				OpenCV.Image.Release(grey);
+				OpenCV.Image.Release(lastGrey);
 				grey = lastGrey = null;
 			}
 		}
@@ -213,33 +213,33 @@ namespace A
 		// One camera frame (an IplImage, BGR): keys, tracking, placing and the video.
 		internal void ProcessFrame(IntPtr frame, long now)
 		{
-			LC.SB image = new LC.SB(frame);
+			OpenCV.Image image = new OpenCV.Image(frame);
 			if (config.RevHoriz)
 			{
-				LC.Flip(frame, IntPtr.Zero, 1);
+				OpenCV.Flip(frame, IntPtr.Zero, 1);
 			}
-			if (grey == null || image.Size.A != imageSize.Width || image.Size.B != imageSize.Height)
+			if (grey == null || image.Size.Width != imageSize.Width || image.Size.Height != imageSize.Height)
 			{
 				ReleaseImages();
-				imageSize = new Size(image.Size.A, image.Size.B);
-				grey = LC.SB.A(image.Size, config.PixelDepth, config.PixelChannels);
-				lastGrey = LC.SB.A(image.Size, config.PixelDepth, config.PixelChannels);
+				imageSize = new Size(image.Size.Width, image.Size.Height);
+				grey = OpenCV.Image.Create(image.Size, config.PixelDepth, config.PixelChannels);
+				lastGrey = OpenCV.Image.Create(image.Size, config.PixelDepth, config.PixelChannels);
 				tracking = false;
 			}
 			if (mirrored != config.RevHoriz)
 			{
 				mirrored = config.RevHoriz;
-				LC.Flip(lastGrey.go, IntPtr.Zero, 1);
+				OpenCV.Flip(lastGrey.Ptr, IntPtr.Zero, 1);
 			}
-			LC.SB.A(image, grey, LC.KC.M);
+			OpenCV.Image.CvtColor(image, grey, OpenCV.ColorConversion.BGR2GRAY);
 			PollKeys(now);
 			if (tracking)
 			{
-				LC.WB[] from = new LC.WB[] { config.GetTrackPoint() };
-				LC.WB[] to = new LC.WB[1];
+				OpenCV.CvPoint2D32f[] from = new OpenCV.CvPoint2D32f[] { config.GetTrackPoint() };
+				OpenCV.CvPoint2D32f[] to = new OpenCV.CvPoint2D32f[1];
 				byte[] status = new byte[1];
 				float[] error = new float[1];
-				LC.A(lastGrey.go, grey.go, IntPtr.Zero, IntPtr.Zero, from, to, 1, new LC.TB(15, 15), 3, status, error, new LC.JC(3, 20, 0.03), 0);
+				OpenCV.CalcOpticalFlowPyrLK(lastGrey.Ptr, grey.Ptr, IntPtr.Zero, IntPtr.Zero, from, to, 1, new OpenCV.CvSize(15, 15), 3, status, error, new OpenCV.CvTermCriteria(3, 20, 0.03), 0);
 				TrackStep(to[0], status[0] != 0, now);
 			}
 			else if (countdownEnd < 0)
@@ -254,16 +254,16 @@ namespace A
 					SetControl(true, now);
 				}
 			}
-			LC.SB swap = lastGrey;
+			OpenCV.Image swap = lastGrey;
 			lastGrey = grey;
 			grey = swap;
 			ShowFrame(frame, now);
 		}
 
 		// One step of the tracked point: its new place, or lost.
-		internal void TrackStep(LC.WB point, bool found, long now)
+		internal void TrackStep(OpenCV.CvPoint2D32f point, bool found, long now)
 		{
-			if (!found || point.A < 0 || point.B < 0 || point.A >= imageSize.Width || point.B >= imageSize.Height)
+			if (!found || point.X < 0 || point.Y < 0 || point.X >= imageSize.Width || point.Y >= imageSize.Height)
 			{
 				tracking = false;
 				SetControl(false, now);
@@ -274,15 +274,15 @@ namespace A
 				}
 				return;
 			}
-			LC.WB last = config.GetTrackPoint();
+			OpenCV.CvPoint2D32f last = config.GetTrackPoint();
 			config.SetTrackPoint(point);
 			if (control)
 			{
-				MoveCursor(point.A - last.A, point.B - last.B, now);
+				MoveCursor(point.X - last.X, point.Y - last.Y, now);
 			}
 		}
 
-		internal void Place(LC.WB point)
+		internal void Place(OpenCV.CvPoint2D32f point)
 		{
 			config.SetTrackPoint(point);
 			tracking = true;
@@ -303,7 +303,7 @@ namespace A
 					List<Rectangle> faces = Detect(ref faceCascade, "haarcascade_frontalface_default.xml");
 					if (faces.Count > 0)
 					{
-						Place(new LC.WB(faces[0].X + faces[0].Width / 2f, faces[0].Y + faces[0].Height / 2f));
+						Place(new OpenCV.CvPoint2D32f(faces[0].X + faces[0].Width / 2f, faces[0].Y + faces[0].Height / 2f));
 					}
 				}
 				if (!tracking)
@@ -369,7 +369,7 @@ namespace A
 			{
 				return false;
 			}
-			LC.WB point = new LC.WB(imageSize.Width / 2f, imageSize.Height / 2f);
+			OpenCV.CvPoint2D32f point = new OpenCV.CvPoint2D32f(imageSize.Width / 2f, imageSize.Height / 2f);
 			if (trackingType != CameraMouseConfig.TrackingType.CenterPoint && !(trackingType == CameraMouseConfig.TrackingType.EyeDetect && FindEyes(ref point)))
 			{
 				if (!force)
@@ -379,14 +379,14 @@ namespace A
 				List<Rectangle> faces = Detect(ref faceCascade, "haarcascade_frontalface_default.xml");
 				if (faces.Count > 0)
 				{
-					point = new LC.WB(faces[0].X + faces[0].Width / 2f, faces[0].Y + faces[0].Height / 2f);
+					point = new OpenCV.CvPoint2D32f(faces[0].X + faces[0].Width / 2f, faces[0].Y + faces[0].Height / 2f);
 				}
 			}
 			Place(point);
 			return true;
 		}
 
-		private bool FindEyes(ref LC.WB point)
+		private bool FindEyes(ref OpenCV.CvPoint2D32f point)
 		{
 			List<Rectangle> faces = Detect(ref faceCascade, "haarcascade_frontalface_default.xml");
 			List<Rectangle> eyes = Detect(ref eyeCascade, "haarcascade_eye.xml");
@@ -399,7 +399,7 @@ namespace A
 			{
 				return false;
 			}
-			point = new LC.WB((eyes[0].X + eyes[1].X + (eyes[0].Width + eyes[1].Width) / 2f) / 2f, (eyes[0].Y + eyes[1].Y + (eyes[0].Height + eyes[1].Height) / 2f) / 2f);
+			point = new OpenCV.CvPoint2D32f((eyes[0].X + eyes[1].X + (eyes[0].Width + eyes[1].Width) / 2f) / 2f, (eyes[0].Y + eyes[1].Y + (eyes[0].Height + eyes[1].Height) / 2f) / 2f);
 			return true;
 		}
 
@@ -412,23 +412,23 @@ namespace A
 				string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file);
 				if (File.Exists(path))
 				{
-					cascade = LC.A(path, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero);
+					cascade = OpenCV.Load(path, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero);
 				}
 				if (storage == IntPtr.Zero)
 				{
-					storage = LC.A(0);
+					storage = OpenCV.CreateMemStorage(0);
 				}
 			}
 			if (cascade == IntPtr.Zero)
 			{
 				return found;
 			}
-			LC.A(storage);
-			LC.YB* seq = LC.A(grey.go, (LC.HC*)cascade, (LC.BC*)storage, 1.1, 3, 0, new LC.TB(20, 20));
-			for (int n = 0; seq != null && n < seq->gv; n++)
+			OpenCV.ClearMemStorage(storage);
+			OpenCV.CvSeq* seq = OpenCV.HaarDetectObjects(grey.Ptr, (OpenCV.CvHaarClassifierCascade*)cascade, (OpenCV.CvMemStorage*)storage, 1.1, 3, 0, new OpenCV.CvSize(20, 20));
+			for (int n = 0; seq != null && n < seq->Total; n++)
 			{
-				LC.UB r = Marshal.PtrToStructure<LC.UB>(LC.A(seq, n));
-				found.Add(new Rectangle(r.A, r.B, r.C, r.D));
+				OpenCV.CvRect r = Marshal.PtrToStructure<OpenCV.CvRect>(OpenCV.GetSeqElem(seq, n));
+				found.Add(new Rectangle(r.X, r.Y, r.Width, r.Height));
 			}
 			found.Sort((Rectangle a, Rectangle b) => b.Width * b.Height - a.Width * a.Height);
 			return found;
@@ -499,19 +499,19 @@ namespace A
 
 		private unsafe void ShowFrame(IntPtr frame, long now)
 		{
-			LC.ZB header = Marshal.PtrToStructure<LC.ZB>(frame);
-			Bitmap bitmap = new Bitmap(header.K, header.L, PixelFormat.Format24bppRgb);
-			BitmapData data = bitmap.LockBits(new Rectangle(0, 0, header.K, header.L), ImageLockMode.WriteOnly, PixelFormat.Format24bppRgb);
-			for (int y = 0; y < header.L; y++)
+			OpenCV.IplImage header = Marshal.PtrToStructure<OpenCV.IplImage>(frame);
+			Bitmap bitmap = new Bitmap(header.Width, header.Height, PixelFormat.Format24bppRgb);
+			BitmapData data = bitmap.LockBits(new Rectangle(0, 0, header.Width, header.Height), ImageLockMode.WriteOnly, PixelFormat.Format24bppRgb);
+			for (int y = 0; y < header.Height; y++)
 			{
-				Buffer.MemoryCopy((byte*)header.hg + y * header.N, (byte*)data.Scan0 + y * data.Stride, data.Stride, header.K * 3);
+				Buffer.MemoryCopy((byte*)header.ImageData + y * header.WidthStep, (byte*)data.Scan0 + y * data.Stride, data.Stride, header.Width * 3);
 			}
 			bitmap.UnlockBits(data);
 			Graphics graphics = Graphics.FromImage(bitmap);
 			if (tracking)
 			{
-				LC.WB point = config.GetTrackPoint();
-				graphics.FillEllipse(control ? Brushes.Lime : Brushes.Red, point.A - 5, point.B - 5, 10, 10);
+				OpenCV.CvPoint2D32f point = config.GetTrackPoint();
+				graphics.FillEllipse(control ? Brushes.Lime : Brushes.Red, point.X - 5, point.Y - 5, 10, 10);
 			}
 			graphics.Dispose();
 			bitmap.RotateFlip(config.FlipHorizontal ? (config.FlipVertical ? RotateFlipType.RotateNoneFlipXY : RotateFlipType.RotateNoneFlipX) : (config.FlipVertical ? RotateFlipType.RotateNoneFlipY : RotateFlipType.RotateNoneFlipNone));
@@ -533,7 +533,7 @@ namespace A
 
 		private void OnFrameTick(object sender, EventArgs e)
 		{
-			IntPtr frame = capture == IntPtr.Zero ? IntPtr.Zero : LC.QueryFrame(capture);
+			IntPtr frame = capture == IntPtr.Zero ? IntPtr.Zero : OpenCV.QueryFrame(capture);
 			if (frame != IntPtr.Zero)
 			{
 				ProcessFrame(frame, Now());
@@ -544,7 +544,7 @@ namespace A
 		{
 			float x = e.X * imageSize.Width / (float)videoBox.Width;
 			float y = e.Y * imageSize.Height / (float)videoBox.Height;
-			Place(new LC.WB(config.FlipHorizontal ? imageSize.Width - 1 - x : x, config.FlipVertical ? imageSize.Height - 1 - y : y));
+			Place(new OpenCV.CvPoint2D32f(config.FlipHorizontal ? imageSize.Width - 1 - x : x, config.FlipVertical ? imageSize.Height - 1 - y : y));
 		}
 
 		private void OnCountdownClick(object sender, EventArgs e)
@@ -583,7 +583,7 @@ namespace A
 			}
 			if (capture != IntPtr.Zero)
 			{
-				LC.ReleaseCapture(ref capture);
+				OpenCV.ReleaseCapture(ref capture);
 			}
 			ReleaseImages();
 			base.Dispose(disposing);

@@ -28,12 +28,12 @@ namespace A
 			List<TCB> cameras = new List<TCB>();
 			for (int index = 0; ; index++)
 			{
-				IntPtr capture = LC.CreateCameraCapture(index);
+				IntPtr capture = OpenCV.CreateCameraCapture(index);
 				if (capture == IntPtr.Zero)
 				{
 					break;
 				}
-				LC.ReleaseCapture(ref capture);
+				OpenCV.ReleaseCapture(ref capture);
 				cameras.Add(new TCB("Camera " + index, index.ToString()));
 			}
 			return cameras;

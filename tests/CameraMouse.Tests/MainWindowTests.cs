@@ -28,7 +28,7 @@ namespace CameraMouse.Tests
 			config.MouseClicks = false;
 			config.ControlChangeSound = false;
 			rb.CenterCursor();
-			rb.Place(new LC.WB(160, 120));
+			rb.Place(new OpenCV.CvPoint2D32f(160, 120));
 			rb.SetControl(true, 0);
 		}
 
@@ -75,7 +75,7 @@ namespace CameraMouse.Tests
 		Size Moved(float x, float y, long now)
 		{
 			Point before = Cursor();
-			rb.TrackStep(new LC.WB(x, y), true, now);
+			rb.TrackStep(new OpenCV.CvPoint2D32f(x, y), true, now);
 			Point after = Cursor();
 			return new Size(after.X - before.X, after.Y - before.Y);
 		}
@@ -119,15 +119,15 @@ namespace CameraMouse.Tests
 					return clicks;
 				};
 				Clicks();
-				rb.TrackStep(new LC.WB(160, 120), true, 500);
+				rb.TrackStep(new OpenCV.CvPoint2D32f(160, 120), true, 500);
 				Assert.Equal(0, Clicks());
-				rb.TrackStep(new LC.WB(160, 120), true, 1000);
+				rb.TrackStep(new OpenCV.CvPoint2D32f(160, 120), true, 1000);
 				Assert.Equal(1, Clicks());
-				rb.TrackStep(new LC.WB(180, 120), true, 1100);
-				rb.TrackStep(new LC.WB(180, 120), true, 2200);
+				rb.TrackStep(new OpenCV.CvPoint2D32f(180, 120), true, 1100);
+				rb.TrackStep(new OpenCV.CvPoint2D32f(180, 120), true, 2200);
 				Assert.Equal(1, Clicks());
-				rb.TrackStep(new LC.WB(180, 120), true, 4000);
-				rb.TrackStep(new LC.WB(180, 120), true, 9000);
+				rb.TrackStep(new OpenCV.CvPoint2D32f(180, 120), true, 4000);
+				rb.TrackStep(new OpenCV.CvPoint2D32f(180, 120), true, 9000);
 				Assert.Equal(2, Clicks());
 			}
 		}
@@ -136,13 +136,13 @@ namespace CameraMouse.Tests
 		public void LostPointStopsTheCursorAndSaysSo()
 		{
 			Moved(170, 120, 33);
-			rb.TrackStep(new LC.WB(-1, 120), true, 66);
+			rb.TrackStep(new OpenCV.CvPoint2D32f(-1, 120), true, 66);
 			Assert.Equal(WC.MessageLostTrackpoint, rb.statusLabel.Text);
 			Assert.Equal(Size.Empty, Moved(200, 140, 99));
-			rb.Place(new LC.WB(160, 120));
+			rb.Place(new OpenCV.CvPoint2D32f(160, 120));
 			rb.SetControl(true, 132);
 			rb.statusLabel.Text = "";
-			rb.TrackStep(new LC.WB(170, 120), false, 165);
+			rb.TrackStep(new OpenCV.CvPoint2D32f(170, 120), false, 165);
 			Assert.Equal(WC.MessageLostTrackpoint, rb.statusLabel.Text);
 		}
 

@@ -118,7 +118,7 @@ namespace CameraMouse.Tests
 		[Fact]
 		public void MirrorKeepsTheTrackedPointOnItsFeature()
 		{
-			IntPtr capture = LC.CreateCameraCapture(0);
+			IntPtr capture = OpenCV.CreateCameraCapture(0);
 			using (MainWindow rb = new MainWindow())
 			using (SettingsDialog sc = new SettingsDialog(rb))
 			{
@@ -129,25 +129,25 @@ namespace CameraMouse.Tests
 					YC.A(out before);
 					for (int n = 0; n < frames; n++)
 					{
-						rb.ProcessFrame(LC.QueryFrame(capture), 0);
+						rb.ProcessFrame(OpenCV.QueryFrame(capture), 0);
 					}
 					YC.A(out after);
 					return after.X - before.X;
 				};
-				rb.ProcessFrame(LC.QueryFrame(capture), 0);
-				rb.Place(new LC.WB(135, 120));
+				rb.ProcessFrame(OpenCV.QueryFrame(capture), 0);
+				rb.Place(new OpenCV.CvPoint2D32f(135, 120));
 				rb.CenterCursor();
 				rb.SetControl(true, 0);
 				Assert.True(Track(5) > 0);
-				Assert.InRange(rb.GetConfig().GetTrackPoint().A, 139f, 141f);
+				Assert.InRange(rb.GetConfig().GetTrackPoint().X, 139f, 141f);
 				Field<CheckBox>(sc, "mirrorCheck").Checked = true;
 				Assert.True(Track(10) < 0);
-				Assert.InRange(rb.GetConfig().GetTrackPoint().A, 168f, 171f); // 319 - (135 + 15) in the mirrored picture
+				Assert.InRange(rb.GetConfig().GetTrackPoint().X, 168f, 171f); // 319 - (135 + 15) in the mirrored picture
 				Field<CheckBox>(sc, "mirrorCheck").Checked = false;
 				Assert.True(Track(10) > 0);
-				Assert.InRange(rb.GetConfig().GetTrackPoint().A, 159f, 161f);
+				Assert.InRange(rb.GetConfig().GetTrackPoint().X, 159f, 161f);
 			}
-			LC.ReleaseCapture(ref capture);
+			OpenCV.ReleaseCapture(ref capture);
 		}
 
 		[Fact]

@@ -14,40 +14,40 @@ namespace CameraMouse.Tests
 		{
 			var cameras = VCB.D();
 			Assert.Equal(new[] { "0", "1" }, cameras.ConvertAll(c => c.B));
-			IntPtr capture = LC.CreateCameraCapture(int.Parse(cameras[0].B));
-			LC.SB frame = new LC.SB(LC.QueryFrame(capture));
-			Assert.Equal(new LC.TB(320, 240), frame.Size);
-			LC.SB first = LC.SB.A(frame.Size, 8, 1);
-			LC.SB.A(frame, first, LC.KC.M);
+			IntPtr capture = OpenCV.CreateCameraCapture(int.Parse(cameras[0].B));
+			OpenCV.Image frame = new OpenCV.Image(OpenCV.QueryFrame(capture));
+			Assert.Equal(new OpenCV.CvSize(320, 240), frame.Size);
+			OpenCV.Image first = OpenCV.Image.Create(frame.Size, 8, 1);
+			OpenCV.Image.CvtColor(frame, first, OpenCV.ColorConversion.BGR2GRAY);
 			for (int i = 0; i < 10; i++)
-				LC.QueryFrame(capture); // the face moves right 1 pixel a frame at first
-			LC.SB later = LC.SB.A(frame.Size, 8, 1);
-			LC.SB.A(frame, later, LC.KC.M);
-			LC.ReleaseCapture(ref capture);
+				OpenCV.QueryFrame(capture); // the face moves right 1 pixel a frame at first
+			OpenCV.Image later = OpenCV.Image.Create(frame.Size, 8, 1);
+			OpenCV.Image.CvtColor(frame, later, OpenCV.ColorConversion.BGR2GRAY);
+			OpenCV.ReleaseCapture(ref capture);
 
 			// the face's centre, and a point on the plain ground that the camera can't follow
-			var points = new[] { new LC.WB(160, 120), new LC.WB(10, 10) };
-			var found = new LC.WB[2];
+			var points = new[] { new OpenCV.CvPoint2D32f(160, 120), new OpenCV.CvPoint2D32f(10, 10) };
+			var found = new OpenCV.CvPoint2D32f[2];
 			var status = new byte[2];
-			LC.A(first.go, later.go, IntPtr.Zero, IntPtr.Zero, points, found, 2, new LC.TB(15, 15), 3,
-				status, new float[2], new LC.JC(20, 0.03), 0);
+			OpenCV.CalcOpticalFlowPyrLK(first.Ptr, later.Ptr, IntPtr.Zero, IntPtr.Zero, points, found, 2, new OpenCV.CvSize(15, 15), 3,
+				status, new float[2], new OpenCV.CvTermCriteria(20, 0.03), 0);
 			Assert.Equal(new byte[] { 1, 0 }, status);
-			Assert.InRange(found[0].A, 169f, 171f);
-			Assert.InRange(found[0].B, 119f, 121f);
+			Assert.InRange(found[0].X, 169f, 171f);
+			Assert.InRange(found[0].Y, 119f, 121f);
 
 			string cascadeFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "haarcascade_frontalface_default.xml");
 			if (!File.Exists(cascadeFile))
 				cascadeFile = "/usr/share/opencv4/haarcascades/haarcascade_frontalface_default.xml";
-			var cascade = (LC.HC*)LC.A(cascadeFile, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero);
-			IntPtr storage = LC.A(0);
-			LC.YB* faces = LC.A(later.go, cascade, (LC.BC*)storage, 1.1, 3, 0, new LC.TB(40, 40));
-			Assert.Equal(1, faces->gv);
-			LC.UB face = *(LC.UB*)LC.A(faces, 0);
-			Assert.InRange(170, face.A, face.A + face.C);
-			Assert.InRange(120, face.B, face.B + face.D);
-			LC.A(storage);
-			LC.SB.A(first);
-			LC.SB.A(later);
+			var cascade = (OpenCV.CvHaarClassifierCascade*)OpenCV.Load(cascadeFile, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero);
+			IntPtr storage = OpenCV.CreateMemStorage(0);
+			OpenCV.CvSeq* faces = OpenCV.HaarDetectObjects(later.Ptr, cascade, (OpenCV.CvMemStorage*)storage, 1.1, 3, 0, new OpenCV.CvSize(40, 40));
+			Assert.Equal(1, faces->Total);
+			OpenCV.CvRect face = *(OpenCV.CvRect*)OpenCV.GetSeqElem(faces, 0);
+			Assert.InRange(170, face.X, face.X + face.Width);
+			Assert.InRange(120, face.Y, face.Y + face.Height);
+			OpenCV.ClearMemStorage(storage);
+			OpenCV.Image.Release(first);
+			OpenCV.Image.Release(later);
 		}
 
 		[Fact]

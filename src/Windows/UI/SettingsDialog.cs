@@ -709,9 +709,9 @@ namespace A
         {
             QI.B(cameraMouse.GetConfig(), mirrorCheck.Checked);
             if (cameraMouse.GetConfig().HasTrackPoint()) {
-                LC.WB mirror = cameraMouse.GetConfig().GetTrackPoint();
+                OpenCV.CvPoint2D32f mirror = cameraMouse.GetConfig().GetTrackPoint();
                 Size imageSize = cameraMouse.GetImageSize();
-                mirror.A = imageSize.Width - mirror.A;
+                mirror.X = imageSize.Width - mirror.X;
                 cameraMouse.GetConfig().SetTrackPoint(mirror);
             }
         }
