@@ -20,11 +20,11 @@ namespace A
 
 		private Label noteLabel;
 
-		public CameraForm(bool e)
+		public CameraForm(bool noCamera)
 		{
 			InitializeComponent();
 			string text;
-			if (e)
+			if (noCamera)
 			{
 				text = MD.A(35664);
 				VM.A(doNotShowCheckBox, ND.A(8968) != 0);

@@ -6,7 +6,7 @@ namespace A
 	{
 		protected internal static readonly GL tk;
 
-		internal static int A(List<VCB.TCB> e)
+		internal static int A(List<Cameras.Camera> e)
 		{
 			return e.Count;
 		}

@@ -38,7 +38,7 @@ namespace A
 
 		private CameraMouseConfig config;
 
-		private UC sounds;
+		private Sounds sounds;
 
 		private CameraMouseConfig.TrackingType trackingType;
 
@@ -95,7 +95,7 @@ namespace A
 			InitializeComponent();
 			config = new CameraMouseConfig();
 			LoadSettings();
-			sounds = new UC();
+			sounds = new Sounds();
 			trackingType = SettingsDialog.GetTrackingType();
 			OpenCamera();
 			statusLabel.Text = "Click on the face in the video to place the tracking point.";
@@ -143,14 +143,14 @@ namespace A
 
 		public void UpdateScreenArea()
 		{
-			screenArea = config.OffsetMonitor ? SystemInformation.VirtualScreen : new Rectangle(0, 0, YC.amv(YC.ne), YC.amv(YC.nf));
+			screenArea = config.OffsetMonitor ? SystemInformation.VirtualScreen : new Rectangle(0, 0, User32.GetSystemMetrics(User32.SM_CXSCREEN), User32.GetSystemMetrics(User32.SM_CYSCREEN));
 		}
 
 		public void CenterCursor()
 		{
 			cursorSet = new Point(screenArea.Left + screenArea.Width / 2, screenArea.Top + screenArea.Height / 2);
 			cursor = target = cursorSet;
-			YC.A(cursorSet.X, cursorSet.Y);
+			User32.SetCursorPos(cursorSet.X, cursorSet.Y);
 		}
 
 		public void OnCameraChanged(object sender, CameraChangedEventArgs e)
@@ -184,11 +184,11 @@ namespace A
 			}
 			if (capture == IntPtr.Zero)
 			{
-				List<VCB.TCB> cameras = VCB.D();
-				if (cameras.Count > 0 && int.TryParse(cameras[0].B, out index))
+				List<Cameras.Camera> cameras = Cameras.Find();
+				if (cameras.Count > 0 && int.TryParse(cameras[0].Moniker, out index))
 				{
 					capture = OpenCV.CreateCameraCapture(index);
-					config.Moniker = cameras[0].B;
+					config.Moniker = cameras[0].Moniker;
 				}
 			}
 			ReleaseImages();
@@ -314,7 +314,7 @@ namespace A
 				{
 					CenterCursor();
 				}
-				YC.A(out cursorSet);
+				User32.GetCursorPos(out cursorSet);
 				cursor = target = cursorSet;
 				dwellAnchor = cursorSet;
 				dwellStart = now;
@@ -325,15 +325,15 @@ namespace A
 			statusLabel.Text = on ? "Mouse control on." : "Mouse control off.";
 			if (config.ControlChangeSound)
 			{
-				sounds.B();
+				sounds.PlayToggle();
 			}
 		}
 
 		private void PollKeys(long now)
 		{
-			bool ctrl = AD.A(AD.ZC.C);
-			bool f9 = AD.A(AD.ZC.E);
-			bool f5 = AD.A(AD.ZC.D);
+			bool ctrl = Keyboard.IsKeyDown(Keyboard.VirtualKey.Control);
+			bool f9 = Keyboard.IsKeyDown(Keyboard.VirtualKey.F9);
+			bool f5 = Keyboard.IsKeyDown(Keyboard.VirtualKey.F5);
 			if (ctrl && !ctrlDown && (control ? config.CtrlStop : config.CtrlStart))
 			{
 				SetControl(!control, now);
@@ -350,7 +350,7 @@ namespace A
 			f9Down = f9;
 			f5Down = f5;
 			Point mouse;
-			YC.A(out mouse);
+			User32.GetCursorPos(out mouse);
 			if (mouse != mouseSeen)
 			{
 				mouseSeen = mouse;
@@ -437,7 +437,7 @@ namespace A
 		private void MoveCursor(float dx, float dy, long now)
 		{
 			Point actual;
-			YC.A(out actual);
+			User32.GetCursorPos(out actual);
 			if (actual != cursorSet)
 			{
 				if (config.MoveStop)
@@ -462,7 +462,7 @@ namespace A
 			cursor.X = target.X + (cursor.X - target.X) * keep;
 			cursor.Y = target.Y + (cursor.Y - target.Y) * keep;
 			cursorSet = Point.Round(cursor);
-			YC.A(cursorSet.X, cursorSet.Y);
+			User32.SetCursorPos(cursorSet.X, cursorSet.Y);
 			if (config.MouseClicks)
 			{
 				Dwell(now);
@@ -483,16 +483,16 @@ namespace A
 			{
 				dwellDone = true;
 				refractEnd = now + (long)(config.MouseClickRefract * 100f);
-				int down = (int)(config.SwapMouseButtons ? YC.XC.C : YC.XC.A);
-				int up = (int)(config.SwapMouseButtons ? YC.XC.D : YC.XC.B);
+				int down = (int)(config.SwapMouseButtons ? User32.MouseEventFlags.RightDown : User32.MouseEventFlags.LeftDown);
+				int up = (int)(config.SwapMouseButtons ? User32.MouseEventFlags.RightUp : User32.MouseEventFlags.LeftUp);
 				for (int n = config.EnableDoubleClicking ? 2 : 1; n > 0; n--)
 				{
-					YC.A(down, 0, 0, 0, IntPtr.Zero);
-					YC.A(up, 0, 0, 0, IntPtr.Zero);
+					User32.MouseEvent(down, 0, 0, 0, IntPtr.Zero);
+					User32.MouseEvent(up, 0, 0, 0, IntPtr.Zero);
 				}
 				if (config.MouseClickSound)
 				{
-					sounds.A();
+					sounds.PlayClick();
 				}
 			}
 		}

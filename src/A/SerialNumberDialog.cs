@@ -30,12 +30,12 @@ namespace A
 			InitializeComponent();
 			this.cameraMouse = cameraMouse;
 			string current = YG.A(cameraMouse.GetConfig());
-			foreach (VCB.TCB camera in VCB.D())
+			foreach (Cameras.Camera camera in Cameras.Find())
 			{
-				ListViewItem item = new ListViewItem(new string[] { camera.A, camera.B });
-				item.Tag = camera.B;
+				ListViewItem item = new ListViewItem(new string[] { camera.Name, camera.Moniker });
+				item.Tag = camera.Moniker;
 				cameraList.Items.Add(item);
-				if (camera.B == current)
+				if (camera.Moniker == current)
 				{
 					item.Selected = true;
 				}

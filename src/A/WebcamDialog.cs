@@ -20,13 +20,13 @@ namespace A
 
 		private Button cancelButton;
 
-		public WebcamDialog(List<VCB.TCB> cameras, string moniker)
+		public WebcamDialog(List<Cameras.Camera> cameras, string moniker)
 		{
 			InitializeComponent();
-			foreach (VCB.TCB camera in cameras)
+			foreach (Cameras.Camera camera in cameras)
 			{
 				cameraList.Items.Add(camera);
-				if (camera.B == moniker)
+				if (camera.Moniker == moniker)
 				{
 					cameraList.SelectedItem = camera;
 				}
@@ -40,10 +40,10 @@ namespace A
 
 		private void okButton_Click(object sender, EventArgs e)
 		{
-			VCB.TCB camera = cameraList.SelectedItem as VCB.TCB;
+			Cameras.Camera camera = cameraList.SelectedItem as Cameras.Camera;
 			if (camera != null)
 			{
-				chosenMoniker = camera.B;
+				chosenMoniker = camera.Moniker;
 			}
 			Close();
 		}

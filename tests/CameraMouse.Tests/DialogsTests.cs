@@ -45,7 +45,7 @@ namespace CameraMouse.Tests
 		[Fact]
 		public void WebcamDialogGivesTheChosenCameraAndNothingOnCancel()
 		{
-			List<VCB.TCB> cameras = new List<VCB.TCB> { new VCB.TCB("Camera 0", "0"), new VCB.TCB("Camera 1", "1") };
+			List<Cameras.Camera> cameras = new List<Cameras.Camera> { new Cameras.Camera("Camera 0", "0"), new Cameras.Camera("Camera 1", "1") };
 			WebcamDialog dialog = new WebcamDialog(cameras, "0");
 			Assert.Equal("Camera 0", Find<ListBox>(dialog).Text);
 			ShowAndDo(dialog, () => { Find<ListBox>(dialog).SelectedIndex = 1; Click(dialog, "OK"); });

@@ -68,7 +68,7 @@ namespace CameraMouse.Tests
 		static Point Cursor()
 		{
 			Point p;
-			YC.A(out p);
+			User32.GetCursorPos(out p);
 			return p;
 		}
 

@@ -126,12 +126,12 @@ namespace CameraMouse.Tests
 				Func<int, int> Track = frames =>
 				{
 					Point before, after;
-					YC.A(out before);
+					User32.GetCursorPos(out before);
 					for (int n = 0; n < frames; n++)
 					{
 						rb.ProcessFrame(OpenCV.QueryFrame(capture), 0);
 					}
-					YC.A(out after);
+					User32.GetCursorPos(out after);
 					return after.X - before.X;
 				};
 				rb.ProcessFrame(OpenCV.QueryFrame(capture), 0);

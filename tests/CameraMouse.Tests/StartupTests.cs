@@ -9,10 +9,10 @@ namespace CameraMouse.Tests
 		[Fact]
 		public void StartUpChecksPassOnThisMachine()
 		{
-			PC.OC options = new PC.OC();
-			PC.A(options);
-			Assert.Equal(PC.OC.MC.A, options.A);
-			Assert.Equal(0, PC.amr(options));
+			Program.Platform options = new Program.Platform();
+			Program.DetectPlatform(options);
+			Assert.Equal(Program.Platform.WindowsVersion.A, options.Version);
+			Assert.Equal(0, Program.CheckDpiSettings(options));
 		}
 
 		[Fact]
@@ -21,13 +21,13 @@ namespace CameraMouse.Tests
 			string saved = Environment.GetEnvironmentVariable("PROCESSOR_ARCHITECTURE");
 			try
 			{
-				PC.OC options = new PC.OC();
+				Program.Platform options = new Program.Platform();
 				Environment.SetEnvironmentVariable("PROCESSOR_ARCHITECTURE", "x86");
-				PC.A(options);
-				Assert.Equal(PC.OC.NC.B, options.hz);
+				Program.DetectPlatform(options);
+				Assert.Equal(Program.Platform.ProcessorArchitecture.B, options.Architecture);
 				Environment.SetEnvironmentVariable("PROCESSOR_ARCHITECTURE", "AMD64");
-				PC.A(options);
-				Assert.Equal(PC.OC.NC.C, options.hz);
+				Program.DetectPlatform(options);
+				Assert.Equal(Program.Platform.ProcessorArchitecture.C, options.Architecture);
 			}
 			finally
 			{

@@ -6,15 +6,15 @@ using Xunit;
 
 namespace CameraMouse.Tests
 {
-	// Issue 3: the stand-in camera, OpenCV 2.1 over OpenCV 4 and user32 on X11, through LC, VCB and YC.
+	// The stand-in camera, OpenCV 2.1 over OpenCV 4 and user32 on X11, through OpenCV, Cameras and User32.
 	public class StubsTests
 	{
 		[Fact]
 		public unsafe void CameraFaceIsFoundAndTracked()
 		{
-			var cameras = VCB.D();
-			Assert.Equal(new[] { "0", "1" }, cameras.ConvertAll(c => c.B));
-			IntPtr capture = OpenCV.CreateCameraCapture(int.Parse(cameras[0].B));
+			var cameras = Cameras.Find();
+			Assert.Equal(new[] { "0", "1" }, cameras.ConvertAll(c => c.Moniker));
+			IntPtr capture = OpenCV.CreateCameraCapture(int.Parse(cameras[0].Moniker));
 			OpenCV.Image frame = new OpenCV.Image(OpenCV.QueryFrame(capture));
 			Assert.Equal(new OpenCV.CvSize(320, 240), frame.Size);
 			OpenCV.Image first = OpenCV.Image.Create(frame.Size, 8, 1);
@@ -53,9 +53,9 @@ namespace CameraMouse.Tests
 		[Fact]
 		public void PointerMovesOnTheScreen()
 		{
-			Assert.True(YC.amv(YC.ne) > 100 && YC.amv(YC.nf) > 100);
-			YC.A(100, 50);
-			Assert.True(YC.A(out Point p));
+			Assert.True(User32.GetSystemMetrics(User32.SM_CXSCREEN) > 100 && User32.GetSystemMetrics(User32.SM_CYSCREEN) > 100);
+			User32.SetCursorPos(100, 50);
+			Assert.True(User32.GetCursorPos(out Point p));
 			Assert.Equal(new Point(100, 50), p);
 		}
 	}

@@ -17,7 +17,7 @@ namespace A
 
     /// <summary>Configuration dialog for the tracking settings.</summary>
     public sealed class SettingsDialog : Form {
-        private UC sounds;
+        private Sounds sounds;
         private MainWindow cameraMouse;
         private CameraMouse.UserInterface.CameraMouseConfig.TrackingType trackingType;
         private MainWindow.CameraChangedEventHandler cameraChanged;
@@ -154,7 +154,7 @@ namespace A
             cameraMouse = camMouse;
 
             SetToolTips();
-            sounds = new UC();
+            sounds = new Sounds();
 
             LoadSettings();
 
@@ -193,7 +193,7 @@ namespace A
 
             aboutMenuItem.Click += new System.EventHandler(this.OnAboutClick);
 
-            List<VCB.TCB> cameras = VCB.D();
+            List<Cameras.Camera> cameras = Cameras.Find();
             if (cameras.Count <= 0) {
                 JU.A(webcamMenuItem, false);
             }
@@ -883,7 +883,7 @@ namespace A
 
         private void OnWebcamClick(object sender, EventArgs e)
         {
-            List<VCB.TCB> cameras = VCB.D();
+            List<Cameras.Camera> cameras = Cameras.Find();
             WebcamDialog dialog = new WebcamDialog(cameras, YG.A(cameraMouse.GetConfig()));
 
             // Handle result.
@@ -946,7 +946,7 @@ namespace A
 
         private void OnResponseHelpClick(object sender, EventArgs e)
         {
-            sounds.A();
+            sounds.PlayClick();
         }
 
         private void OnTemplateChecked(object sender, EventArgs e)
@@ -1053,7 +1053,7 @@ namespace A
 
         private void OnFeaturesHelpClick(object sender, EventArgs e)
         {
-            sounds.B();
+            sounds.PlayToggle();
         }
 
         private void OnAutoFeatureChanged(object sender, EventArgs e) {
@@ -1263,7 +1263,7 @@ namespace A
 
         private void OnCheckCamerasClick(object sender, EventArgs e)
         {
-            var cameras = VCB.D();
+            var cameras = Cameras.Find();
             CameraForm checkDialog = new CameraForm(cameras.Count == 0);
             DialogResult result = checkDialog.ShowDialog();
             checkDialog.Dispose();

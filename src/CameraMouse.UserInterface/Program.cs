@@ -9,11 +9,11 @@ using Microsoft.Win32;
 
 namespace A
 {
-	internal static class PC
+	internal static class Program
 	{
-		public sealed class OC
+		public sealed class Platform
 		{
-			public enum MC
+			public enum WindowsVersion
 			{
 				A = 0,
 				B = 1,
@@ -28,18 +28,18 @@ namespace A
 				K = 10
 			}
 
-			public enum NC
+			public enum ProcessorArchitecture
 			{
 				A = 0,
 				B = 1,
 				C = 2
 			}
 
-			public MC A;
+			public WindowsVersion Version;
 
-			public NC hz;
+			public ProcessorArchitecture Architecture;
 
-			public OC()
+			public Platform()
 			{
 			}
 		}
@@ -54,10 +54,10 @@ namespace A
 			{
 				ET.A();
 				DT.A(ND.A(4316) != 0);
-				OC oC = new OC();
-				A(oC);
+				Platform oC = new Platform();
+				DetectPlatform(oC);
 				int num;
-				if ((num = amr(oC)) != 0)
+				if ((num = CheckDpiSettings(oC)) != 0)
 				{
 					if (num == ND.A(4324))
 					{
@@ -74,7 +74,7 @@ namespace A
 				}
 				if (!AT.A(BT.A()))
 				{
-					List<VCB.TCB> entries = VCB.D();
+					List<Cameras.Camera> entries = Cameras.Find();
 					CameraForm vc = new CameraForm(GL.A(entries) == ND.A(4332));
 					DialogResult dialogResult = DR.A(vc);
 				}
@@ -90,18 +90,18 @@ namespace A
 			}
 		}
 
-		public static void A(OC options)
+		public static void DetectPlatform(Platform options)
 		{
-			options.A = (OC.MC)ND.A(4336);
-			options.hz = (OC.NC)ND.A(4340);
+			options.Version = (Platform.WindowsVersion)ND.A(4336);
+			options.Architecture = (Platform.ProcessorArchitecture)ND.A(4340);
 			string s = NT.A(MD.A(22955));
 			if (MT.A(s) || LT.A(s, ND.A(4344), MD.A(23000), ND.A(4348), ND.A(4352), ND.A(4356) != 0) == 0)
 			{
-				options.hz = (OC.NC)ND.A(4360);
+				options.Architecture = (Platform.ProcessorArchitecture)ND.A(4360);
 			}
 			else
 			{
-				options.hz = (OC.NC)ND.A(4364);
+				options.Architecture = (Platform.ProcessorArchitecture)ND.A(4364);
 			}
 			OperatingSystem value = KT.A();
 			Version version = JT.A(value);
@@ -110,7 +110,7 @@ namespace A
 				int major = FT.A(version);
 				if (major == ND.A(4372))
 				{
-					options.A = (OC.MC)ND.A(4384);
+					options.Version = (Platform.WindowsVersion)ND.A(4384);
 					return;
 				}
 				if (major == ND.A(4376))
@@ -118,15 +118,15 @@ namespace A
 					int value2 = IT.A(version);
 					if (UG.A(TO.A(ref value2), MD.A(23007)))
 					{
-						options.A = (OC.MC)ND.A(4388);
+						options.Version = (Platform.WindowsVersion)ND.A(4388);
 						return;
 					}
-					options.A = (OC.MC)ND.A(4392);
+					options.Version = (Platform.WindowsVersion)ND.A(4392);
 					return;
 				}
 				if (major == ND.A(4380))
 				{
-					options.A = (OC.MC)ND.A(4396);
+					options.Version = (Platform.WindowsVersion)ND.A(4396);
 				}
 				return;
 			}
@@ -136,36 +136,36 @@ namespace A
 				switch (minor - ND.A(4404))
 				{
 				case 0:
-					options.A = (OC.MC)ND.A(4408);
+					options.Version = (Platform.WindowsVersion)ND.A(4408);
 					break;
 				case 1:
-					options.A = (OC.MC)ND.A(4412);
+					options.Version = (Platform.WindowsVersion)ND.A(4412);
 					break;
 				case 2:
 					if (FT.A(version) == 0)
 					{
-						options.A = (OC.MC)ND.A(4416);
+						options.Version = (Platform.WindowsVersion)ND.A(4416);
 					}
 					else
 					{
-						options.A = (OC.MC)ND.A(4420);
+						options.Version = (Platform.WindowsVersion)ND.A(4420);
 					}
 					break;
 				case 3:
 					if (FT.A(version) == 0)
 					{
-						options.A = (OC.MC)ND.A(4424);
+						options.Version = (Platform.WindowsVersion)ND.A(4424);
 					}
 					else
 					{
-						options.A = (OC.MC)ND.A(4428);
+						options.Version = (Platform.WindowsVersion)ND.A(4428);
 					}
 					break;
 				}
 			}
 		}
 
-		public static int amr(OC options)
+		public static int CheckDpiSettings(Platform options)
 		{
 			int num = ND.A(4432);
 			Form form = UT.A();
@@ -173,7 +173,7 @@ namespace A
 			float dpiX = TT.A(graphics);
 			float dpiY = ST.A(graphics);
 			BP.A(graphics);
-			if ((int)options.A == ND.A(4436) || (int)options.A == ND.A(4440))
+			if ((int)options.Version == ND.A(4436) || (int)options.Version == ND.A(4440))
 			{
 				Assembly assembly = YD.A();
 				string exeFilename = CM.A(assembly);

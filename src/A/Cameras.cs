@@ -3,29 +3,29 @@ using System.Collections.Generic;
 
 namespace A
 {
-	public sealed class VCB
+	public sealed class Cameras
 	{
-		public sealed class TCB
+		public sealed class Camera
 		{
-			public string A;
+			public string Name;
 
-			public string B;
+			public string Moniker;
 
-			public TCB(string name, string moniker)
+			public Camera(string name, string moniker)
 			{
-				A = name;
-				B = moniker;
+				Name = name;
+				Moniker = moniker;
 			}
 
 			public override string ToString()
 			{
-				return A;
+				return Name;
 			}
 		}
 
-		public static List<TCB> D()
+		public static List<Camera> Find()
 		{
-			List<TCB> cameras = new List<TCB>();
+			List<Camera> cameras = new List<Camera>();
 			for (int index = 0; ; index++)
 			{
 				IntPtr capture = OpenCV.CreateCameraCapture(index);
@@ -34,7 +34,7 @@ namespace A
 					break;
 				}
 				OpenCV.ReleaseCapture(ref capture);
-				cameras.Add(new TCB("Camera " + index, index.ToString()));
+				cameras.Add(new Camera("Camera " + index, index.ToString()));
 			}
 			return cameras;
 		}

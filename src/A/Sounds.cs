@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace A
 {
-	public sealed class UC
+	public sealed class Sounds
 	{
 		private enum PlaySoundFlags
 		{
@@ -21,9 +21,9 @@ namespace A
 			Resource = 262148
 		}
 
-		private byte[] firstSoundData;
+		private byte[] clickSound;
 
-		private byte[] secondSoundData;
+		private byte[] toggleSound;
 
 		[DllImport("winmm.DLL", EntryPoint = "PlaySound", SetLastError = true)]
 		private static extern int PlaySound(string sound, IntPtr module, int flags);
@@ -31,47 +31,47 @@ namespace A
 		[DllImport("winmm.DLL", EntryPoint = "PlaySound", SetLastError = true)]
 		private static extern int PlaySound(byte[] sound, IntPtr module, int flags);
 
-		public UC()
+		public Sounds()
 		{
 			Stream stream = NR.A(YD.A(), MD.A(35278));
 			if (stream != null)
 			{
-				firstSoundData = NAB.A((int)checked((nint)KX.A(stream)));
-				int num = JX.A(stream, firstSoundData, ND.A(8752), (int)KX.A(stream));
+				clickSound = NAB.A((int)checked((nint)KX.A(stream)));
+				int num = JX.A(stream, clickSound, ND.A(8752), (int)KX.A(stream));
 				PK.A(stream);
 			}
 			stream = NR.A(YD.A(), MD.A(35355));
 			if (stream != null)
 			{
-				secondSoundData = NAB.A((int)checked((nint)KX.A(stream)));
-				int num2 = JX.A(stream, secondSoundData, ND.A(8756), (int)KX.A(stream));
+				toggleSound = NAB.A((int)checked((nint)KX.A(stream)));
+				int num2 = JX.A(stream, toggleSound, ND.A(8756), (int)KX.A(stream));
 				PK.A(stream);
 			}
 		}
 
-		public void A()
+		public void PlayClick()
 		{
-			A(ND.A(8736) != 0);
+			PlayClick(ND.A(8736) != 0);
 		}
 
-		public void A(bool e)
+		public void PlayClick(bool asynchronous)
 		{
-			if (firstSoundData != null)
+			if (clickSound != null)
 			{
-				if (e)
+				if (asynchronous)
 				{
-					int num = PlaySound(firstSoundData, IntPtr.Zero, ND.A(8740));
+					int num = PlaySound(clickSound, IntPtr.Zero, ND.A(8740));
 					return;
 				}
-				int num2 = PlaySound(firstSoundData, IntPtr.Zero, ND.A(8744));
+				int num2 = PlaySound(clickSound, IntPtr.Zero, ND.A(8744));
 			}
 		}
 
-		public void B()
+		public void PlayToggle()
 		{
-			if (secondSoundData != null)
+			if (toggleSound != null)
 			{
-				int num = PlaySound(secondSoundData, IntPtr.Zero, ND.A(8748));
+				int num = PlaySound(toggleSound, IntPtr.Zero, ND.A(8748));
 			}
 		}
 	}
