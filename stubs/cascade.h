@@ -1,5 +1,5 @@
 // The cascade that cvLoad (cxcore210) returns and cvHaarDetectObjects (cv210) takes: the header of
-// OpenCV 2.1's CvHaarClassifierCascade (LC.HC), with OpenCV 4's classifier kept in hid_cascade.
+// OpenCV 2.1's CvHaarClassifierCascade, with OpenCV 4's classifier kept in hid_cascade.
 #include <opencv2/core/core_c.h>
 #include <opencv2/objdetect.hpp>
 

@@ -2,7 +2,7 @@
 // cvCvtColor, cvResize and cvEqualizeHist are OpenCV 4's own C functions: this library links
 // libopencv_imgproc, so they are found through it. cvHaarDetectObjects and cvCalcOpticalFlowPyrLK
 // (gone from OpenCV 4) are written here over cv::CascadeClassifier and cv::calcOpticalFlowPyrLK,
-// with OpenCV 2.1's signatures as LC declares them.
+// with OpenCV 2.1's signatures as the program's OpenCV class declares them.
 #include "cascade.h"
 #include <opencv2/video/tracking.hpp>
 
@@ -32,13 +32,14 @@ void cvCalcOpticalFlowPyrLK(const CvArr *prev, const CvArr *curr, CvArr *, CvArr
 	if (count <= 0) return;
 	std::vector<cv::Point2f> from(count), to;
 	for (int i = 0; i < count; i++) from[i] = cv::Point2f(prev_features[i].x, prev_features[i].y);
-	if (flags & 4)
+	if (flags & cv::OPTFLOW_USE_INITIAL_FLOW)
 		for (int i = 0; i < count; i++) to.push_back(cv::Point2f(curr_features[i].x, curr_features[i].y));
 	std::vector<uchar> st;
 	std::vector<float> err;
 	cv::calcOpticalFlowPyrLK(cv::cvarrToMat(prev), cv::cvarrToMat(curr), from, to, st, err,
 		cv::Size(win_size.width, win_size.height), level,
-		cv::TermCriteria(criteria.type, criteria.max_iter, criteria.epsilon), flags & 12);
+		cv::TermCriteria(criteria.type, criteria.max_iter, criteria.epsilon),
+		flags & (cv::OPTFLOW_USE_INITIAL_FLOW | cv::OPTFLOW_LK_GET_MIN_EIGENVALS));
 	for (int i = 0; i < count; i++) {
 		curr_features[i].x = to[i].x;
 		curr_features[i].y = to[i].y;

@@ -1,4 +1,4 @@
-// Stands in for user32.dll (Windows) on X11: the calls Camera Mouse makes through YC and AD
+// Stands in for user32.dll (Windows) on X11: the calls Camera Mouse makes through User32 and Keyboard
 // (cursor position, left/right clicks, Ctrl/F5/F9 key state, screen size), done with Xlib and
 // XTest on the display named by $DISPLAY, so the pointer really moves and clicks there.
 #include <X11/Xlib.h>
@@ -35,7 +35,7 @@ int SetCursorPos(int x, int y)
 	return 1;
 }
 
-// MOUSEEVENTF_LEFTDOWN 2, LEFTUP 4, RIGHTDOWN 8, RIGHTUP 16 (YC.XC)
+// MOUSEEVENTF_LEFTDOWN 2, LEFTUP 4, RIGHTDOWN 8, RIGHTUP 16 (User32.MouseEventFlags)
 void mouse_event(int flags, int, int, int, long)
 {
 	Display *d = dpy();
