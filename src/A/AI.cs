@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class AI
@@ -7,10 +5,5 @@ namespace A
 		internal static readonly AI nl;
 
 		protected internal static readonly AI nm;
-
-		internal static void B(CameraMouseConfig e, bool @as)
-		{
-			e.Nose = @as;
-		}
 	}
 }

@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class AK
@@ -7,10 +5,5 @@ namespace A
 		protected internal static readonly AK no;
 
 		internal static readonly AK np;
-
-		internal static float A(CameraMouseConfig e)
-		{
-			return e.DragSpeed;
-		}
 	}
 }

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -40,31 +41,31 @@ namespace A
 		{
 			get
 			{
-				object[] attributes = YD.A().GetCustomAttributes(RE.A(YZ.A()), false);
+				object[] attributes = Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyTitleAttribute), false);
 				if (attributes.Length > 0)
 				{
-					AssemblyTitleAttribute titleAttribute = ZZ.A(attributes[0]);
+					AssemblyTitleAttribute titleAttribute = (AssemblyTitleAttribute)attributes[0];
 					if (titleAttribute.Title != "")
 					{
 						return titleAttribute.Title;
 					}
 				}
-				return QV.A(YD.A().CodeBase);
+				return Path.GetFileNameWithoutExtension(Assembly.GetExecutingAssembly().CodeBase);
 			}
 		}
 
-		private string AssemblyVersion => YD.A().GetName().Version.ToString();
+		private string AssemblyVersion => Assembly.GetExecutingAssembly().GetName().Version.ToString();
 
 		private string AssemblyDescription
 		{
 			get
 			{
-				object[] attributes = YD.A().GetCustomAttributes(RE.A(WZ.A()), false);
+				object[] attributes = Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyDescriptionAttribute), false);
 				if (attributes.Length == 0)
 				{
 					return "";
 				}
-				return XZ.A(attributes[0]).Description;
+				return ((AssemblyDescriptionAttribute)attributes[0]).Description;
 			}
 		}
 
@@ -72,12 +73,12 @@ namespace A
 		{
 			get
 			{
-				object[] attributes = YD.A().GetCustomAttributes(RE.A(UZ.A()), false);
+				object[] attributes = Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyProductAttribute), false);
 				if (attributes.Length == 0)
 				{
 					return "";
 				}
-				return VZ.A(attributes[0]).Product;
+				return ((AssemblyProductAttribute)attributes[0]).Product;
 			}
 		}
 
@@ -85,12 +86,12 @@ namespace A
 		{
 			get
 			{
-				object[] attributes = YD.A().GetCustomAttributes(RE.A(SZ.A()), false);
+				object[] attributes = Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyCopyrightAttribute), false);
 				if (attributes.Length == 0)
 				{
 					return "";
 				}
-				return TZ.A(attributes[0]).Copyright;
+				return ((AssemblyCopyrightAttribute)attributes[0]).Copyright;
 			}
 		}
 
@@ -98,12 +99,12 @@ namespace A
 		{
 			get
 			{
-				object[] attributes = YD.A().GetCustomAttributes(RE.A(PZ.A()), false);
+				object[] attributes = Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyCompanyAttribute), false);
 				if (attributes.Length == 0)
 				{
 					return "";
 				}
-				return RZ.A(attributes[0]).Company;
+				return ((AssemblyCompanyAttribute)attributes[0]).Company;
 			}
 		}
 
@@ -121,7 +122,7 @@ namespace A
 
 		private void InitializeComponent()
 		{
-			ComponentResourceManager resources = PG.A(RE.A(MZ.A()));
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(AboutBox));
 			tableLayoutPanel = new TableLayoutPanel();
 			logoPictureBox = new PictureBox();
 			labelProductName = new Label();

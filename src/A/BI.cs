@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class BI
@@ -7,10 +5,5 @@ namespace A
 		internal static readonly BI oh;
 
 		protected internal static readonly BI oi;
-
-		internal static void B(CameraMouseConfig e, bool @as)
-		{
-			e.NoseTip = @as;
-		}
 	}
 }

@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class BK
@@ -7,10 +5,5 @@ namespace A
 		protected internal static readonly BK ok;
 
 		internal static readonly BK ol;
-
-		internal static float A(CameraMouseConfig e)
-		{
-			return e.HorizSpeed;
-		}
 	}
 }

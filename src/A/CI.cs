@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class CI
@@ -7,10 +5,5 @@ namespace A
 		internal static readonly CI ph;
 
 		protected internal static readonly CI pi;
-
-		internal static void B(CameraMouseConfig e, bool @as)
-		{
-			e.LeftEye = @as;
-		}
 	}
 }

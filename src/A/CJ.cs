@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class CJ
@@ -7,10 +5,5 @@ namespace A
 		protected internal static readonly CJ pj;
 
 		internal static readonly CJ pk;
-
-		internal static bool A(CameraMouseConfig e)
-		{
-			return !string.IsNullOrEmpty(e.Moniker);
-		}
 	}
 }

@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class CK
@@ -7,10 +5,5 @@ namespace A
 		protected internal static readonly CK pl;
 
 		internal static readonly CK pm;
-
-		internal static float A(CameraMouseConfig e)
-		{
-			return e.Distance;
-		}
 	}
 }

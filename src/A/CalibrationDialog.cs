@@ -37,7 +37,7 @@ namespace A
 
 		private void InitializeComponent()
 		{
-			ComponentResourceManager resources = PG.A(RE.A(OAB.A()));
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(CalibrationDialog));
 			calibrationPicture = new PictureBox();
 			closeButton = new Button();
 			((ISupportInitialize)calibrationPicture).BeginInit();

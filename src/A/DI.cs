@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class DI
@@ -7,10 +5,5 @@ namespace A
 		internal static readonly DI qg;
 
 		protected internal static readonly DI qh;
-
-		internal static void B(CameraMouseConfig e, bool @as)
-		{
-			e.RightEye = @as;
-		}
 	}
 }

@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class DJ
@@ -7,10 +5,5 @@ namespace A
 		protected internal static readonly DJ qi;
 
 		internal static readonly DJ qj;
-
-		internal static bool A(CameraMouseConfig e)
-		{
-			return e.OffsetMonitor;
-		}
 	}
 }

@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class DK
@@ -7,10 +5,5 @@ namespace A
 		protected internal static readonly DK qk;
 
 		internal static readonly DK ql;
-
-		internal static bool A(CameraMouseConfig e)
-		{
-			return e.ClosedEyes;
-		}
 	}
 }

@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class EI
@@ -7,10 +5,5 @@ namespace A
 		internal static readonly EI rf;
 
 		protected internal static readonly EI rg;
-
-		internal static void B(CameraMouseConfig e, bool @as)
-		{
-			e.Mouth = @as;
-		}
 	}
 }

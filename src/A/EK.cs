@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using CameraMouse.UserInterface;
 
 namespace A
 {
@@ -8,10 +7,5 @@ namespace A
 		protected internal static readonly EK rj;
 
 		internal static readonly EK rk;
-
-		internal static int A(CameraMouseConfig e)
-		{
-			return e.Increments;
-		}
 	}
 }

@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class FI
@@ -7,10 +5,5 @@ namespace A
 		internal static readonly FI se;
 
 		protected internal static readonly FI sf;
-
-		internal static void B(CameraMouseConfig e, int @as)
-		{
-			e.Increments = @as;
-		}
 	}
 }

@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class FJ
@@ -7,10 +5,5 @@ namespace A
 		protected internal static readonly FJ sg;
 
 		internal static readonly FJ sh;
-
-		internal static bool A(CameraMouseConfig e)
-		{
-			return e.FlipMotion;
-		}
 	}
 }

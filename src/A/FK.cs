@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class FK
@@ -7,10 +5,5 @@ namespace A
 		protected internal static readonly FK si;
 
 		internal static readonly FK sj;
-
-		internal static bool A(CameraMouseConfig e)
-		{
-			return e.AutoFeature;
-		}
 	}
 }

@@ -1,14 +1,7 @@
-using System;
-
 namespace A
 {
 	internal sealed class FT
 	{
 		protected internal static readonly FT ss;
-
-		internal static int A(Version e)
-		{
-			return e.Minor;
-		}
 	}
 }

@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class GI
@@ -7,10 +5,5 @@ namespace A
 		internal static readonly GI tf;
 
 		protected internal static readonly GI tg;
-
-		internal static void B(CameraMouseConfig e, bool @as)
-		{
-			e.AutoFeature = @as;
-		}
 	}
 }

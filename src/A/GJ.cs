@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class GJ
@@ -7,10 +5,5 @@ namespace A
 		protected internal static readonly GJ th;
 
 		internal static readonly GJ ti;
-
-		internal static bool A(CameraMouseConfig e)
-		{
-			return e.FlipHorizontal;
-		}
 	}
 }

@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class HI
@@ -7,10 +5,5 @@ namespace A
 		internal static readonly HI ue;
 
 		protected internal static readonly HI uf;
-
-		internal static void B(CameraMouseConfig e, float @as)
-		{
-			e.AreaHeight = @as;
-		}
 	}
 }

@@ -1,5 +1,3 @@
-using CameraMouse.UserInterface;
-
 namespace A
 {
 	internal sealed class HJ
@@ -7,10 +5,5 @@ namespace A
 		protected internal static readonly HJ ug;
 
 		internal static readonly HJ uh;
-
-		internal static bool A(CameraMouseConfig e)
-		{
-			return e.CenterCursor;
-		}
 	}
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace A
@@ -6,10 +5,5 @@ namespace A
 	internal sealed class HT
 	{
 		protected internal static readonly HT us;
-
-		internal static PlatformID A(OperatingSystem e)
-		{
-			return e.Platform;
-		}
 	}
 }

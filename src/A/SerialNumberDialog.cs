@@ -29,7 +29,7 @@ namespace A
 		{
 			InitializeComponent();
 			this.cameraMouse = cameraMouse;
-			string current = YG.A(cameraMouse.GetConfig());
+			string current = cameraMouse.GetConfig().Moniker;
 			foreach (Cameras.Camera camera in Cameras.Find())
 			{
 				ListViewItem item = new ListViewItem(new string[] { camera.Name, camera.Moniker });
@@ -47,7 +47,7 @@ namespace A
 			if (cameraList.SelectedItems.Count > 0)
 			{
 				string moniker = (string)cameraList.SelectedItems[0].Tag;
-				if (moniker != YG.A(cameraMouse.GetConfig()) && CameraChanged != null)
+				if (moniker != cameraMouse.GetConfig().Moniker && CameraChanged != null)
 				{
 					CameraChanged(this, new MainWindow.CameraChangedEventArgs(moniker));
 				}

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Runtime.InteropServices;
 
 namespace A
@@ -33,19 +34,19 @@ namespace A
 
 		public Sounds()
 		{
-			Stream stream = NR.A(YD.A(), MD.A(35278));
+			Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(MD.A(35278));
 			if (stream != null)
 			{
-				clickSound = NAB.A((int)checked((nint)KX.A(stream)));
-				int num = JX.A(stream, clickSound, ND.A(8752), (int)KX.A(stream));
-				PK.A(stream);
+				clickSound = new byte[(int)stream.Length];
+				stream.Read(clickSound, ND.A(8752), (int)stream.Length);
+				stream.Close();
 			}
-			stream = NR.A(YD.A(), MD.A(35355));
+			stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(MD.A(35355));
 			if (stream != null)
 			{
-				toggleSound = NAB.A((int)checked((nint)KX.A(stream)));
-				int num2 = JX.A(stream, toggleSound, ND.A(8756), (int)KX.A(stream));
-				PK.A(stream);
+				toggleSound = new byte[(int)stream.Length];
+				stream.Read(toggleSound, ND.A(8756), (int)stream.Length);
+				stream.Close();
 			}
 		}
 
@@ -60,10 +61,10 @@ namespace A
 			{
 				if (asynchronous)
 				{
-					int num = PlaySound(clickSound, IntPtr.Zero, ND.A(8740));
+					PlaySound(clickSound, IntPtr.Zero, ND.A(8740));
 					return;
 				}
-				int num2 = PlaySound(clickSound, IntPtr.Zero, ND.A(8744));
+				PlaySound(clickSound, IntPtr.Zero, ND.A(8744));
 			}
 		}
 
@@ -71,7 +72,7 @@ namespace A
 		{
 			if (toggleSound != null)
 			{
-				int num = PlaySound(toggleSound, IntPtr.Zero, ND.A(8748));
+				PlaySound(toggleSound, IntPtr.Zero, ND.A(8748));
 			}
 		}
 	}

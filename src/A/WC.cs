@@ -24,9 +24,9 @@ namespace A
 		{
 			get
 			{
-				if (XT.A(resourceMan, DBB.A))
+				if (ReferenceEquals(resourceMan, null))
 				{
-					ResourceManager resourceManager = VT.A(MD.A(35745), WT.A(RE.A(PBB.A())));
+					ResourceManager resourceManager = new ResourceManager(MD.A(35745), typeof(WC).Assembly);
 					resourceMan = resourceManager;
 				}
 				return resourceMan;
@@ -50,7 +50,7 @@ namespace A
 		{
 			get
 			{
-				return OX.A(PX.A(), MD.A(35754), resourceCulture);
+				return ResourceManager.GetString(MD.A(35754), resourceCulture);
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace A
 		{
 			get
 			{
-				return OX.A(PX.A(), MD.A(35783), resourceCulture);
+				return ResourceManager.GetString(MD.A(35783), resourceCulture);
 			}
 		}
 
@@ -66,7 +66,7 @@ namespace A
 		{
 			get
 			{
-				return OX.A(PX.A(), MD.A(35826), resourceCulture);
+				return ResourceManager.GetString(MD.A(35826), resourceCulture);
 			}
 		}
 
@@ -74,7 +74,7 @@ namespace A
 		{
 			get
 			{
-				return OX.A(PX.A(), MD.A(35849), resourceCulture);
+				return ResourceManager.GetString(MD.A(35849), resourceCulture);
 			}
 		}
 	}

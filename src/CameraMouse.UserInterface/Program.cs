@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.Reflection;
 using System.Security.AccessControl;
 using System.Threading;
 using System.Windows.Forms;
+using CameraMouse.UserInterface.Properties;
 using Microsoft.Win32;
 
 namespace A
@@ -47,171 +49,166 @@ namespace A
 		[STAThread]
 		private static void Main()
 		{
-			KD.amd();
-			Mutex mutex = CBB.A;
+			Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+			Mutex mutex = null;
 			bool createdNew = false;
 			try
 			{
-				ET.A();
-				DT.A(ND.A(4316) != 0);
-				Platform oC = new Platform();
-				DetectPlatform(oC);
-				int num;
-				if ((num = CheckDpiSettings(oC)) != 0)
+				Application.EnableVisualStyles();
+				Application.SetCompatibleTextRenderingDefault(ND.A(4316) != 0);
+				Platform platform = new Platform();
+				DetectPlatform(platform);
+				int dpiCheck;
+				if ((dpiCheck = CheckDpiSettings(platform)) != 0)
 				{
-					if (num == ND.A(4324))
+					if (dpiCheck == ND.A(4324))
 					{
-						Assembly assembly = YD.A();
-						string text = CM.A(assembly);
-						HE.A(text);
+						Process.Start(Assembly.GetExecutingAssembly().Location);
 					}
 					return;
 				}
-				mutex = CT.A(ND.A(4328) != 0, MD.A(22850), ref createdNew);
+				mutex = new Mutex(ND.A(4328) != 0, MD.A(22850), out createdNew);
 				if (!createdNew)
 				{
 					return;
 				}
-				if (!AT.A(BT.A()))
+				if (!Settings.Default.IntroShown)
 				{
-					List<Cameras.Camera> entries = Cameras.Find();
-					CameraForm vc = new CameraForm(GL.A(entries) == ND.A(4332));
-					DialogResult dialogResult = DR.A(vc);
+					List<Cameras.Camera> cameras = Cameras.Find();
+					CameraForm cameraForm = new CameraForm(cameras.Count == ND.A(4332));
+					cameraForm.ShowDialog();
 				}
-				ZS.A(new MainWindow());
+				Application.Run(new MainWindow());
 			}
 			catch (Exception ex)
 			{
-				DialogResult dialogResult = GK.A(EE.A(MD.A(22883), JK.A(ex), MD.A(22952), YS.A(ex)), FE.A());
+				MessageBox.Show(string.Concat(MD.A(22883), ex.Message, MD.A(22952), ex.StackTrace), Application.ProductName);
 			}
 			if (mutex != null)
 			{
-				QH.A(mutex);
+				mutex.ReleaseMutex();
 			}
 		}
 
-		public static void DetectPlatform(Platform options)
+		public static void DetectPlatform(Platform platform)
 		{
-			options.Version = (Platform.WindowsVersion)ND.A(4336);
-			options.Architecture = (Platform.ProcessorArchitecture)ND.A(4340);
-			string s = NT.A(MD.A(22955));
-			if (MT.A(s) || LT.A(s, ND.A(4344), MD.A(23000), ND.A(4348), ND.A(4352), ND.A(4356) != 0) == 0)
+			platform.Version = (Platform.WindowsVersion)ND.A(4336);
+			platform.Architecture = (Platform.ProcessorArchitecture)ND.A(4340);
+			string architecture = Environment.GetEnvironmentVariable(MD.A(22955));
+			if (string.IsNullOrEmpty(architecture) || string.Compare(architecture, ND.A(4344), MD.A(23000), ND.A(4348), ND.A(4352), ND.A(4356) != 0) == 0)
 			{
-				options.Architecture = (Platform.ProcessorArchitecture)ND.A(4360);
+				platform.Architecture = (Platform.ProcessorArchitecture)ND.A(4360);
 			}
 			else
 			{
-				options.Architecture = (Platform.ProcessorArchitecture)ND.A(4364);
+				platform.Architecture = (Platform.ProcessorArchitecture)ND.A(4364);
 			}
-			OperatingSystem value = KT.A();
-			Version version = JT.A(value);
-			if ((int)HT.A(value) == ND.A(4368))
+			OperatingSystem os = Environment.OSVersion;
+			Version version = os.Version;
+			if ((int)os.Platform == ND.A(4368))
 			{
-				int major = FT.A(version);
-				if (major == ND.A(4372))
+				int minor = version.Minor;
+				if (minor == ND.A(4372))
 				{
-					options.Version = (Platform.WindowsVersion)ND.A(4384);
+					platform.Version = (Platform.WindowsVersion)ND.A(4384);
 					return;
 				}
-				if (major == ND.A(4376))
+				if (minor == ND.A(4376))
 				{
-					int value2 = IT.A(version);
-					if (UG.A(TO.A(ref value2), MD.A(23007)))
+					int revision = version.Revision;
+					if (revision.ToString() == MD.A(23007))
 					{
-						options.Version = (Platform.WindowsVersion)ND.A(4388);
+						platform.Version = (Platform.WindowsVersion)ND.A(4388);
 						return;
 					}
-					options.Version = (Platform.WindowsVersion)ND.A(4392);
+					platform.Version = (Platform.WindowsVersion)ND.A(4392);
 					return;
 				}
-				if (major == ND.A(4380))
+				if (minor == ND.A(4380))
 				{
-					options.Version = (Platform.WindowsVersion)ND.A(4396);
+					platform.Version = (Platform.WindowsVersion)ND.A(4396);
 				}
 				return;
 			}
-			if ((int)HT.A(value) == ND.A(4400))
+			if ((int)os.Platform == ND.A(4400))
 			{
-				int minor = GT.A(version);
-				switch (minor - ND.A(4404))
+				int major = version.Major;
+				switch (major - ND.A(4404))
 				{
 				case 0:
-					options.Version = (Platform.WindowsVersion)ND.A(4408);
+					platform.Version = (Platform.WindowsVersion)ND.A(4408);
 					break;
 				case 1:
-					options.Version = (Platform.WindowsVersion)ND.A(4412);
+					platform.Version = (Platform.WindowsVersion)ND.A(4412);
 					break;
 				case 2:
-					if (FT.A(version) == 0)
+					if (version.Minor == 0)
 					{
-						options.Version = (Platform.WindowsVersion)ND.A(4416);
+						platform.Version = (Platform.WindowsVersion)ND.A(4416);
 					}
 					else
 					{
-						options.Version = (Platform.WindowsVersion)ND.A(4420);
+						platform.Version = (Platform.WindowsVersion)ND.A(4420);
 					}
 					break;
 				case 3:
-					if (FT.A(version) == 0)
+					if (version.Minor == 0)
 					{
-						options.Version = (Platform.WindowsVersion)ND.A(4424);
+						platform.Version = (Platform.WindowsVersion)ND.A(4424);
 					}
 					else
 					{
-						options.Version = (Platform.WindowsVersion)ND.A(4428);
+						platform.Version = (Platform.WindowsVersion)ND.A(4428);
 					}
 					break;
 				}
 			}
 		}
 
-		public static int CheckDpiSettings(Platform options)
+		public static int CheckDpiSettings(Platform platform)
 		{
-			int num = ND.A(4432);
-			Form form = UT.A();
-			Graphics graphics = SO.B(form);
-			float dpiX = TT.A(graphics);
-			float dpiY = ST.A(graphics);
-			BP.A(graphics);
-			if ((int)options.Version == ND.A(4436) || (int)options.Version == ND.A(4440))
+			int result = ND.A(4432);
+			Form form = new Form();
+			Graphics graphics = form.CreateGraphics();
+			float dpiX = graphics.DpiX;
+			graphics.Dispose();
+			if ((int)platform.Version == ND.A(4436) || (int)platform.Version == ND.A(4440))
 			{
-				Assembly assembly = YD.A();
-				string exeFilename = CM.A(assembly);
+				string exeFilename = Assembly.GetExecutingAssembly().Location;
 				string name = MD.A(23018);
 				RegistryKey baseKey = Registry.CurrentUser;
-				RegistryKey registryKey = RT.A(baseKey, name, (RegistryKeyPermissionCheck)ND.A(4444), (RegistryRights)ND.A(4448));
+				RegistryKey registryKey = baseKey.OpenSubKey(name, (RegistryKeyPermissionCheck)ND.A(4444), (RegistryRights)ND.A(4448));
 				if (registryKey == null)
 				{
-					registryKey = QT.A(baseKey, name);
+					registryKey = baseKey.CreateSubKey(name);
 				}
 				if (registryKey != null)
 				{
-					string text = AAB.A(QN.A(registryKey, exeFilename));
-					string text2 = MD.A(23152);
-					if (text == null)
+					string layers = (string)registryKey.GetValue(exeFilename);
+					string highDpiAware = MD.A(23152);
+					if (layers == null)
 					{
-						OT.A(registryKey, exeFilename, text2);
-						num = ND.A(4452);
+						registryKey.SetValue(exeFilename, highDpiAware);
+						result = ND.A(4452);
 					}
-					else if (!PT.A(text, text2))
+					else if (!string.Equals(layers, highDpiAware))
 					{
-						OT.A(registryKey, exeFilename, text2);
-						num = ND.A(4456);
+						registryKey.SetValue(exeFilename, highDpiAware);
+						result = ND.A(4456);
 					}
 				}
 				else
 				{
-					DialogResult dialogResult = GK.A(UD.A(MD.A(19783), name), FE.A());
-					num = ND.A(4460);
+					MessageBox.Show(string.Format(MD.A(19783), name), Application.ProductName);
+					result = ND.A(4460);
 				}
 			}
 			if (dpiX > ND.alx(4464))
 			{
-				string text3 = MD.A(23177);
-				DialogResult dialogResult = GK.A(text3, FE.A());
-				num = ND.A(4468);
+				MessageBox.Show(MD.A(23177), Application.ProductName);
+				result = ND.A(4468);
 			}
-			return num;
+			return result;
 		}
 	}
 }

@@ -7,6 +7,9 @@ namespace A
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Drawing;
+    using System.Globalization;
+    using System.IO;
+    using System.Reflection;
     using System.Windows.Forms;
 
     using Microsoft.Win32;
@@ -150,7 +153,7 @@ namespace A
         public SettingsDialog(MainWindow camMouse) {
             helpPath = "~/docs/2-reference/0-help-Reference-Manual.html";
             this.InitializeComponent();
-            Text = string.Concat(FE.A(), "Camera Mouse Configuration");
+            Text = string.Concat(Application.ProductName, "Camera Mouse Configuration");
             cameraMouse = camMouse;
 
             SetToolTips();
@@ -168,12 +171,12 @@ namespace A
             mirrorCheck.CheckedChanged += new System.EventHandler(this.OnMirrorChanged);
             responseSpeedCombo.SelectedIndexChanged += new System.EventHandler(OnResponseSpeedChanged);
             dragSpeedCombo.SelectedIndexChanged += new System.EventHandler(OnDragSpeedChanged);
-            NU.A(leftEyeCheck, new System.EventHandler(this.OnLeftEyeChanged));
-            NU.A(rightEyeCheck, new System.EventHandler(OnRightEyeChanged));
-            NU.A(noseCheck, new System.EventHandler(OnNoseChanged));
-            NU.A(noseTipCheck, new System.EventHandler(OnNoseTipChanged));
-            NU.A(closedEyesCheck, new System.EventHandler(OnClosedEyesChanged));
-            NU.A(mouthDragCheck, new System.EventHandler(OnMouthDragChanged));
+            leftEyeCheck.CheckStateChanged += new EventHandler(this.OnLeftEyeChanged);
+            rightEyeCheck.CheckStateChanged += new EventHandler(OnRightEyeChanged);
+            noseCheck.CheckStateChanged += new EventHandler(OnNoseChanged);
+            noseTipCheck.CheckStateChanged += new EventHandler(OnNoseTipChanged);
+            closedEyesCheck.CheckStateChanged += new EventHandler(OnClosedEyesChanged);
+            mouthDragCheck.CheckStateChanged += new EventHandler(OnMouthDragChanged);
             incrementsCombo.SelectedIndexChanged += new System.EventHandler(this.OnIncrementsChanged);
 
             normalWindowRadio.CheckedChanged += new System.EventHandler(OnNormalWindowChecked);
@@ -189,21 +192,21 @@ namespace A
 
             this.SetTrackingType(GetTrackingType());
 
-            GN.A(monitorPanel, VAB.A(BR.A()) > 1024);
+            monitorPanel.Enabled = Screen.AllScreens.Length > 1024;
 
             aboutMenuItem.Click += new System.EventHandler(this.OnAboutClick);
 
             List<Cameras.Camera> cameras = Cameras.Find();
             if (cameras.Count <= 0) {
-                JU.A(webcamMenuItem, false);
+                webcamMenuItem.Enabled = false;
             }
 
             if (cameras.Count < 2) {
-                JU.A(cameraMenuItem, false);
+                cameraMenuItem.Enabled = false;
             }
 
             // Add Menu item for determining serial number
-            if (CJ.A(cameraMouse.GetConfig())) {
+            if (!string.IsNullOrEmpty(cameraMouse.GetConfig().Moniker)) {
                 var serialItem = new System.Windows.Forms.ToolStripMenuItem("Display &Serial Number");
                 serialItem.Click += new System.EventHandler(OnSerialNumberClick);
                 deviceMenuItem.DropDownItems.Add(serialItem);
@@ -264,7 +267,7 @@ namespace A
         {
             try {
                 var aboutDialog = new AboutBox();
-                DialogResult result = aboutDialog.ShowDialog();
+                aboutDialog.ShowDialog();
                 aboutDialog.Dispose();
             }
             catch {}
@@ -336,14 +339,14 @@ namespace A
 
         private void UpdateDragControls() {
             if (swapButtonsCheck.Checked) {
-                GN.A(responseSpeedCombo, true);
-                GN.A(dragSpeedCombo, true);
-                GN.A(mouthDragCheck, true);
+                responseSpeedCombo.Enabled = true;
+                dragSpeedCombo.Enabled = true;
+                mouthDragCheck.Enabled = true;
             }
             else {
-                GN.A(responseSpeedCombo, false);
-                GN.A(dragSpeedCombo, false);
-                GN.A(mouthDragCheck, false);
+                responseSpeedCombo.Enabled = false;
+                dragSpeedCombo.Enabled = false;
+                mouthDragCheck.Enabled = false;
             }
         }
 
@@ -353,84 +356,84 @@ namespace A
         private void ShowAutoCenter(CameraMouseConfig.AutoCenter autoCenter) {
             switch (autoCenter) {
                 case CameraMouseConfig.AutoCenter.None:
-                    PU.A(noAutoCenterRadio);
+                    noAutoCenterRadio.PerformClick();
 
                     break;
 
                 case CameraMouseConfig.AutoCenter.ClickOnFeature:
-                    PU.A(clickFeatureRadio);
+                    clickFeatureRadio.PerformClick();
 
                     break;
 
                 default:
-                    PU.A(beginControlRadio);
+                    beginControlRadio.PerformClick();
 
                     break;
             }
         }
 
         private void ShowDragSpeed() {
-            float speed = AK.A(cameraMouse.GetConfig());
+            float speed = cameraMouse.GetConfig().DragSpeed;
             if (speed == 1.5F) {
-                QU.A(dragSpeedCombo, "Very Fast");
+                dragSpeedCombo.SelectedItem = "Very Fast";
             }
             else if (speed == 3.0F) {
-                QU.A(dragSpeedCombo, "Fast");
+                dragSpeedCombo.SelectedItem = "Fast";
             }
             else if (speed == 6.0F) {
-                QU.A(dragSpeedCombo, "Medium");
+                dragSpeedCombo.SelectedItem = "Medium";
             }
             else if (speed == 12.0F) {
-                QU.A(dragSpeedCombo, "Slow");
+                dragSpeedCombo.SelectedItem = "Slow";
             }
             else if (speed == 24.0F) {
-                QU.A(dragSpeedCombo, "Very Slow");
+                dragSpeedCombo.SelectedItem = "Very Slow";
             }
             else if (speed == 36.0F) {
-                QU.A(dragSpeedCombo, "Dampened");
+                dragSpeedCombo.SelectedItem = "Dampened";
             }
             else if (speed == 60.0F) {
-                QU.A(dragSpeedCombo, "Very Dampened");
+                dragSpeedCombo.SelectedItem = "Very Dampened";
             }
             else if (speed == 100.0F) {
-                QU.A(dragSpeedCombo, "Disabled");
+                dragSpeedCombo.SelectedItem = "Disabled";
             }
         }
 
         private void ShowResponseSpeed() {
-            float speed = ZJ.A(cameraMouse.GetConfig());
+            float speed = cameraMouse.GetConfig().ResponseSpeed;
             if (speed == 1.5F) {
-                QU.A(responseSpeedCombo, "Very Fast");
+                responseSpeedCombo.SelectedItem = "Very Fast";
             }
             else if (speed == 3.0F) {
-                QU.A(responseSpeedCombo, "Fast");
+                responseSpeedCombo.SelectedItem = "Fast";
             }
             else if (speed == 6.0F) {
-                QU.A(responseSpeedCombo, "Medium");
+                responseSpeedCombo.SelectedItem = "Medium";
             }
         }
 
         private void ShowPercentages() {
-            float value = (float)RU.A(QJ.A(cameraMouse.GetConfig()));
+            float value = (float)Math.Round(cameraMouse.GetConfig().HorizResponse);
             int percent = (int)value;
-            QU.A(horizontalResponseCombo, string.Concat(Convert.ToString(percent), " %"));
+            horizontalResponseCombo.SelectedItem = string.Concat(Convert.ToString(percent), " %");
 
-            value = (float)RU.A(NJ.A(cameraMouse.GetConfig()));
+            value = (float)Math.Round(cameraMouse.GetConfig().VertResponse);
             percent = (int)value;
-            QU.A(verticalResponseCombo, string.Concat(Convert.ToString(percent), " %"));
+            verticalResponseCombo.SelectedItem = string.Concat(Convert.ToString(percent), " %");
 
-            value = (float)RU.A(PJ.A(cameraMouse.GetConfig()));
+            value = (float)Math.Round(cameraMouse.GetConfig().AreaWidth);
             percent = (int)value;
-            QU.A(areaWidthCombo, string.Concat(Convert.ToString(percent), " %"));
+            areaWidthCombo.SelectedItem = string.Concat(Convert.ToString(percent), " %");
 
-            value = (float)RU.A(OJ.A(cameraMouse.GetConfig()));
+            value = (float)Math.Round(cameraMouse.GetConfig().AreaHeight);
             percent = (int)value;
-            QU.A(areaHeightCombo, string.Concat(Convert.ToString(percent), " %"));
+            areaHeightCombo.SelectedItem = string.Concat(Convert.ToString(percent), " %");
         }
 
         private void ShowSpeeds() {
-            QU.A(horizontalSpeedCombo, this.FormatDistance(BK.A(cameraMouse.GetConfig())));
-            QU.A(verticalSpeedCombo, this.FormatDistance(KJ.A(cameraMouse.GetConfig())));
+            horizontalSpeedCombo.SelectedItem = this.FormatDistance(cameraMouse.GetConfig().HorizSpeed);
+            verticalSpeedCombo.SelectedItem = this.FormatDistance(cameraMouse.GetConfig().VertSpeed);
         }
 
         public void RefreshSpeeds() {
@@ -443,30 +446,30 @@ namespace A
         }
 
         private void ShowDistance() {
-            float distance = CK.A(cameraMouse.GetConfig());
+            float distance = cameraMouse.GetConfig().Distance;
             if (distance == 2497) {
-                QU.A(distanceCombo, "<Choose Option>");
+                distanceCombo.SelectedItem = "<Choose Option>";
             }
             else if (distance == 0.75F) {
-                QU.A(distanceCombo, "0.75 Meters (Half Watt)");
+                distanceCombo.SelectedItem = "0.75 Meters (Half Watt)";
             }
             else if (distance == 1.0F) {
-                QU.A(distanceCombo, "1 Meter (1/2 Watt)");
+                distanceCombo.SelectedItem = "1 Meter (1/2 Watt)";
             }
             else if (distance == 2.0F) {
-                QU.A(distanceCombo, "2 Meters (5 Watts)");
+                distanceCombo.SelectedItem = "2 Meters (5 Watts)";
             }
             else if (distance == 4.0F) {
-                QU.A(distanceCombo, "4 Meters (50-100 Watts)");
+                distanceCombo.SelectedItem = "4 Meters (50-100 Watts)";
             }
             else if (distance == 10.0F) {
-                QU.A(distanceCombo, "10 Meters (Best Accuracy)");
+                distanceCombo.SelectedItem = "10 Meters (Best Accuracy)";
             }
             else if (distance == 8.0F) {
-                QU.A(distanceCombo, "(Short Face) 8 Meters");
+                distanceCombo.SelectedItem = "(Short Face) 8 Meters";
             }
             else if (distance == 16.0F) {
-                QU.A(distanceCombo, "(Long Face) 16 Meters");
+                distanceCombo.SelectedItem = "(Long Face) 16 Meters";
             }
         }
 
@@ -487,44 +490,44 @@ namespace A
                 normalWindowRadio.Checked = true;
                 normalWindowRadio.CheckedChanged += new System.EventHandler(OnNormalWindowChecked);
             }
-            this.ShowAutoCenter(JJ.A(cameraMouse.GetConfig()));
+            this.ShowAutoCenter(cameraMouse.GetConfig().AutoCenterScheme);
 
-            mirrorCheck.Checked = RJ.A(cameraMouse.GetConfig());
-            swapButtonsCheck.Checked = YJ.A(cameraMouse.GetConfig());
-            mouthDragCheck.Checked = XJ.A(cameraMouse.GetConfig());
-            int increments = EK.A(cameraMouse.GetConfig());
-            QU.A(incrementsCombo, increments.ToString());
-            autoFeatureCheck.Checked = FK.A(cameraMouse.GetConfig());
+            mirrorCheck.Checked = cameraMouse.GetConfig().RevHoriz;
+            swapButtonsCheck.Checked = cameraMouse.GetConfig().SwapMouseButtons;
+            mouthDragCheck.Checked = cameraMouse.GetConfig().MouthDrag;
+            int increments = cameraMouse.GetConfig().Increments;
+            incrementsCombo.SelectedItem = increments.ToString();
+            autoFeatureCheck.Checked = cameraMouse.GetConfig().AutoFeature;
 
-            rightEyeCheck.Checked = VJ.A(cameraMouse.GetConfig());
-            noseTipCheck.Checked = MJ.A(cameraMouse.GetConfig());
-            leftEyeCheck.Checked = UJ.A(cameraMouse.GetConfig());
-            noseCheck.Checked = LJ.A(cameraMouse.GetConfig());
-            closedEyesCheck.Checked = DK.A(cameraMouse.GetConfig());
+            rightEyeCheck.Checked = cameraMouse.GetConfig().RightEye;
+            noseTipCheck.Checked = cameraMouse.GetConfig().NoseTip;
+            leftEyeCheck.Checked = cameraMouse.GetConfig().LeftEye;
+            noseCheck.Checked = cameraMouse.GetConfig().Nose;
+            closedEyesCheck.Checked = cameraMouse.GetConfig().ClosedEyes;
 
-            mouthCheck.Checked = WJ.A(cameraMouse.GetConfig());
+            mouthCheck.Checked = cameraMouse.GetConfig().Mouth;
             /*** FLIP VERTICAL ***/
-            flipVerticalCheck.Checked = IJ.A(cameraMouse.GetConfig());
+            flipVerticalCheck.Checked = cameraMouse.GetConfig().FlipVertical;
             /*** FLIP HORIZONTAL ***/
-            flipHorizontalCheck.Checked = GJ.A(cameraMouse.GetConfig());
-            flipMotionCheck.Checked = FJ.A(cameraMouse.GetConfig());
-            if (DJ.A(cameraMouse.GetConfig())) {
-                PU.A(offsetMonitorRadio);
+            flipHorizontalCheck.Checked = cameraMouse.GetConfig().FlipHorizontal;
+            flipMotionCheck.Checked = cameraMouse.GetConfig().FlipMotion;
+            if (cameraMouse.GetConfig().OffsetMonitor) {
+                offsetMonitorRadio.PerformClick();
             }
             else {
-                PU.A(centerMonitorRadio);
+                centerMonitorRadio.PerformClick();
             }
 
             this.SetTrackingType(GetTrackingType());
 
-            if (!YJ.A(cameraMouse.GetConfig())) {
+            if (!cameraMouse.GetConfig().SwapMouseButtons) {
                 centerCursorCheck.Checked = false;
-                GN.A(centerCursorCheck, false);
-                GN.A(centerImageLabel, true);
+                centerCursorCheck.Enabled = false;
+                centerImageLabel.Enabled = true;
             }
             else {
-                centerCursorCheck.Checked = HJ.A(cameraMouse.GetConfig());
-                GN.A(centerImageLabel, false);
+                centerCursorCheck.Checked = cameraMouse.GetConfig().CenterCursor;
+                centerImageLabel.Enabled = false;
             }
             this.UpdateDragControls();
         }
@@ -611,7 +614,7 @@ namespace A
                 text = string.Concat("", text);
             }
 
-            JI.B(cameraMouse.GetConfig(), UU.A(text, VU.A()));
+            cameraMouse.GetConfig().HorizResponse = float.Parse(text, CultureInfo.InvariantCulture);
         }
 
         private void OnVerticalResponseChanged(object sender, EventArgs e)
@@ -624,7 +627,7 @@ namespace A
                 text = string.Concat("", text);
             }
 
-            KI.B(cameraMouse.GetConfig(), UU.A(text, VU.A()));
+            cameraMouse.GetConfig().VertResponse = float.Parse(text, CultureInfo.InvariantCulture);
         }
 
         private void OnAreaWidthChanged(object sender, EventArgs e)
@@ -637,7 +640,7 @@ namespace A
                 text = string.Concat("", text);
             }
 
-            II.B(cameraMouse.GetConfig(), UU.A(text, VU.A()));
+            cameraMouse.GetConfig().AreaWidth = float.Parse(text, CultureInfo.InvariantCulture);
         }
 
         private void OnAreaHeightChanged(object sender, EventArgs e)
@@ -650,7 +653,7 @@ namespace A
                 text = string.Concat("", text);
             }
 
-            HI.B(cameraMouse.GetConfig(), UU.A(text, VU.A()));
+            cameraMouse.GetConfig().AreaHeight = float.Parse(text, CultureInfo.InvariantCulture);
         }
 
         private void OnDistanceChanged(object sender, EventArgs e)
@@ -658,56 +661,56 @@ namespace A
             string text = Convert.ToString(distanceCombo.SelectedItem);
             if (text == "<Choose Option>")
             {
-                TI.B(cameraMouse.GetConfig(), 2497);
+                cameraMouse.GetConfig().Distance = 2497;
             }
             else if (text == "0.75 Meters (Half Watt)")
             {
-                TI.B(cameraMouse.GetConfig(), .75F);
+                cameraMouse.GetConfig().Distance = .75F;
             }
             else if (text == "1 Meter (1/2 Watt)")
             {
-                TI.B(cameraMouse.GetConfig(), 1F);
+                cameraMouse.GetConfig().Distance = 1F;
             }
             else if (text == "2 Meters (5 Watts)")
             {
-                TI.B(cameraMouse.GetConfig(), 2F);
+                cameraMouse.GetConfig().Distance = 2F;
             }
             else if (text == "4 Meters (50-100 Watts)")
             {
-                TI.B(cameraMouse.GetConfig(), 4F);
+                cameraMouse.GetConfig().Distance = 4F;
             }
             else if (text == "10 Meters (Best Accuracy)")
             {
-                TI.B(cameraMouse.GetConfig(), 10F);
+                cameraMouse.GetConfig().Distance = 10F;
             }
             else if (text == "(Short Face) 8 Meters")
             {
-                TI.B(cameraMouse.GetConfig(), 8F);
+                cameraMouse.GetConfig().Distance = 8F;
             }
             else if (text == "(Long Face) 16 Meters")
             {
-                TI.B(cameraMouse.GetConfig(), 16F);
+                cameraMouse.GetConfig().Distance = 16F;
             }
         }
 
         private void OnIncrementsChanged(object sender, EventArgs e)
         {
-            FI.B(cameraMouse.GetConfig(), Convert.ToInt32(Convert.ToString(incrementsCombo.SelectedItem)));
+            cameraMouse.GetConfig().Increments = Convert.ToInt32(Convert.ToString(incrementsCombo.SelectedItem));
         }
 
         private void OnHorizontalSpeedChanged(object sender, EventArgs e)
         {
-            SI.B(cameraMouse.GetConfig(), this.ParseDistance(Convert.ToString(horizontalSpeedCombo.SelectedItem)));
+            cameraMouse.GetConfig().HorizSpeed = this.ParseDistance(Convert.ToString(horizontalSpeedCombo.SelectedItem));
         }
 
         private void OnVerticalSpeedChanged(object sender, EventArgs e)
         {
-            RI.B(cameraMouse.GetConfig(), this.ParseDistance(Convert.ToString(verticalSpeedCombo.SelectedItem)));
+            cameraMouse.GetConfig().VertSpeed = this.ParseDistance(Convert.ToString(verticalSpeedCombo.SelectedItem));
         }
 
         private void OnMirrorChanged(object sender, EventArgs e)
         {
-            QI.B(cameraMouse.GetConfig(), mirrorCheck.Checked);
+            cameraMouse.GetConfig().RevHoriz = mirrorCheck.Checked;
             if (cameraMouse.GetConfig().HasTrackPoint()) {
                 OpenCV.CvPoint2D32f mirror = cameraMouse.GetConfig().GetTrackPoint();
                 Size imageSize = cameraMouse.GetImageSize();
@@ -730,7 +733,7 @@ namespace A
                 accel = 6F;
             }
 
-            NI.B(cameraMouse.GetConfig(), accel);
+            cameraMouse.GetConfig().ResponseSpeed = accel;
         }
 
         private void OnDragSpeedChanged(object sender, EventArgs e)
@@ -762,37 +765,37 @@ namespace A
                 accel = 100F;
             }
 
-            MI.B(cameraMouse.GetConfig(), accel);
+            cameraMouse.GetConfig().DragSpeed = accel;
         }
 
         private void OnLeftEyeChanged(object sender, EventArgs e)
         {
-            CI.B(cameraMouse.GetConfig(), leftEyeCheck.Checked);
+            cameraMouse.GetConfig().LeftEye = leftEyeCheck.Checked;
         }
 
         private void OnRightEyeChanged(object sender, EventArgs e)
         {
-            DI.B(cameraMouse.GetConfig(), rightEyeCheck.Checked);
+            cameraMouse.GetConfig().RightEye = rightEyeCheck.Checked;
         }
 
         private void OnNoseChanged(object sender, EventArgs e)
         {
-            AI.B(cameraMouse.GetConfig(), noseCheck.Checked);
+            cameraMouse.GetConfig().Nose = noseCheck.Checked;
         }
 
         private void OnNoseTipChanged(object sender, EventArgs e)
         {
-            BI.B(cameraMouse.GetConfig(), noseTipCheck.Checked);
+            cameraMouse.GetConfig().NoseTip = noseTipCheck.Checked;
         }
 
         private void OnClosedEyesChanged(object sender, EventArgs e)
         {
-            ZH.B(cameraMouse.GetConfig(), closedEyesCheck.Checked);
+            cameraMouse.GetConfig().ClosedEyes = closedEyesCheck.Checked;
         }
 
         private void OnMouthDragChanged(object sender, EventArgs e)
         {
-            OI.B(cameraMouse.GetConfig(), mouthDragCheck.Checked);
+            cameraMouse.GetConfig().MouthDrag = mouthDragCheck.Checked;
         }
 
         private void OnCloseClick(object sender, EventArgs e)
@@ -804,22 +807,22 @@ namespace A
         {
             SaveFileDialog dialog = null;
             try {
-                dialog = FV.A();
-                EV.A(dialog, "XML Files (*.xml)|*.xml");
-                DV.A(dialog, ".xml");
-                CV.A(dialog, CL.A(VK.B(cameraMouse.GetConfig())));
-                DialogResult result = BV.A(dialog);
+                dialog = new SaveFileDialog();
+                dialog.Filter = "XML Files (*.xml)|*.xml";
+                dialog.DefaultExt = ".xml";
+                dialog.InitialDirectory = Path.GetDirectoryName(cameraMouse.GetConfig().ConfigFilePath);
+                DialogResult result = dialog.ShowDialog();
                 if (result == DialogResult.OK) {
-                    string path = AV.A(dialog);
+                    string path = dialog.FileName;
                     if (!path.EndsWith(".xml")) {
                         path = string.Concat(path, ".xml");
                     }
 
-                    UQ.A(cameraMouse.GetConfig(), path);
+                    cameraMouse.GetConfig().ConfigFilePath = path;
                     cameraMouse.SaveConfig();
                 }
             } catch (Exception exception) {
-                DialogResult result = LK.A(XI.A("Save failed: ", JK.A(exception), IK.A(), YS.A(exception)));
+                MessageBox.Show(string.Concat("Save failed: ", exception.Message, Environment.NewLine, exception.StackTrace));
             } finally {
                 if (dialog != null) {
                     dialog.Dispose();
@@ -829,7 +832,7 @@ namespace A
 
         private void OnSaveClick(object sender, EventArgs e)
         {
-            UQ.A(cameraMouse.GetConfig(), WI.B(cameraMouse.GetConfig()));
+            cameraMouse.GetConfig().ConfigFilePath = cameraMouse.GetConfig().DefaultConfigFilePath;
 
             cameraMouse.SaveConfig();
         }
@@ -838,17 +841,17 @@ namespace A
         {
             OpenFileDialog dialog = null;
             try {
-                dialog = GV.A();
-                EV.A(dialog, "XML Files (*.xml)|*.xml");
-                CV.A(dialog, CL.A(VK.B(cameraMouse.GetConfig())));
-                if (BV.A(dialog) == DialogResult.OK) {
-                    string path = AV.A(dialog);
+                dialog = new OpenFileDialog();
+                dialog.Filter = "XML Files (*.xml)|*.xml";
+                dialog.InitialDirectory = Path.GetDirectoryName(cameraMouse.GetConfig().ConfigFilePath);
+                if (dialog.ShowDialog() == DialogResult.OK) {
+                    string path = dialog.FileName;
                     cameraMouse.LoadConfig(path);
 
                     LoadSettings();
                 }
             } catch (Exception exception) {
-                DialogResult result = LK.A(XI.A("Save failed: ", JK.A(exception), IK.A(), YS.A(exception)));
+                MessageBox.Show(string.Concat("Save failed: ", exception.Message, Environment.NewLine, exception.StackTrace));
             } finally {
                 if (dialog != null) {
                     dialog.Dispose();
@@ -858,14 +861,14 @@ namespace A
 
         private void OnResetSettingsClick(object sender, EventArgs e)
         {
-            cameraMouse.LoadConfig(WI.B(cameraMouse.GetConfig()));
+            cameraMouse.LoadConfig(cameraMouse.GetConfig().DefaultConfigFilePath);
 
             LoadSettings();
         }
 
         private void OnReinitializeClick(object sender, EventArgs e)
         {
-            RQ.A(cameraMouse.GetConfig());
+            cameraMouse.GetConfig().DefaultConfig();
             SetRunAtStartup(true);
             SetTrackingType(CameraMouseConfig.TrackingType.UserSelect);
             LoadSettings();
@@ -878,18 +881,18 @@ namespace A
 
         private void OnCameraClick(object sender, EventArgs e)
         {
-            cameraMouse.GetConfig().ShowCameraSettings(HV.A(this));
+            cameraMouse.GetConfig().ShowCameraSettings(Handle);
         }
 
         private void OnWebcamClick(object sender, EventArgs e)
         {
             List<Cameras.Camera> cameras = Cameras.Find();
-            WebcamDialog dialog = new WebcamDialog(cameras, YG.A(cameraMouse.GetConfig()));
+            WebcamDialog dialog = new WebcamDialog(cameras, cameraMouse.GetConfig().Moniker);
 
             // Handle result.
-            DialogResult result = dialog.ShowDialog();
+            dialog.ShowDialog();
             if (dialog.GetChosenMoniker() != "") {
-                XG.A(cameraChanged, this, new MainWindow.CameraChangedEventArgs(dialog.GetChosenMoniker()));
+                cameraChanged(this, new MainWindow.CameraChangedEventArgs(dialog.GetChosenMoniker()));
             }
             dialog.Dispose();
         }
@@ -897,13 +900,13 @@ namespace A
         private void OnHelpTextClick(object sender, EventArgs e)
         {
             try {
-                System.Diagnostics.Process handler = NV.A();
-                string path = CL.A(CM.A(YD.A()));
-                JV.A(MV.A(handler), KV.A(path, LV.A()));
-                bool result = IV.A(handler);
+                System.Diagnostics.Process handler = new Process();
+                string path = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+                handler.StartInfo.FileName = Path.Combine(path, WC.ManualFileName);
+                handler.Start();
             } catch {
                 // No program opens it (Mono on Linux): show the text itself.
-                MessageBox.Show(this, System.IO.File.ReadAllText(KV.A(CL.A(CM.A(YD.A())), LV.A())), LV.A());
+                MessageBox.Show(this, System.IO.File.ReadAllText(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), WC.ManualFileName)), WC.ManualFileName);
             }
         }
 
@@ -913,35 +916,35 @@ namespace A
 
         private void OnFlipVerticalChanged(object sender, EventArgs e)
         {
-            WH.B(cameraMouse.GetConfig(), flipVerticalCheck.Checked);
+            cameraMouse.GetConfig().FlipVertical = flipVerticalCheck.Checked;
         }
 
         private void OnFlipHorizontalChanged(object sender, EventArgs e)
         {
-            UH.B(cameraMouse.GetConfig(), flipHorizontalCheck.Checked);
+            cameraMouse.GetConfig().FlipHorizontal = flipHorizontalCheck.Checked;
             cameraMouse.SetFlipHorizontal(flipHorizontalCheck.Checked);
         }
 
         private void OnFlipMotionChanged(object sender, EventArgs e)
         {
-            TH.B(cameraMouse.GetConfig(), flipMotionCheck.Checked);
+            cameraMouse.GetConfig().FlipMotion = flipMotionCheck.Checked;
         }
 
         private void OnCenterCursorChanged(object sender, EventArgs e)
         {
-            VH.B(cameraMouse.GetConfig(), centerCursorCheck.Checked);
+            cameraMouse.GetConfig().CenterCursor = centerCursorCheck.Checked;
             cameraMouse.SetCenterCursor(centerCursorCheck.Checked);
         }
 
         private void OnSwapButtonsChanged(object sender, EventArgs e)
         {
-            PI.B(cameraMouse.GetConfig(), swapButtonsCheck.Checked);
+            cameraMouse.GetConfig().SwapMouseButtons = swapButtonsCheck.Checked;
             this.UpdateDragControls();
             if (centerCursorCheck.Checked) {
                 centerCursorCheck.Checked = false;
             }
-            GN.A(centerCursorCheck, YJ.A(cameraMouse.GetConfig()));
-            GN.A(centerImageLabel, YJ.A(cameraMouse.GetConfig()));
+            centerCursorCheck.Enabled = cameraMouse.GetConfig().SwapMouseButtons;
+            centerImageLabel.Enabled = cameraMouse.GetConfig().SwapMouseButtons;
         }
 
         private void OnResponseHelpClick(object sender, EventArgs e)
@@ -1047,7 +1050,7 @@ namespace A
                 eyeDetectRadio.CheckedChanged += new System.EventHandler(OnEyeDetectChecked);
             }
             catch (Exception exception) {
-                DialogResult result = GK.A(JK.A(exception), "Error!");
+                MessageBox.Show(exception.Message, "Error!");
             }
         }
 
@@ -1057,11 +1060,11 @@ namespace A
         }
 
         private void OnAutoFeatureChanged(object sender, EventArgs e) {
-            GI.B(cameraMouse.GetConfig(), autoFeatureCheck.Checked);
+            cameraMouse.GetConfig().AutoFeature = autoFeatureCheck.Checked;
         }
 
         private void OnMouthChanged(object sender, EventArgs e) {
-            EI.B(cameraMouse.GetConfig(), mouthCheck.Checked);
+            cameraMouse.GetConfig().Mouth = mouthCheck.Checked;
         }
 
         private void OnAreaHelpClick(object sender, EventArgs e) {
@@ -1099,17 +1102,17 @@ namespace A
 
         private void OnBeginControlChecked(object sender, EventArgs e)
         {
-            XH.B(cameraMouse.GetConfig(), CameraMouseConfig.AutoCenter.BeginControl);
+            cameraMouse.GetConfig().AutoCenterScheme = CameraMouseConfig.AutoCenter.BeginControl;
         }
 
         private void OnClickFeatureChecked(object sender, EventArgs e)
         {
-            XH.B(cameraMouse.GetConfig(), CameraMouseConfig.AutoCenter.ClickOnFeature);
+            cameraMouse.GetConfig().AutoCenterScheme = CameraMouseConfig.AutoCenter.ClickOnFeature;
         }
 
         private void OnNoAutoCenterChecked(object sender, EventArgs e)
         {
-            XH.B(cameraMouse.GetConfig(), CameraMouseConfig.AutoCenter.None);
+            cameraMouse.GetConfig().AutoCenterScheme = CameraMouseConfig.AutoCenter.None;
         }
 
         private void OnUserGuideClick(object sender, EventArgs e)
@@ -1135,8 +1138,8 @@ namespace A
         {
             bool newPinState = false;
             try {
-                string path = CM.A(RV.A());
-                string progname = QV.A(path);
+                string path = Assembly.GetEntryAssembly().Location;
+                string progname = Path.GetFileNameWithoutExtension(path);
                 RegistryKey start_key = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", false);
                 if (start_key.GetValue(progname) != null) {
                     newPinState = true;
@@ -1148,8 +1151,8 @@ namespace A
 
         private void SetRunAtStartup(bool newPinState) {
             try {
-                string path = CM.A(RV.A());
-                string progname = QV.A(path);
+                string path = Assembly.GetEntryAssembly().Location;
+                string progname = Path.GetFileNameWithoutExtension(path);
                 RegistryKey start_key = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
                 if (newPinState) {
                     start_key.SetValue(progname, path);
@@ -1161,21 +1164,21 @@ namespace A
                     }
                 }
             } catch (Exception exception) {
-                DialogResult result = GK.A(JK.A(exception), "Error!");
+                MessageBox.Show(exception.Message, "Error!");
             }
         }
 
         private void OnSerialNumberClick(object sender, EventArgs e) {
             SerialNumberDialog serialDialog = new SerialNumberDialog(cameraMouse);
             serialDialog.CameraChanged += new MainWindow.CameraChangedEventHandler(cameraMouse.OnCameraChanged);
-            DialogResult result = serialDialog.ShowDialog();
+            serialDialog.ShowDialog();
             serialDialog.Dispose();
         }
 
         private void OnCenterMonitorChecked(object sender, EventArgs e)
         {
             if (centerMonitorRadio.Checked) {
-                SH.B(cameraMouse.GetConfig(), false);
+                cameraMouse.GetConfig().OffsetMonitor = false;
                 cameraMouse.UpdateScreenArea();
             }
         }
@@ -1183,7 +1186,7 @@ namespace A
         private void OnOffsetMonitorChecked(object sender, EventArgs e)
         {
             if (offsetMonitorRadio.Checked) {
-                SH.B(cameraMouse.GetConfig(), true);
+                cameraMouse.GetConfig().OffsetMonitor = true;
                 cameraMouse.UpdateScreenArea();
                 cameraMouse.CenterCursor();
             }
@@ -1192,7 +1195,7 @@ namespace A
         private void OnCalibrationClick(object sender, EventArgs e)
         {
             CalibrationDialog calibrationDialog = new CalibrationDialog();
-            DialogResult result = calibrationDialog.ShowDialog();
+            calibrationDialog.ShowDialog();
             calibrationDialog.Dispose();
         }
 
@@ -1204,13 +1207,13 @@ namespace A
             RegistryKey start_key = Registry.LocalMachine.OpenSubKey(path, false);
 
             if (start_key == null) {
-                DialogResult result = LK.A(string.Concat("Cannot read registry key, value ", key_str));
+                MessageBox.Show(string.Concat("Cannot read registry key, value ", key_str));
                 return newState;
             }
 
             byte[] bytekey = (byte[])start_key.GetValue(key_str);
             if (bytekey == null || bytekey.Length == 0) {
-                DialogResult result = LK.A(string.Concat("Cannot read registry key, value ", key_str));
+                MessageBox.Show(string.Concat("Cannot read registry key, value ", key_str));
                 return newState;
             }
             if ((bytekey[0] & 0x01) == 0) {
@@ -1229,13 +1232,13 @@ namespace A
             RegistryKey start_key = Registry.LocalMachine.OpenSubKey(path, true);
 
             if (start_key == null) {
-                DialogResult result = LK.A(string.Concat("Cannot read registry key, value ", key_str));
+                MessageBox.Show(string.Concat("Cannot read registry key, value ", key_str));
                 return;
             }
 
             byte[] bytekey = (byte[])start_key.GetValue(key_str);
             if (bytekey == null || bytekey.Length == 0) {
-                DialogResult result = LK.A(string.Concat("Cannot read registry key, value ", key_str));
+                MessageBox.Show(string.Concat("Cannot read registry key, value ", key_str));
                 return;
             }
             if (!newState) {
@@ -1265,7 +1268,7 @@ namespace A
         {
             var cameras = Cameras.Find();
             CameraForm checkDialog = new CameraForm(cameras.Count == 0);
-            DialogResult result = checkDialog.ShowDialog();
+            checkDialog.ShowDialog();
             checkDialog.Dispose();
         }
 
