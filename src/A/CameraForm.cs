@@ -27,8 +27,8 @@ namespace A
 			string text;
 			if (noCamera)
 			{
-				text = MD.A(35664);
-				doNotShowCheckBox.Visible = ND.A(8968) != 0;
+				text = Strings.Get(35664);
+				doNotShowCheckBox.Visible = Numbers.Int(8968) != 0;
 			}
 			else
 			{
@@ -41,7 +41,7 @@ namespace A
 		{
 			if (doNotShowCheckBox.Checked)
 			{
-				Settings.Default[MD.A(23836)] = ND.A(8760) != 0;
+				Settings.Default[Strings.Get(23836)] = Numbers.Int(8760) != 0;
 				Settings.Default.Save();
 			}
 			Close();
@@ -68,55 +68,55 @@ namespace A
 			doNotShowCheckBox = new CheckBox();
 			noteLabel = new Label();
 			SuspendLayout();
-			titleLabel.Font = new Font(MD.A(21), ND.alx(8764), (FontStyle)ND.A(8768), (GraphicsUnit)ND.A(8772), (byte)ND.A(8776));
-			titleLabel.Location = new Point(ND.A(8780), ND.A(8784));
-			titleLabel.Name = MD.A(10470);
-			titleLabel.Size = new Size(ND.A(8788), ND.A(8792));
-			titleLabel.TabIndex = ND.A(8796);
-			titleLabel.Text = componentResourceManager.GetString(MD.A(35428));
-			titleLabel.TextAlign = (ContentAlignment)ND.A(8800);
-			headingLabel.AutoSize = ND.A(8804) != 0;
-			headingLabel.Font = new Font(MD.A(21), ND.alx(8808), (FontStyle)ND.A(8812), (GraphicsUnit)ND.A(8816), (byte)ND.A(8820));
-			headingLabel.Location = new Point(ND.A(8824), ND.A(8828));
-			headingLabel.Name = MD.A(28955);
-			headingLabel.Size = new Size(ND.A(8832), ND.A(8836));
-			headingLabel.TabIndex = ND.A(8840);
-			headingLabel.Text = MD.A(35451);
-			okButton.Location = new Point(ND.A(8844), ND.A(8848));
-			okButton.Name = MD.A(35498);
-			okButton.Size = new Size(ND.A(8852), ND.A(8856));
-			okButton.TabIndex = ND.A(8860);
-			okButton.Text = MD.A(9038);
-			okButton.UseVisualStyleBackColor = ND.A(8864) != 0;
+			titleLabel.Font = new Font(Strings.Get(21), Numbers.Float(8764), (FontStyle)Numbers.Int(8768), (GraphicsUnit)Numbers.Int(8772), (byte)Numbers.Int(8776));
+			titleLabel.Location = new Point(Numbers.Int(8780), Numbers.Int(8784));
+			titleLabel.Name = Strings.Get(10470);
+			titleLabel.Size = new Size(Numbers.Int(8788), Numbers.Int(8792));
+			titleLabel.TabIndex = Numbers.Int(8796);
+			titleLabel.Text = componentResourceManager.GetString(Strings.Get(35428));
+			titleLabel.TextAlign = (ContentAlignment)Numbers.Int(8800);
+			headingLabel.AutoSize = Numbers.Int(8804) != 0;
+			headingLabel.Font = new Font(Strings.Get(21), Numbers.Float(8808), (FontStyle)Numbers.Int(8812), (GraphicsUnit)Numbers.Int(8816), (byte)Numbers.Int(8820));
+			headingLabel.Location = new Point(Numbers.Int(8824), Numbers.Int(8828));
+			headingLabel.Name = Strings.Get(28955);
+			headingLabel.Size = new Size(Numbers.Int(8832), Numbers.Int(8836));
+			headingLabel.TabIndex = Numbers.Int(8840);
+			headingLabel.Text = Strings.Get(35451);
+			okButton.Location = new Point(Numbers.Int(8844), Numbers.Int(8848));
+			okButton.Name = Strings.Get(35498);
+			okButton.Size = new Size(Numbers.Int(8852), Numbers.Int(8856));
+			okButton.TabIndex = Numbers.Int(8860);
+			okButton.Text = Strings.Get(9038);
+			okButton.UseVisualStyleBackColor = Numbers.Int(8864) != 0;
 			okButton.Click += new EventHandler(okButton_Click);
-			doNotShowCheckBox.AutoSize = ND.A(8868) != 0;
-			doNotShowCheckBox.Location = new Point(ND.A(8872), ND.A(8876));
-			doNotShowCheckBox.Name = MD.A(35513);
-			doNotShowCheckBox.Size = new Size(ND.A(8880), ND.A(8884));
-			doNotShowCheckBox.TabIndex = ND.A(8888);
-			doNotShowCheckBox.Text = MD.A(35538);
-			doNotShowCheckBox.UseVisualStyleBackColor = ND.A(8892) != 0;
-			noteLabel.Font = new Font(MD.A(21), ND.alx(8896), (FontStyle)ND.A(8900), (GraphicsUnit)ND.A(8904), (byte)ND.A(8908));
+			doNotShowCheckBox.AutoSize = Numbers.Int(8868) != 0;
+			doNotShowCheckBox.Location = new Point(Numbers.Int(8872), Numbers.Int(8876));
+			doNotShowCheckBox.Name = Strings.Get(35513);
+			doNotShowCheckBox.Size = new Size(Numbers.Int(8880), Numbers.Int(8884));
+			doNotShowCheckBox.TabIndex = Numbers.Int(8888);
+			doNotShowCheckBox.Text = Strings.Get(35538);
+			doNotShowCheckBox.UseVisualStyleBackColor = Numbers.Int(8892) != 0;
+			noteLabel.Font = new Font(Strings.Get(21), Numbers.Float(8896), (FontStyle)Numbers.Int(8900), (GraphicsUnit)Numbers.Int(8904), (byte)Numbers.Int(8908));
 			noteLabel.ForeColor = Color.Red;
-			noteLabel.Location = new Point(ND.A(8912), ND.A(8916));
-			noteLabel.Name = MD.A(35611);
-			noteLabel.Size = new Size(ND.A(8920), ND.A(8924));
-			noteLabel.TabIndex = ND.A(8928);
-			noteLabel.TextAlign = (ContentAlignment)ND.A(8932);
-			AutoScaleDimensions = new SizeF(ND.alx(8936), ND.alx(8940));
-			AutoScaleMode = (AutoScaleMode)ND.A(8944);
-			ClientSize = new Size(ND.A(8948), ND.A(8952));
+			noteLabel.Location = new Point(Numbers.Int(8912), Numbers.Int(8916));
+			noteLabel.Name = Strings.Get(35611);
+			noteLabel.Size = new Size(Numbers.Int(8920), Numbers.Int(8924));
+			noteLabel.TabIndex = Numbers.Int(8928);
+			noteLabel.TextAlign = (ContentAlignment)Numbers.Int(8932);
+			AutoScaleDimensions = new SizeF(Numbers.Float(8936), Numbers.Float(8940));
+			AutoScaleMode = (AutoScaleMode)Numbers.Int(8944);
+			ClientSize = new Size(Numbers.Int(8948), Numbers.Int(8952));
 			Controls.Add(noteLabel);
 			Controls.Add(doNotShowCheckBox);
 			Controls.Add(okButton);
 			Controls.Add(headingLabel);
 			Controls.Add(titleLabel);
-			FormBorderStyle = (FormBorderStyle)ND.A(8956);
-			Icon = (Icon)componentResourceManager.GetObject(MD.A(473));
-			Name = MD.A(35628);
-			StartPosition = (FormStartPosition)ND.A(8960);
-			Text = MD.A(35649);
-			ResumeLayout(ND.A(8964) != 0);
+			FormBorderStyle = (FormBorderStyle)Numbers.Int(8956);
+			Icon = (Icon)componentResourceManager.GetObject(Strings.Get(473));
+			Name = Strings.Get(35628);
+			StartPosition = (FormStartPosition)Numbers.Int(8960);
+			Text = Strings.Get(35649);
+			ResumeLayout(Numbers.Int(8964) != 0);
 			PerformLayout();
 		}
 	}

@@ -25,15 +25,15 @@ namespace A
 
 		public static bool IsKeyDown(Keyboard.VirtualKey key)
 		{
-			return GetKeyState((byte)key) < ND.A(8980);
+			return GetKeyState((byte)key) < Numbers.Int(8980);
 		}
 
 		public static void SetKeyState(Keyboard.VirtualKey key, bool state)
 		{
 			if (state != IsKeyDown(key))
 			{
-				KeybdEvent((byte)key, (byte)ND.A(8984), (uint)ND.A(8988), (uint)ND.A(8992));
-				KeybdEvent((byte)key, (byte)ND.A(8996), (uint)ND.A(9000), (uint)ND.A(9004));
+				KeybdEvent((byte)key, (byte)Numbers.Int(8984), (uint)Numbers.Int(8988), (uint)Numbers.Int(8992));
+				KeybdEvent((byte)key, (byte)Numbers.Int(8996), (uint)Numbers.Int(9000), (uint)Numbers.Int(9004));
 			}
 		}
 	}

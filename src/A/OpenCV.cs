@@ -59,11 +59,11 @@ namespace A
 			{
 				object[] parts = new object[5]
 				{
-					MD.A(22841),
+					Strings.Get(22841),
 					Width,
-					MD.A(22844),
+					Strings.Get(22844),
 					Height,
-					MD.A(22847)
+					Strings.Get(22847)
 				};
 				return string.Concat(parts);
 			}
@@ -120,21 +120,21 @@ namespace A
 
 			public CvTermCriteria(int iterations)
 			{
-				Type = ND.A(4292);
+				Type = Numbers.Int(4292);
 				MaxIterations = iterations;
-				Epsilon = ND.aly(4296);
+				Epsilon = Numbers.Double(4296);
 			}
 
 			public CvTermCriteria(double epsilon)
 			{
-				Type = ND.A(4304);
-				MaxIterations = ND.A(4308);
+				Type = Numbers.Int(4304);
+				MaxIterations = Numbers.Int(4308);
 				Epsilon = epsilon;
 			}
 
 			public CvTermCriteria(int iterations, double epsilon)
 			{
-				Type = ND.A(4312);
+				Type = Numbers.Int(4312);
 				MaxIterations = iterations;
 				Epsilon = epsilon;
 			}

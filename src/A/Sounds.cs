@@ -34,25 +34,25 @@ namespace A
 
 		public Sounds()
 		{
-			Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(MD.A(35278));
+			Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(Strings.Get(35278));
 			if (stream != null)
 			{
 				clickSound = new byte[(int)stream.Length];
-				stream.Read(clickSound, ND.A(8752), (int)stream.Length);
+				stream.Read(clickSound, Numbers.Int(8752), (int)stream.Length);
 				stream.Close();
 			}
-			stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(MD.A(35355));
+			stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(Strings.Get(35355));
 			if (stream != null)
 			{
 				toggleSound = new byte[(int)stream.Length];
-				stream.Read(toggleSound, ND.A(8756), (int)stream.Length);
+				stream.Read(toggleSound, Numbers.Int(8756), (int)stream.Length);
 				stream.Close();
 			}
 		}
 
 		public void PlayClick()
 		{
-			PlayClick(ND.A(8736) != 0);
+			PlayClick(Numbers.Int(8736) != 0);
 		}
 
 		public void PlayClick(bool asynchronous)
@@ -61,10 +61,10 @@ namespace A
 			{
 				if (asynchronous)
 				{
-					PlaySound(clickSound, IntPtr.Zero, ND.A(8740));
+					PlaySound(clickSound, IntPtr.Zero, Numbers.Int(8740));
 					return;
 				}
-				PlaySound(clickSound, IntPtr.Zero, ND.A(8744));
+				PlaySound(clickSound, IntPtr.Zero, Numbers.Int(8744));
 			}
 		}
 
@@ -72,7 +72,7 @@ namespace A
 		{
 			if (toggleSound != null)
 			{
-				PlaySound(toggleSound, IntPtr.Zero, ND.A(8748));
+				PlaySound(toggleSound, IntPtr.Zero, Numbers.Int(8748));
 			}
 		}
 	}

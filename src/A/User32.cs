@@ -42,8 +42,8 @@ namespace A
 		[DllImport("kernel32.dll", EntryPoint = "GetLastError")]
 		public static extern int GetLastError();
 
-		public static int SM_CXSCREEN = ND.A(8972);
+		public static int SM_CXSCREEN = Numbers.Int(8972);
 
-		public static int SM_CYSCREEN = ND.A(8976);
+		public static int SM_CYSCREEN = Numbers.Int(8976);
 	}
 }

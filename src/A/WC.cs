@@ -26,7 +26,7 @@ namespace A
 			{
 				if (ReferenceEquals(resourceMan, null))
 				{
-					ResourceManager resourceManager = new ResourceManager(MD.A(35745), typeof(WC).Assembly);
+					ResourceManager resourceManager = new ResourceManager(Strings.Get(35745), typeof(WC).Assembly);
 					resourceMan = resourceManager;
 				}
 				return resourceMan;
@@ -50,7 +50,7 @@ namespace A
 		{
 			get
 			{
-				return ResourceManager.GetString(MD.A(35754), resourceCulture);
+				return ResourceManager.GetString(Strings.Get(35754), resourceCulture);
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace A
 		{
 			get
 			{
-				return ResourceManager.GetString(MD.A(35783), resourceCulture);
+				return ResourceManager.GetString(Strings.Get(35783), resourceCulture);
 			}
 		}
 
@@ -66,7 +66,7 @@ namespace A
 		{
 			get
 			{
-				return ResourceManager.GetString(MD.A(35826), resourceCulture);
+				return ResourceManager.GetString(Strings.Get(35826), resourceCulture);
 			}
 		}
 
@@ -74,7 +74,7 @@ namespace A
 		{
 			get
 			{
-				return ResourceManager.GetString(MD.A(35849), resourceCulture);
+				return ResourceManager.GetString(Strings.Get(35849), resourceCulture);
 			}
 		}
 	}

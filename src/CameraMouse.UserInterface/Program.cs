@@ -55,19 +55,19 @@ namespace A
 			try
 			{
 				Application.EnableVisualStyles();
-				Application.SetCompatibleTextRenderingDefault(ND.A(4316) != 0);
+				Application.SetCompatibleTextRenderingDefault(Numbers.Int(4316) != 0);
 				Platform platform = new Platform();
 				DetectPlatform(platform);
 				int dpiCheck;
 				if ((dpiCheck = CheckDpiSettings(platform)) != 0)
 				{
-					if (dpiCheck == ND.A(4324))
+					if (dpiCheck == Numbers.Int(4324))
 					{
 						Process.Start(Assembly.GetExecutingAssembly().Location);
 					}
 					return;
 				}
-				mutex = new Mutex(ND.A(4328) != 0, MD.A(22850), out createdNew);
+				mutex = new Mutex(Numbers.Int(4328) != 0, Strings.Get(22850), out createdNew);
 				if (!createdNew)
 				{
 					return;
@@ -75,14 +75,14 @@ namespace A
 				if (!Settings.Default.IntroShown)
 				{
 					List<Cameras.Camera> cameras = Cameras.Find();
-					CameraForm cameraForm = new CameraForm(cameras.Count == ND.A(4332));
+					CameraForm cameraForm = new CameraForm(cameras.Count == Numbers.Int(4332));
 					cameraForm.ShowDialog();
 				}
 				Application.Run(new MainWindow());
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(string.Concat(MD.A(22883), ex.Message, MD.A(22952), ex.StackTrace), Application.ProductName);
+				MessageBox.Show(string.Concat(Strings.Get(22883), ex.Message, Strings.Get(22952), ex.StackTrace), Application.ProductName);
 			}
 			if (mutex != null)
 			{
@@ -92,73 +92,73 @@ namespace A
 
 		public static void DetectPlatform(Platform platform)
 		{
-			platform.Version = (Platform.WindowsVersion)ND.A(4336);
-			platform.Architecture = (Platform.ProcessorArchitecture)ND.A(4340);
-			string architecture = Environment.GetEnvironmentVariable(MD.A(22955));
-			if (string.IsNullOrEmpty(architecture) || string.Compare(architecture, ND.A(4344), MD.A(23000), ND.A(4348), ND.A(4352), ND.A(4356) != 0) == 0)
+			platform.Version = (Platform.WindowsVersion)Numbers.Int(4336);
+			platform.Architecture = (Platform.ProcessorArchitecture)Numbers.Int(4340);
+			string architecture = Environment.GetEnvironmentVariable(Strings.Get(22955));
+			if (string.IsNullOrEmpty(architecture) || string.Compare(architecture, Numbers.Int(4344), Strings.Get(23000), Numbers.Int(4348), Numbers.Int(4352), Numbers.Int(4356) != 0) == 0)
 			{
-				platform.Architecture = (Platform.ProcessorArchitecture)ND.A(4360);
+				platform.Architecture = (Platform.ProcessorArchitecture)Numbers.Int(4360);
 			}
 			else
 			{
-				platform.Architecture = (Platform.ProcessorArchitecture)ND.A(4364);
+				platform.Architecture = (Platform.ProcessorArchitecture)Numbers.Int(4364);
 			}
 			OperatingSystem os = Environment.OSVersion;
 			Version version = os.Version;
-			if ((int)os.Platform == ND.A(4368))
+			if ((int)os.Platform == Numbers.Int(4368))
 			{
 				int minor = version.Minor;
-				if (minor == ND.A(4372))
+				if (minor == Numbers.Int(4372))
 				{
-					platform.Version = (Platform.WindowsVersion)ND.A(4384);
+					platform.Version = (Platform.WindowsVersion)Numbers.Int(4384);
 					return;
 				}
-				if (minor == ND.A(4376))
+				if (minor == Numbers.Int(4376))
 				{
 					int revision = version.Revision;
-					if (revision.ToString() == MD.A(23007))
+					if (revision.ToString() == Strings.Get(23007))
 					{
-						platform.Version = (Platform.WindowsVersion)ND.A(4388);
+						platform.Version = (Platform.WindowsVersion)Numbers.Int(4388);
 						return;
 					}
-					platform.Version = (Platform.WindowsVersion)ND.A(4392);
+					platform.Version = (Platform.WindowsVersion)Numbers.Int(4392);
 					return;
 				}
-				if (minor == ND.A(4380))
+				if (minor == Numbers.Int(4380))
 				{
-					platform.Version = (Platform.WindowsVersion)ND.A(4396);
+					platform.Version = (Platform.WindowsVersion)Numbers.Int(4396);
 				}
 				return;
 			}
-			if ((int)os.Platform == ND.A(4400))
+			if ((int)os.Platform == Numbers.Int(4400))
 			{
 				int major = version.Major;
-				switch (major - ND.A(4404))
+				switch (major - Numbers.Int(4404))
 				{
 				case 0:
-					platform.Version = (Platform.WindowsVersion)ND.A(4408);
+					platform.Version = (Platform.WindowsVersion)Numbers.Int(4408);
 					break;
 				case 1:
-					platform.Version = (Platform.WindowsVersion)ND.A(4412);
+					platform.Version = (Platform.WindowsVersion)Numbers.Int(4412);
 					break;
 				case 2:
 					if (version.Minor == 0)
 					{
-						platform.Version = (Platform.WindowsVersion)ND.A(4416);
+						platform.Version = (Platform.WindowsVersion)Numbers.Int(4416);
 					}
 					else
 					{
-						platform.Version = (Platform.WindowsVersion)ND.A(4420);
+						platform.Version = (Platform.WindowsVersion)Numbers.Int(4420);
 					}
 					break;
 				case 3:
 					if (version.Minor == 0)
 					{
-						platform.Version = (Platform.WindowsVersion)ND.A(4424);
+						platform.Version = (Platform.WindowsVersion)Numbers.Int(4424);
 					}
 					else
 					{
-						platform.Version = (Platform.WindowsVersion)ND.A(4428);
+						platform.Version = (Platform.WindowsVersion)Numbers.Int(4428);
 					}
 					break;
 				}
@@ -167,17 +167,17 @@ namespace A
 
 		public static int CheckDpiSettings(Platform platform)
 		{
-			int result = ND.A(4432);
+			int result = Numbers.Int(4432);
 			Form form = new Form();
 			Graphics graphics = form.CreateGraphics();
 			float dpiX = graphics.DpiX;
 			graphics.Dispose();
-			if ((int)platform.Version == ND.A(4436) || (int)platform.Version == ND.A(4440))
+			if ((int)platform.Version == Numbers.Int(4436) || (int)platform.Version == Numbers.Int(4440))
 			{
 				string exeFilename = Assembly.GetExecutingAssembly().Location;
-				string name = MD.A(23018);
+				string name = Strings.Get(23018);
 				RegistryKey baseKey = Registry.CurrentUser;
-				RegistryKey registryKey = baseKey.OpenSubKey(name, (RegistryKeyPermissionCheck)ND.A(4444), (RegistryRights)ND.A(4448));
+				RegistryKey registryKey = baseKey.OpenSubKey(name, (RegistryKeyPermissionCheck)Numbers.Int(4444), (RegistryRights)Numbers.Int(4448));
 				if (registryKey == null)
 				{
 					registryKey = baseKey.CreateSubKey(name);
@@ -185,28 +185,28 @@ namespace A
 				if (registryKey != null)
 				{
 					string layers = (string)registryKey.GetValue(exeFilename);
-					string highDpiAware = MD.A(23152);
+					string highDpiAware = Strings.Get(23152);
 					if (layers == null)
 					{
 						registryKey.SetValue(exeFilename, highDpiAware);
-						result = ND.A(4452);
+						result = Numbers.Int(4452);
 					}
 					else if (!string.Equals(layers, highDpiAware))
 					{
 						registryKey.SetValue(exeFilename, highDpiAware);
-						result = ND.A(4456);
+						result = Numbers.Int(4456);
 					}
 				}
 				else
 				{
-					MessageBox.Show(string.Format(MD.A(19783), name), Application.ProductName);
-					result = ND.A(4460);
+					MessageBox.Show(string.Format(Strings.Get(19783), name), Application.ProductName);
+					result = Numbers.Int(4460);
 				}
 			}
-			if (dpiX > ND.alx(4464))
+			if (dpiX > Numbers.Float(4464))
 			{
-				MessageBox.Show(MD.A(23177), Application.ProductName);
-				result = ND.A(4468);
+				MessageBox.Show(Strings.Get(23177), Application.ProductName);
+				result = Numbers.Int(4468);
 			}
 			return result;
 		}

@@ -23,7 +23,7 @@ namespace A
 			{
 				if (ReferenceEquals(resourceMan, null))
 				{
-					System.Resources.ResourceManager resourceManager = new System.Resources.ResourceManager(MD.A(23827), typeof(QC).Assembly);
+					System.Resources.ResourceManager resourceManager = new System.Resources.ResourceManager(Strings.Get(23827), typeof(QC).Assembly);
 					resourceMan = resourceManager;
 				}
 				return resourceMan;

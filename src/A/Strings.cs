@@ -1,10 +1,10 @@
 namespace A
 {
-	internal sealed class MD
+	internal sealed class Strings
 	{
-		internal static string A(int e)
+		internal static string Get(int offset)
 		{
-			switch (e)
+			switch (offset)
 			{
 			case 21:
 				return "Microsoft Sans Serif";

@@ -1,10 +1,10 @@
 namespace A
 {
-	internal sealed class ND
+	internal sealed class Numbers
 	{
-		internal static int A(int e)
+		internal static int Int(int offset)
 		{
-			switch (e)
+			switch (offset)
 			{
 			case 4292:
 			case 4324:
@@ -124,9 +124,9 @@ namespace A
 			}
 		}
 
-		internal static float alx(int e)
+		internal static float Float(int offset)
 		{
-			switch (e)
+			switch (offset)
 			{
 			case 4464:
 				return 96f;
@@ -144,7 +144,7 @@ namespace A
 			}
 		}
 
-		internal static double aly(int e)
+		internal static double Double(int offset)
 		{
 			return 0.0;
 		}
