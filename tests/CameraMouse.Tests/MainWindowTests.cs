@@ -14,27 +14,27 @@ namespace CameraMouse.Tests
 	{
 		readonly string path = new CameraMouseConfig().DefaultConfigFilePath;
 		readonly byte[] saved;
-		readonly MainWindow rb;
+		readonly MainWindow window;
 		readonly CameraMouseConfig config;
 
 		public MainWindowTests()
 		{
 			saved = File.Exists(path) ? File.ReadAllBytes(path) : null;
-			rb = new MainWindow();
-			config = rb.GetConfig();
+			window = new MainWindow();
+			config = window.GetConfig();
 			config.Damping = 0;
 			config.HorizG = 0.25f;
 			config.VertG = 0.25f;
 			config.MouseClicks = false;
 			config.ControlChangeSound = false;
-			rb.CenterCursor();
-			rb.Place(new OpenCV.CvPoint2D32f(160, 120));
-			rb.SetControl(true, 0);
+			window.CenterCursor();
+			window.Place(new OpenCV.CvPoint2D32f(160, 120));
+			window.SetControl(true, 0);
 		}
 
 		public void Dispose()
 		{
-			rb.Dispose();
+			window.Dispose();
 			if (saved != null)
 			{
 				File.WriteAllBytes(path, saved);
@@ -75,7 +75,7 @@ namespace CameraMouse.Tests
 		Size Moved(float x, float y, long now)
 		{
 			Point before = Cursor();
-			rb.TrackStep(new OpenCV.CvPoint2D32f(x, y), true, now);
+			window.TrackStep(new OpenCV.CvPoint2D32f(x, y), true, now);
 			Point after = Cursor();
 			return new Size(after.X - before.X, after.Y - before.Y);
 		}
@@ -119,15 +119,15 @@ namespace CameraMouse.Tests
 					return clicks;
 				};
 				Clicks();
-				rb.TrackStep(new OpenCV.CvPoint2D32f(160, 120), true, 500);
+				window.TrackStep(new OpenCV.CvPoint2D32f(160, 120), true, 500);
 				Assert.Equal(0, Clicks());
-				rb.TrackStep(new OpenCV.CvPoint2D32f(160, 120), true, 1000);
+				window.TrackStep(new OpenCV.CvPoint2D32f(160, 120), true, 1000);
 				Assert.Equal(1, Clicks());
-				rb.TrackStep(new OpenCV.CvPoint2D32f(180, 120), true, 1100);
-				rb.TrackStep(new OpenCV.CvPoint2D32f(180, 120), true, 2200);
+				window.TrackStep(new OpenCV.CvPoint2D32f(180, 120), true, 1100);
+				window.TrackStep(new OpenCV.CvPoint2D32f(180, 120), true, 2200);
 				Assert.Equal(1, Clicks());
-				rb.TrackStep(new OpenCV.CvPoint2D32f(180, 120), true, 4000);
-				rb.TrackStep(new OpenCV.CvPoint2D32f(180, 120), true, 9000);
+				window.TrackStep(new OpenCV.CvPoint2D32f(180, 120), true, 4000);
+				window.TrackStep(new OpenCV.CvPoint2D32f(180, 120), true, 9000);
 				Assert.Equal(2, Clicks());
 			}
 		}
@@ -136,14 +136,14 @@ namespace CameraMouse.Tests
 		public void LostPointStopsTheCursorAndSaysSo()
 		{
 			Moved(170, 120, 33);
-			rb.TrackStep(new OpenCV.CvPoint2D32f(-1, 120), true, 66);
-			Assert.Equal(WC.MessageLostTrackpoint, rb.statusLabel.Text);
+			window.TrackStep(new OpenCV.CvPoint2D32f(-1, 120), true, 66);
+			Assert.Equal(WC.MessageLostTrackpoint, window.statusLabel.Text);
 			Assert.Equal(Size.Empty, Moved(200, 140, 99));
-			rb.Place(new OpenCV.CvPoint2D32f(160, 120));
-			rb.SetControl(true, 132);
-			rb.statusLabel.Text = "";
-			rb.TrackStep(new OpenCV.CvPoint2D32f(170, 120), false, 165);
-			Assert.Equal(WC.MessageLostTrackpoint, rb.statusLabel.Text);
+			window.Place(new OpenCV.CvPoint2D32f(160, 120));
+			window.SetControl(true, 132);
+			window.statusLabel.Text = "";
+			window.TrackStep(new OpenCV.CvPoint2D32f(170, 120), false, 165);
+			Assert.Equal(WC.MessageLostTrackpoint, window.statusLabel.Text);
 		}
 
 		[Fact]
@@ -151,7 +151,7 @@ namespace CameraMouse.Tests
 		{
 			config.HorizG = 0.6f;
 			config.FlipMotion = true;
-			rb.SaveConfig();
+			window.SaveConfig();
 			using (MainWindow started = new MainWindow())
 			{
 				Assert.Equal(0.6f, started.GetConfig().HorizG);
@@ -159,12 +159,12 @@ namespace CameraMouse.Tests
 			}
 			config.HorizG = 0.1f;
 			config.FlipMotion = false;
-			rb.LoadConfig(config.ConfigFilePath);
+			window.LoadConfig(config.ConfigFilePath);
 			Assert.Equal(0.6f, config.HorizG);
 			Assert.True(config.FlipMotion);
 			// A damaged file: loading it says so, and the save at exit writes a good one.
 			File.WriteAllText(config.ConfigFilePath, "damaged");
-			Assert.Equal(1, MessageBoxes(() => { config.LoadConfig(); rb.SaveConfig(); }));
+			Assert.Equal(1, MessageBoxes(() => { config.LoadConfig(); window.SaveConfig(); }));
 			Assert.True(config.LoadConfig());
 		}
 	}

@@ -41,23 +41,23 @@ namespace CameraMouse.Tests
 			File.WriteAllBytes(path, saved);
 		}
 
-		static T Field<T>(SettingsDialog sc, string name)
+		static T Field<T>(SettingsDialog dialog, string name)
 		{
-			return (T)typeof(SettingsDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sc);
+			return (T)typeof(SettingsDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
 		}
 
-		static void Click(SettingsDialog sc, string handler)
+		static void Click(SettingsDialog dialog, string handler)
 		{
-			typeof(SettingsDialog).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sc, new object[] { sc, EventArgs.Empty });
+			typeof(SettingsDialog).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
 		}
 
-		static void Choose(SettingsDialog sc, string settings)
+		static void Choose(SettingsDialog dialog, string settings)
 		{
 			// "combo=item" or "check=true"
 			foreach (string setting in settings.Split(';'))
 			{
 				string[] pair = setting.Split('=');
-				object control = typeof(SettingsDialog).GetField(pair[0], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sc);
+				object control = typeof(SettingsDialog).GetField(pair[0], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
 				if (control is ComboBox)
 				{
 					((ComboBox)control).SelectedItem = pair[1];
@@ -70,12 +70,12 @@ namespace CameraMouse.Tests
 			}
 		}
 
-		static void AssertShown(SettingsDialog sc, string settings)
+		static void AssertShown(SettingsDialog dialog, string settings)
 		{
 			foreach (string setting in settings.Split(';'))
 			{
 				string[] pair = setting.Split('=');
-				object control = typeof(SettingsDialog).GetField(pair[0], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sc);
+				object control = typeof(SettingsDialog).GetField(pair[0], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
 				string shown = control is ComboBox ? Convert.ToString(((ComboBox)control).SelectedItem) : ((CheckBox)control).Checked.ToString();
 				Assert.Equal(setting, pair[0] + "=" + shown, true);
 			}
@@ -87,31 +87,31 @@ namespace CameraMouse.Tests
 		[Fact]
 		public void SavedSettingsComeBackInTheNextStart()
 		{
-			using (MainWindow rb = new MainWindow())
-			using (SettingsDialog sc = new SettingsDialog(rb))
+			using (MainWindow window = new MainWindow())
+			using (SettingsDialog dialog = new SettingsDialog(window))
 			{
-				Choose(sc, Other);
-				Choose(sc, Chosen);
-				Click(sc, "OnSaveClick");
+				Choose(dialog, Other);
+				Choose(dialog, Chosen);
+				Click(dialog, "OnSaveClick");
 			}
-			using (MainWindow rb = new MainWindow())
-			using (SettingsDialog sc = new SettingsDialog(rb))
+			using (MainWindow window = new MainWindow())
+			using (SettingsDialog dialog = new SettingsDialog(window))
 			{
-				AssertShown(sc, Chosen);
+				AssertShown(dialog, Chosen);
 			}
 		}
 
 		[Fact]
 		public void ResetRestoresTheSavedSettings()
 		{
-			using (MainWindow rb = new MainWindow())
-			using (SettingsDialog sc = new SettingsDialog(rb))
+			using (MainWindow window = new MainWindow())
+			using (SettingsDialog dialog = new SettingsDialog(window))
 			{
-				Choose(sc, Chosen);
-				Click(sc, "OnSaveClick");
-				Choose(sc, Other);
-				Click(sc, "OnResetSettingsClick");
-				AssertShown(sc, Chosen);
+				Choose(dialog, Chosen);
+				Click(dialog, "OnSaveClick");
+				Choose(dialog, Other);
+				Click(dialog, "OnResetSettingsClick");
+				AssertShown(dialog, Chosen);
 			}
 		}
 
@@ -119,8 +119,8 @@ namespace CameraMouse.Tests
 		public void MirrorKeepsTheTrackedPointOnItsFeature()
 		{
 			IntPtr capture = OpenCV.CreateCameraCapture(0);
-			using (MainWindow rb = new MainWindow())
-			using (SettingsDialog sc = new SettingsDialog(rb))
+			using (MainWindow window = new MainWindow())
+			using (SettingsDialog dialog = new SettingsDialog(window))
 			{
 				// frame n shows the face n pixels right of frame 0 (n up to 40); gives how far the cursor moved
 				Func<int, int> Track = frames =>
@@ -129,23 +129,23 @@ namespace CameraMouse.Tests
 					User32.GetCursorPos(out before);
 					for (int n = 0; n < frames; n++)
 					{
-						rb.ProcessFrame(OpenCV.QueryFrame(capture), 0);
+						window.ProcessFrame(OpenCV.QueryFrame(capture), 0);
 					}
 					User32.GetCursorPos(out after);
 					return after.X - before.X;
 				};
-				rb.ProcessFrame(OpenCV.QueryFrame(capture), 0);
-				rb.Place(new OpenCV.CvPoint2D32f(135, 120));
-				rb.CenterCursor();
-				rb.SetControl(true, 0);
+				window.ProcessFrame(OpenCV.QueryFrame(capture), 0);
+				window.Place(new OpenCV.CvPoint2D32f(135, 120));
+				window.CenterCursor();
+				window.SetControl(true, 0);
 				Assert.True(Track(5) > 0);
-				Assert.InRange(rb.GetConfig().GetTrackPoint().X, 139f, 141f);
-				Field<CheckBox>(sc, "mirrorCheck").Checked = true;
+				Assert.InRange(window.GetConfig().GetTrackPoint().X, 139f, 141f);
+				Field<CheckBox>(dialog, "mirrorCheck").Checked = true;
 				Assert.True(Track(10) < 0);
-				Assert.InRange(rb.GetConfig().GetTrackPoint().X, 168f, 171f); // 319 - (135 + 15) in the mirrored picture
-				Field<CheckBox>(sc, "mirrorCheck").Checked = false;
+				Assert.InRange(window.GetConfig().GetTrackPoint().X, 168f, 171f); // 319 - (135 + 15) in the mirrored picture
+				Field<CheckBox>(dialog, "mirrorCheck").Checked = false;
 				Assert.True(Track(10) > 0);
-				Assert.InRange(rb.GetConfig().GetTrackPoint().X, 159f, 161f);
+				Assert.InRange(window.GetConfig().GetTrackPoint().X, 159f, 161f);
 			}
 			OpenCV.ReleaseCapture(ref capture);
 		}
@@ -155,16 +155,16 @@ namespace CameraMouse.Tests
 		{
 			Assert.Equal(0, MainWindowTests.MessageBoxes(() =>
 			{
-				using (MainWindow rb = new MainWindow())
+				using (MainWindow window = new MainWindow())
 				{
-					using (SettingsDialog sc = new SettingsDialog(rb))
+					using (SettingsDialog dialog = new SettingsDialog(window))
 					{
-						Choose(sc, "autoHideCheck=false");
-						Choose(sc, "autoHideCheck=true");
+						Choose(dialog, "autoHideCheck=false");
+						Choose(dialog, "autoHideCheck=true");
 					}
-					using (SettingsDialog sc = new SettingsDialog(rb))
+					using (SettingsDialog dialog = new SettingsDialog(window))
 					{
-						AssertShown(sc, "autoHideCheck=true");
+						AssertShown(dialog, "autoHideCheck=true");
 					}
 				}
 			}));
@@ -178,17 +178,17 @@ namespace CameraMouse.Tests
 			try
 			{
 				key.SetValue("TrackingType", "CenterPoint");
-				using (MainWindow rb = new MainWindow())
+				using (MainWindow window = new MainWindow())
 				{
-					using (SettingsDialog sc = new SettingsDialog(rb))
+					using (SettingsDialog dialog = new SettingsDialog(window))
 					{
-						Assert.True(Field<RadioButton>(sc, "centerPointRadio").Checked);
-						Field<RadioButton>(sc, "eyeDetectRadio").Checked = true;
+						Assert.True(Field<RadioButton>(dialog, "centerPointRadio").Checked);
+						Field<RadioButton>(dialog, "eyeDetectRadio").Checked = true;
 					}
 					Assert.Equal(CameraMouseConfig.TrackingType.EyeDetect, SettingsDialog.GetTrackingType());
-					using (SettingsDialog sc = new SettingsDialog(rb))
+					using (SettingsDialog dialog = new SettingsDialog(window))
 					{
-						Assert.True(Field<RadioButton>(sc, "eyeDetectRadio").Checked);
+						Assert.True(Field<RadioButton>(dialog, "eyeDetectRadio").Checked);
 					}
 				}
 			}
