@@ -276,7 +276,7 @@ namespace CameraMouse.UserInterface
                 }
                 if ((dataConfig.ProductName != CameraMousePN) || (dataConfig.Version != DataVersion))
                 {
-                    DialogResult versdlgret = MessageBox.Show("The " + CameraMousePN + " configuration file is stored in a format that does not match the program version, " + DataVersion + ". Note that you cannot save the configuration and that the settings will be lost when you want to save changes when you exit this program.");
+                    MessageBox.Show("The " + CameraMousePN + " configuration file is stored in a format that does not match the program version, " + DataVersion + ". Note that you cannot save the configuration and that the settings will be lost when you want to save changes when you exit this program.");
                     dataConfig.Dispose();
                     return false;
                 }
@@ -293,7 +293,7 @@ namespace CameraMouse.UserInterface
                     + Environment.NewLine + Environment.NewLine
                     + "You may use this program but a new configuration file will automatically be saved"
                     + Environment.NewLine + "when you exit.";
-                    DialogResult confexcdlgr = MessageBox.Show(ex_mssg, "File Read Error");
+                    MessageBox.Show(ex_mssg, "File Read Error");
                 }
                 return false;
             }
@@ -464,7 +464,7 @@ namespace CameraMouse.UserInterface
                 }
                 catch (Exception exc)
                 {
-                    DialogResult sdlgr = MessageBox.Show(String.Format(
+                    MessageBox.Show(String.Format(
                         "Unable to open the configuration file at path,{1}{0}.{1}It may be read only or you may not have proper permissions. Here is the error returned by the system:{1}{1}{2}",
                         pathtofile,
                         Environment.NewLine,

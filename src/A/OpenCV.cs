@@ -17,8 +17,7 @@ namespace A
 
 			public static Image Create(CvSize size, int depth, int channels)
 			{
-				IntPtr intPtr = OpenCV.CreateImage(size, depth, channels);
-				return new Image(intPtr);
+				return new Image(OpenCV.CreateImage(size, depth, channels));
 			}
 
 			public static void Release(Image image)
@@ -57,15 +56,7 @@ namespace A
 
 			public override string ToString()
 			{
-				object[] parts = new object[5]
-				{
-					Strings.Get(22841),
-					Width,
-					Strings.Get(22844),
-					Height,
-					Strings.Get(22847)
-				};
-				return string.Concat(parts);
+				return string.Concat(Strings.Get(22841), Width, Strings.Get(22844), Height, Strings.Get(22847));
 			}
 		}
 
