@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace A
+{
+	internal sealed class AddItemClickHandler
+	{
+		internal static void To(ToolStripItem target, EventHandler handler)
+		{
+			target.Click += handler;
+		}
+	}
+}

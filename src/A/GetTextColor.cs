@@ -1,0 +1,12 @@
+using System.Drawing;
+
+namespace A
+{
+	internal sealed class GetTextColor
+	{
+		internal static Color Value()
+		{
+			return SystemColors.ControlText;
+		}
+	}
+}

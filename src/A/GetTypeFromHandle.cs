@@ -1,0 +1,12 @@
+using System;
+
+namespace A
+{
+	internal sealed class GetTypeFromHandle
+	{
+		internal static Type Of(RuntimeTypeHandle handle)
+		{
+			return Type.GetTypeFromHandle(handle);
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace A
+{
+	internal sealed class NewLabel
+	{
+		internal static Label Create()
+		{
+			return new Label();
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace A
+{
+	internal sealed class NewToolStripSeparator
+	{
+		internal static ToolStripSeparator Create()
+		{
+			return new ToolStripSeparator();
+		}
+	}
+}
