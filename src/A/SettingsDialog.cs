@@ -171,12 +171,12 @@ namespace A
             mirrorCheck.CheckedChanged += new System.EventHandler(this.OnMirrorChanged);
             responseSpeedCombo.SelectedIndexChanged += new System.EventHandler(OnResponseSpeedChanged);
             dragSpeedCombo.SelectedIndexChanged += new System.EventHandler(OnDragSpeedChanged);
-            leftEyeCheck.CheckStateChanged += new EventHandler(this.OnLeftEyeChanged);
-            rightEyeCheck.CheckStateChanged += new EventHandler(OnRightEyeChanged);
-            noseCheck.CheckStateChanged += new EventHandler(OnNoseChanged);
-            noseTipCheck.CheckStateChanged += new EventHandler(OnNoseTipChanged);
-            closedEyesCheck.CheckStateChanged += new EventHandler(OnClosedEyesChanged);
-            mouthDragCheck.CheckStateChanged += new EventHandler(OnMouthDragChanged);
+            leftEyeCheck.CheckStateChanged += new System.EventHandler(this.OnLeftEyeChanged);
+            rightEyeCheck.CheckStateChanged += new System.EventHandler(OnRightEyeChanged);
+            noseCheck.CheckStateChanged += new System.EventHandler(OnNoseChanged);
+            noseTipCheck.CheckStateChanged += new System.EventHandler(OnNoseTipChanged);
+            closedEyesCheck.CheckStateChanged += new System.EventHandler(OnClosedEyesChanged);
+            mouthDragCheck.CheckStateChanged += new System.EventHandler(OnMouthDragChanged);
             incrementsCombo.SelectedIndexChanged += new System.EventHandler(this.OnIncrementsChanged);
 
             normalWindowRadio.CheckedChanged += new System.EventHandler(OnNormalWindowChecked);
